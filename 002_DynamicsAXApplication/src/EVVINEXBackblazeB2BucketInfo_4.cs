@@ -1,0 +1,254 @@
+using Dynamics.AX.Application;
+using Dynamics.AX.Application.Attributes;
+using System;
+using System.CodeDom.Compiler;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.InteropServices;
+using System.Runtime.Serialization;
+using System.Security;
+using System.Xml.Serialization;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+
+namespace Dynamics.AX.Application
+{
+[CompilerTypeAttribute(global::Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Class)]
+[global::System.Runtime.Serialization.DataContractAttribute]
+[global::Dynamics.AX.Application.Attributes.DataContractAttribute]
+[SuppressBPWarningAttribute("BPErrorClassNewNotProtected", "By design")]
+public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Application.FormDataContract
+{
+    public FormProperty bucketIdProperty;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_EVVINEXBackblazeB2BucketInfoId;
+
+    [DebuggerHiddenAttribute]
+    public EVVINEXBackblazeB2BucketInfo()
+    {
+        this.__InitFields();
+        if (this.__shouldCallNew(typeof(EVVINEXBackblazeB2BucketInfo)))
+        {
+            this.@new();
+        }
+    }
+    
+    [GeneratedCode("xppc", "7.0.0.0")]
+    static EVVINEXBackblazeB2BucketInfo()
+    {
+        try {
+            Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType(@"EVVINEXBackblazeB2BucketInfo");
+            __k_EVVINEXBackblazeB2BucketInfoId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id(@"EVVINEXBackblazeB2BucketInfo");
+        }
+        catch(Exception ex) {
+            throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", ex);
+        }
+    }
+    
+    private void __InitFields()
+    {
+    }
+    public override int handle()
+    {
+        return __k_EVVINEXBackblazeB2BucketInfoId;
+    }
+
+    [DebuggerStepThroughAttribute]
+    protected override bool __shouldCallNew(Type typeInstantiated)
+    {
+        return typeof(global::Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo) == typeInstantiated;
+    }
+
+    [GeneratedCode("xppc", "7.0.0.0")]
+    public void @new()
+    {
+        bool __publisher_scope_entered = false;
+        try {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2BucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo::new", 17);
+            __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2BucketInfo.new", 27, @"Fabrikam Inc");
+            base.@new();
+            this.bucketIdProperty = this.properties().addProperty(@"bucketId", global::Microsoft.Dynamics.Ax.Xpp.Types.String, "");
+        }
+        finally {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2BucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo::new", 17);
+            if (__publisher_scope_entered)
+            {
+                ManagedSessionState.LeavePublisherScope(@"class:EVVINEXBackblazeB2BucketInfo.new", 27, @"Fabrikam Inc");
+            }
+        }
+    }
+    
+    [DebuggerHiddenAttribute]
+    [global::Dynamics.AX.Application.Attributes.DataMemberAttribute(@"bucketId")]
+    [OptionalParameterGeneratedMethodAttribute]
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    public virtual string bucketId([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
+    {
+        if (__parm_use_default)
+        {
+            _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(bucketIdProperty.parmValue());
+        }
+
+        var __coc_ext_list = EVVINEXBackblazeB2BucketInfoCoCHelper.bucketIdList;
+        if (__coc_ext_list.Count > 0)
+        {
+            Stack<int> __coc_extension_stack__ = null;
+
+            try {
+                __coc_extension_stack__ = __coc_extension_stack("bucketId");
+                __coc_extension_stack__.Push(0);
+                return EVVINEXBackblazeB2BucketInfoCoCHelper.bucketId((global::Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo) this, _newValue, __parm_use_default);
+            }
+            finally
+            {
+                __coc_extension_stack__.Pop();
+                if (__coc_extension_stack__.Count <= 0)                
+                {
+                    __coc_extension_stack_cleanup("bucketId");
+                }
+            }
+        }
+
+        return this.__base_bucketId(_newValue, __parm_use_default);
+    }
+
+    [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+    [OptionalParameterGeneratedMethodAttribute]
+    public string __base_bucketId([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
+    {
+        XppPrePostArgs _estdcol_pre_args = null;
+        bool __publisher_scope_entered = false;
+        try {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2BucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo::bucketId", 32);
+            __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2BucketInfo.bucketId", 27, @"Fabrikam Inc");
+            if (null != _estdcol_bucketIdPreDelegate || null != _estdcol_bucketIdPostDelegate)
+            {
+                _estdcol_pre_args = new XppPrePostArgs(this);
+                if (null != _estdcol_bucketIdPreDelegate)
+                {
+                    _estdcol_pre_args.addArg("_newValue", _newValue);
+                    _estdcol_bucketIdPreDelegate(_estdcol_pre_args);
+                    _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getArg("_newValue"));
+                }
+            }
+            if (!__parm_use_default)
+            {
+                bucketIdProperty.parmValue(_newValue);
+            }
+
+
+            var __result = _newValue;
+            if (null != _estdcol_bucketIdPostDelegate)
+            {
+                _estdcol_pre_args.setArg("_newValue", _newValue);
+                _estdcol_pre_args.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                _estdcol_pre_args.setReturnValue(__result);
+                _estdcol_bucketIdPostDelegate(_estdcol_pre_args);
+                __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getReturnValue());
+            }
+            return __result;
+        }
+        finally {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2BucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo::bucketId", 32);
+            if (__publisher_scope_entered)
+            {
+                ManagedSessionState.LeavePublisherScope(@"class:EVVINEXBackblazeB2BucketInfo.bucketId", 27, @"Fabrikam Inc");
+            }
+        }
+    }
+    
+    public static XppPrePostDelegate _estdcol_bucketIdPreDelegate;
+    public static XppPrePostDelegate _estdcol_bucketIdPostDelegate;
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    private Dictionary<string, Stack<int>> __coc_extension_stack_table;
+
+    private Stack<int> __coc_extension_stack (string _systemname)
+    {
+        if (__coc_extension_stack_table == null)
+        {
+            __coc_extension_stack_table = new Dictionary<string, Stack<int>>();
+        }
+
+        Stack<int> __coc_extension_stack;
+        if (__coc_extension_stack_table.TryGetValue(_systemname, out __coc_extension_stack))
+        {
+            return __coc_extension_stack;
+        }
+
+        __coc_extension_stack = new Stack<int>();
+        __coc_extension_stack_table.Add(_systemname, __coc_extension_stack);
+
+        return __coc_extension_stack;
+    }
+
+    private void __coc_extension_stack_cleanup (string _systemname)
+    {
+        __coc_extension_stack_table.Remove(_systemname);
+    }
+
+    [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+    internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(EVVINEXBackblazeB2BucketInfo), (object) this);
+
+    [OnDeserializing]
+    private void __OnDeserializing(global::System.Runtime.Serialization.StreamingContext _context_name)
+    {
+        __InitFields();
+    }
+    [global::System.Runtime.Serialization.DataMemberAttribute(Name = @"bucketId")]
+    [DebuggerBrowsableAttribute(DebuggerBrowsableState.Never)]
+    public virtual string __k_bucketId
+    {
+        get
+        {
+            return bucketId();
+        }
+        set
+        {
+            bucketId(value);
+        }
+    }
+    public class EVVINEXBackblazeB2BucketInfoCoCHelper
+    {
+        public static List<bucketIdExtensionDelegate> bucketIdList = new List<bucketIdExtensionDelegate>(4);
+        public static List<global::System.Type> bucketIdTypeList = new List<global::System.Type>(4);
+
+        [DebuggerHiddenAttribute]
+        public static string bucketId(EVVINEXBackblazeB2BucketInfo _instance, string _arg_0, bool __parm_use_default)
+        {
+            Stack<int> __coc_extension_stack = _instance.__coc_extension_stack("bucketId");
+
+            if (__coc_extension_stack != null && bucketIdList != null && __coc_extension_stack.Count != 0)
+            {
+                int i = __coc_extension_stack.Peek();
+                if (i < bucketIdList.Count)
+                {
+                    for (; i < bucketIdTypeList.Count && !_instance.GetType().Equals(bucketIdTypeList[i]) && !_instance.GetType().IsSubclassOf(bucketIdTypeList[i]); i++) {}
+
+                    if (i < bucketIdList.Count)
+                    {
+                        bucketIdExtensionDelegate lcTarget = bucketIdList[i];
+                        EVVINEXBackblazeB2BucketInfo pTarget = _instance;
+                        string pArg0 = _arg_0;
+                        Stack<int> lStack = __coc_extension_stack;
+                        lStack.Pop();
+                        lStack.Push(i + 1);
+
+                        return lcTarget(pTarget, pArg0);
+                    }
+
+                    __coc_extension_stack.Pop();
+                    __coc_extension_stack.Push(i);
+                }
+            }
+
+            return _instance.__base_bucketId(_arg_0, __parm_use_default);
+        }
+    }
+
+    public delegate string bucketIdExtensionDelegate(EVVINEXBackblazeB2BucketInfo _instance_name, string _arg_0);
+}
+}

@@ -1,0 +1,673 @@
+using System;
+using System.CodeDom.Compiler;
+using System.Runtime.InteropServices;
+using System.Collections;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Runtime.CompilerServices;
+using Microsoft.Dynamics.Ax.Xpp;
+using Microsoft.Dynamics.Ax.Xpp.CompilerUtils;
+using Microsoft.Dynamics.AX.XppExecutionTraces;
+using Dynamics.AX.Application;
+
+namespace Dynamics.AX.Application
+{
+
+[Serializable]
+[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute(CompilerElementType.Table)]
+[DebuggerTypeProxy(typeof(EVVINEXDocumentVersions.EVVINEXDocumentVersionsDebuggerProxy))]
+public class EVVINEXDocumentVersions : Common
+{
+
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_EVVINEXDocumentVersionsId;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_DocumentKey_ID;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_DocumentVersion_ID;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_Description_ID;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_ClassName_ID;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_Key_Idx_ID;
+    public static XppPrePostDelegate ewh;
+    public static XppPrePostDelegate ewi;
+    public static XppPrePostDelegate ewj;
+    public static XppPrePostDelegate ewk;
+    public static XppPrePostDelegate ewl;
+    public static XppPrePostDelegate ewm;
+    public static XppPrePostDelegate ewn;
+    public static XppPrePostDelegate ewo;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+
+    private Dictionary<string, Stack<int>> ewp;
+
+    public EVVINEXDocumentVersions() : base(EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId)
+    {
+    }
+    [GeneratedCode("xppc", "7.0.0.0")]
+
+    static EVVINEXDocumentVersions()
+    {
+        try
+        {
+            EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId = PredefinedFunctions.Tablename2id("EVVINEXDocumentVersions");
+            ReflectionCallHelper.InitializeXppType("EVVINEXDocumentVersions");
+            EVVINEXDocumentVersions.__k_DocumentKey_ID = PredefinedFunctions.Fieldname2id(EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId, "DocumentKey");
+            EVVINEXDocumentVersions.__k_DocumentVersion_ID = PredefinedFunctions.Fieldname2id(EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId, "DocumentVersion");
+            EVVINEXDocumentVersions.__k_Description_ID = PredefinedFunctions.Fieldname2id(EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId, "Description");
+            EVVINEXDocumentVersions.__k_ClassName_ID = PredefinedFunctions.Fieldname2id(EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId, "ClassName");
+            EVVINEXDocumentVersions.__k_Key_Idx_ID = PredefinedFunctions.Indexname2id(EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId, "Key");
+        }
+        catch (Exception x)
+        {
+            throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", x);
+        }
+    }
+
+    public EVVINEXDocumentVersions(int _cursorType) : base(_cursorType)
+    {
+    }
+
+    public EVVINEXDocumentVersions(Microsoft.Dynamics.AX.DataAccess.Kernel.ICursor _cursor) : base(_cursor)
+    {
+    }
+
+    public override Common makeRecord()
+    {
+        return new EVVINEXDocumentVersions();
+    }
+
+    public override bool HasOverridenDeleteMethod()
+    {
+        return true;
+    }
+
+    public string DocumentKey
+    {
+        get
+        {
+            return (string)this.Field(EVVINEXDocumentVersions.__k_DocumentKey_ID);
+        }
+
+        set
+        {
+            this.FieldSet((object)value, EVVINEXDocumentVersions.__k_DocumentKey_ID);
+        }
+    }
+
+    public string DocumentVersion
+    {
+        get
+        {
+            return (string)this.Field(EVVINEXDocumentVersions.__k_DocumentVersion_ID);
+        }
+
+        set
+        {
+            this.FieldSet((object)value, EVVINEXDocumentVersions.__k_DocumentVersion_ID);
+        }
+    }
+
+    public string Description
+    {
+        get
+        {
+            return (string)this.Field(EVVINEXDocumentVersions.__k_Description_ID);
+        }
+
+        set
+        {
+            this.FieldSet((object)value, EVVINEXDocumentVersions.__k_Description_ID);
+        }
+    }
+
+    public string ClassName
+    {
+        get
+        {
+            return (string)this.Field(EVVINEXDocumentVersions.__k_ClassName_ID);
+        }
+
+        set
+        {
+            this.FieldSet((object)value, EVVINEXDocumentVersions.__k_ClassName_ID);
+        }
+    }
+
+    public override int __tablehandle()
+    {
+        return EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId;
+    }
+
+    public EVVINEXDocumentVersions orig()
+    {
+        Common _commonResult = base.orig();
+        EVVINEXDocumentVersions _result;
+        if (_commonResult.GetType() != typeof(Common))
+        {
+            _result = (EVVINEXDocumentVersions)_commonResult.GetMapTable();
+        }
+        else
+        {
+            _result = new EVVINEXDocumentVersions();
+            _result.SetNullCursor();
+        }
+        return _result;
+    }
+
+    public new EVVINEXDocumentVersions data()
+    {
+        Common _commonResult = base.data();
+        EVVINEXDocumentVersions _result;
+        if (_commonResult.GetType() != typeof(Common))
+        {
+            _result = (EVVINEXDocumentVersions)_commonResult.GetMapTable();
+        }
+        else
+        {
+            _result = new EVVINEXDocumentVersions();
+            _result.SetNullCursor();
+        }
+        return _result;
+    }
+
+    public EVVINEXDocumentVersions data(Common _cast)
+    {
+        Common _commonResult = base.data(_cast);
+        EVVINEXDocumentVersions _result;
+        if (_commonResult.GetType() != typeof(Common))
+        {
+            _result = (EVVINEXDocumentVersions)_commonResult.GetMapTable();
+        }
+        else
+        {
+            _result = new EVVINEXDocumentVersions();
+            _result.SetNullCursor();
+        }
+        return _result;
+    }
+    public class EVVINEXDocumentVersionsCoCHelper
+    {
+        public static List<ce> deleteList = new List<ce>(4);
+        public static List<System.Type> deleteTypeList = new List<System.Type>(4);
+        public static List<cf> validateClassNameList = new List<cf>(4);
+        public static List<System.Type> validateClassNameTypeList = new List<System.Type>(4);
+        public static List<cg> validateWriteList = new List<cg>(4);
+        public static List<System.Type> validateWriteTypeList = new List<System.Type>(4);
+        public static List<ch> validateFieldList = new List<ch>(4);
+        public static List<System.Type> validateFieldTypeList = new List<System.Type>(4);
+
+        [DebuggerHidden]
+        public static void fhj(EVVINEXDocumentVersions instance)
+        {
+            Stack<int> localMethodCounter = instance.ewu("delete");
+            Stack<int> methodCounter = localMethodCounter;
+            if (localMethodCounter != null && deleteList != null && methodCounter.Count != 0)
+            {
+                int num;
+                if ((num = methodCounter.Peek()) < deleteList.Count)
+                {
+                    while (num < deleteTypeList.Count && (!instance.GetType().Equals(deleteTypeList[num]) && !instance.GetType().IsSubclassOf(deleteTypeList[num])))
+                        ++num;
+                    if (num < deleteList.Count)
+                    {
+                        methodCounter.Pop();
+                        methodCounter.Push(num + 1);
+                        deleteList[num](instance);
+                        return;
+                    }
+                    methodCounter.Pop();
+                    methodCounter.Push(num);
+                }
+            }
+            instance.ewq();
+        }
+
+        [DebuggerHidden]
+        public static bool fhk(EVVINEXDocumentVersions instance)
+        {
+            Stack<int> localMethodCounter = instance.ewu("validateClassName");
+            Stack<int> methodCounter = localMethodCounter;
+            if (localMethodCounter != null && validateClassNameList != null && methodCounter.Count != 0)
+            {
+                int num;
+                if ((num = methodCounter.Peek()) < validateClassNameList.Count)
+                {
+                    while (num < validateClassNameTypeList.Count && (!instance.GetType().Equals(validateClassNameTypeList[num]) && !instance.GetType().IsSubclassOf(validateClassNameTypeList[num])))
+                        ++num;
+                    if (num < validateClassNameList.Count)
+                    {
+                        methodCounter.Pop();
+                        methodCounter.Push(num + 1);
+                        return validateClassNameList[num](instance);
+                    }
+                    methodCounter.Pop();
+                    methodCounter.Push(num);
+                }
+            }
+            return instance.ewr();
+        }
+
+        [DebuggerHidden]
+        public static bool fhl(EVVINEXDocumentVersions instance)
+        {
+            Stack<int> localMethodCounter = instance.ewu("validateWrite");
+            Stack<int> methodCounter = localMethodCounter;
+            if (localMethodCounter != null && validateWriteList != null && methodCounter.Count != 0)
+            {
+                int num;
+                if ((num = methodCounter.Peek()) < validateWriteList.Count)
+                {
+                    while (num < validateWriteTypeList.Count && (!instance.GetType().Equals(validateWriteTypeList[num]) && !instance.GetType().IsSubclassOf(validateWriteTypeList[num])))
+                        ++num;
+                    if (num < validateWriteList.Count)
+                    {
+                        methodCounter.Pop();
+                        methodCounter.Push(num + 1);
+                        return validateWriteList[num](instance);
+                    }
+                    methodCounter.Pop();
+                    methodCounter.Push(num);
+                }
+            }
+            return instance.ews();
+        }
+
+        [DebuggerHidden]
+        public static bool fhm(EVVINEXDocumentVersions instance, int arg0)
+        {
+            Stack<int> localMethodCounter = instance.ewu("validateField");
+            Stack<int> methodCounter = localMethodCounter;
+            if (localMethodCounter != null && validateFieldList != null && methodCounter.Count != 0)
+            {
+                int num;
+                if ((num = methodCounter.Peek()) < validateFieldList.Count)
+                {
+                    while (num < validateFieldTypeList.Count && (!instance.GetType().Equals(validateFieldTypeList[num]) && !instance.GetType().IsSubclassOf(validateFieldTypeList[num])))
+                        ++num;
+                    if (num < validateFieldList.Count)
+                    {
+                        methodCounter.Pop();
+                        methodCounter.Push(num + 1);
+                        return validateFieldList[num](instance, arg0);
+                    }
+                    methodCounter.Pop();
+                    methodCounter.Push(num);
+                }
+            }
+            return instance.ewt(arg0);
+        }
+    }
+
+    [DebuggerHidden]
+    public override void delete()
+    {
+        if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.deleteList.Count > 0)
+        {
+            System.Collections.Generic.Stack<int> methodCounters = ewu("delete");
+            try
+            {
+                methodCounters.Push(0);
+                EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhj(this);
+                return;
+            }
+            finally
+            {
+                methodCounters.Pop();
+                if (methodCounters.Count <= 0)
+                {
+                    ewv("delete");
+                }
+            }
+        }
+        this.ewq();
+    }
+
+    public void ewq()
+    {
+        bool started = false;
+        XppPrePostArgs prePostArgs = default(XppPrePostArgs);
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::delete", 10);
+            started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.delete", 27, "Sample Publisher Inc");
+            if (EVVINEXDocumentVersions.ewh != null || EVVINEXDocumentVersions.ewi != null)
+            {
+                prePostArgs = new XppPrePostArgs(this);
+                if (EVVINEXDocumentVersions.ewh != null)
+                {
+                    EVVINEXDocumentVersions.ewh(prePostArgs);
+                }
+            }
+            base.Delete();
+            Dynamics.AX.Application.EVVINEXUtility.deleteConfigurationAndInstructionTableData(this.DocumentKey, this.DocumentVersion);
+            if (EVVINEXDocumentVersions.ewi != null)
+            {
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                EVVINEXDocumentVersions.ewi(prePostArgs);
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::delete", 10);
+            if (started)
+                ManagedSessionState.LeavePublisherScope(@"table:EVVINEXDocumentVersions.delete", 27, "Sample Publisher Inc");
+        }
+    }
+
+    [DebuggerHidden]
+    public override bool validateClassName()
+    {
+        if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateClassNameList.Count > 0)
+        {
+            System.Collections.Generic.Stack<int> methodCounters = ewu("validateClassName");
+            try
+            {
+                methodCounters.Push(0);
+                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhk(this);
+            }
+            finally
+            {
+                methodCounters.Pop();
+                if (methodCounters.Count <= 0)
+                {
+                    ewv("validateClassName");
+                }
+            }
+        }
+        return this.ewr();
+    }
+
+    public bool ewr()
+    {
+        XppPrePostArgs prePostArgs= default(XppPrePostArgs);
+        bool started = false;
+
+        bool validateClassName_result;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateClassName", 26);
+            started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.validateClassName", 27, "Sample Publisher Inc");
+            if (EVVINEXDocumentVersions.ewj != null || EVVINEXDocumentVersions.ewk != null)
+            {
+                prePostArgs = new XppPrePostArgs(this);
+                if (EVVINEXDocumentVersions.ewj != null)
+                {
+                    EVVINEXDocumentVersions.ewj(prePostArgs);
+                }
+            }
+            bool validateClassName_RetVal_122_1 = true;
+            if (!string.IsNullOrEmpty(this.ClassName))
+            {
+                validateClassName_RetVal_122_1 = EVVINEXValidateDocument.validateClassName(this.ClassName, this.DocumentKey);
+            }
+
+            validateClassName_result = validateClassName_RetVal_122_1;
+
+            if (EVVINEXDocumentVersions.ewk != null)
+            {
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(validateClassName_result);
+                EVVINEXDocumentVersions.ewk(prePostArgs);
+                validateClassName_result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateClassName", 26);
+            if (started)
+                ManagedSessionState.LeavePublisherScope(@"table:EVVINEXDocumentVersions.validateClassName", 27, "Sample Publisher Inc");
+        }
+        return validateClassName_result;
+    }
+
+    [DebuggerHidden]
+    public override bool validateWrite()
+    {
+        if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateWriteList.Count > 0)
+        {
+            System.Collections.Generic.Stack<int> methodCounters = ewu("validateWrite");
+            try
+            {
+                methodCounters.Push(0);
+                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhl(this);
+            }
+            finally
+            {
+                methodCounters.Pop();
+                if (methodCounters.Count <= 0)
+                {
+                    ewv("validateWrite");
+                }
+            }
+        }
+        return this.ews();
+    }
+
+    public bool ews()
+    {
+        XppPrePostArgs prePostArgs= default(XppPrePostArgs);
+        bool started = false;
+
+        bool validateWrite_result;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateWrite", 41);
+            started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.validateWrite", 27, "Sample Publisher Inc");
+            if (EVVINEXDocumentVersions.ewl != null || EVVINEXDocumentVersions.ewm != null)
+            {
+                prePostArgs = new XppPrePostArgs(this);
+                if (EVVINEXDocumentVersions.ewl != null)
+                {
+                    EVVINEXDocumentVersions.ewl(prePostArgs);
+                }
+            }
+            bool validateWrite_RetVal_220_1 = false;
+            validateWrite_RetVal_220_1 = base.Validatewrite();
+            bool validateWrite_90_1 = validateWrite_RetVal_220_1 ? this.validateClassName() : false;
+
+            validateWrite_result = validateWrite_90_1;
+
+            if (EVVINEXDocumentVersions.ewm != null)
+            {
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(validateWrite_result);
+                EVVINEXDocumentVersions.ewm(prePostArgs);
+                validateWrite_result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateWrite", 41);
+            if (started)
+                ManagedSessionState.LeavePublisherScope(@"table:EVVINEXDocumentVersions.validateWrite", 27, "Sample Publisher Inc");
+        }
+        return validateWrite_result;
+    }
+
+    [DebuggerHidden]
+    public override bool validateField([In] int _fieldIdToCheck)
+    {
+        if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateFieldList.Count > 0)
+        {
+            System.Collections.Generic.Stack<int> methodCounters = ewu("validateField");
+            try
+            {
+                methodCounters.Push(0);
+                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhm(this, _fieldIdToCheck);
+            }
+            finally
+            {
+                methodCounters.Pop();
+                if (methodCounters.Count <= 0)
+                {
+                    ewv("validateField");
+                }
+            }
+        }
+        return this.ewt(_fieldIdToCheck);
+    }
+
+    public bool ewt([In] int _fieldIdToCheck)
+    {
+        XppPrePostArgs prePostArgs= default(XppPrePostArgs);
+        bool started = false;
+
+        bool validateField_result;
+        try
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateField", 57);
+            started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.validateField", 27, "Sample Publisher Inc");
+            if (EVVINEXDocumentVersions.ewn != null || EVVINEXDocumentVersions.ewo != null)
+            {
+                prePostArgs = new XppPrePostArgs(this);
+                if (EVVINEXDocumentVersions.ewn != null)
+                {
+                    prePostArgs.addArg("_fieldIdToCheck", _fieldIdToCheck);
+                    EVVINEXDocumentVersions.ewn(prePostArgs);
+                    _fieldIdToCheck = CastHelper.ObjectToInt(prePostArgs.getArg("_fieldIdToCheck"));
+                }
+            }
+            bool validateField_RetVal_284_1 = false;
+            validateField_RetVal_284_1 = base.Validatefield(_fieldIdToCheck);
+            bool validateField_115_1 = _fieldIdToCheck == EVVINEXDocumentVersions.__k_ClassName_ID ? this.validateClassName() : validateField_RetVal_284_1;
+
+            validateField_result = validateField_115_1;
+
+            if (EVVINEXDocumentVersions.ewo != null)
+            {
+                prePostArgs.setArg("_fieldIdToCheck", _fieldIdToCheck);
+                prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                prePostArgs.setReturnValue(validateField_result);
+                EVVINEXDocumentVersions.ewo(prePostArgs);
+                validateField_result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
+            }
+        }
+        finally
+        {
+            Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateField", 57);
+            if (started)
+                ManagedSessionState.LeavePublisherScope(@"table:EVVINEXDocumentVersions.validateField", 27, "Sample Publisher Inc");
+        }
+        return validateField_result;
+    }
+    private Stack<int> ewu(string methodName)
+    {
+        if (ewp == null)
+        {
+            ewp = new Dictionary<string, Stack<int>>();
+        }
+        Stack<int> methodCounter;
+        if (ewp.TryGetValue(methodName, out methodCounter))
+        {
+            return methodCounter;
+        }
+        methodCounter = new Stack<int>();
+        ewp.Add(methodName, methodCounter);
+        return methodCounter;
+    }
+
+    private void ewv(string methodName)
+    {
+        ewp.Remove(methodName);
+    }
+    [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
+    internal object __Extensions
+    {
+        get
+        {
+            return ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(EVVINEXDocumentVersions),
+                                                                      this);
+        }
+    }
+    public class EVVINEXDocumentVersionsDebuggerProxy
+    {
+        private EVVINEXDocumentVersions debuggedObject;
+
+        public EVVINEXDocumentVersionsDebuggerProxy(EVVINEXDocumentVersions debuggedObject)
+        {
+            this.debuggedObject = debuggedObject;
+        }
+
+        public string DocumentKey
+        {
+            get
+            {
+                return (string)debuggedObject.GetDebuggerDisplay("DocumentKey");
+            }
+
+            set
+            {
+                debuggedObject.SetNullableFieldValue("DocumentKey", value);
+            }
+        }
+
+        public string DocumentVersion
+        {
+            get
+            {
+                return (string)debuggedObject.GetDebuggerDisplay("DocumentVersion");
+            }
+
+            set
+            {
+                debuggedObject.SetNullableFieldValue("DocumentVersion", value);
+            }
+        }
+
+        public string Description
+        {
+            get
+            {
+                return (string)debuggedObject.GetDebuggerDisplay("Description");
+            }
+
+            set
+            {
+                debuggedObject.SetNullableFieldValue("Description", value);
+            }
+        }
+
+        public string ClassName
+        {
+            get
+            {
+                return (string)debuggedObject.GetDebuggerDisplay("ClassName");
+            }
+
+            set
+            {
+                debuggedObject.SetNullableFieldValue("ClassName", value);
+            }
+        }
+
+        public object Base_Fields
+        {
+            get
+            {
+                TableSystemFields tableSystemFields = new Microsoft.Dynamics.Ax.Xpp.TableSystemFields(debuggedObject);
+
+                return tableSystemFields;
+            }
+        }
+
+        public object Extension_Fields
+        {
+            get
+            {
+                TableExtensionFields tableExtensionFields = new Microsoft.Dynamics.Ax.Xpp.TableExtensionFields(debuggedObject);
+
+                return tableExtensionFields;
+            }
+        }
+    }
+    public delegate void ce(EVVINEXDocumentVersions _instance);
+    public delegate bool cf(EVVINEXDocumentVersions _instance);
+    public delegate bool ch(EVVINEXDocumentVersions _instance, int _arg0);
+    public delegate bool cg(EVVINEXDocumentVersions _instance);
+}
+
+
+}

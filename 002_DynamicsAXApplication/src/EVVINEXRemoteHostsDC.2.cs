@@ -1,0 +1,745 @@
+namespace Dynamics.AX.Application
+{
+    using Dynamics.AX.Application.Attributes;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using System;
+    using System.ComponentModel;
+    using System.Diagnostics;
+    using System.Runtime.InteropServices;
+    using System.Runtime.Serialization;
+    
+    public partial class EVVINEXRemoteHostsDC : FormDataContract
+    {
+        #region Contract Methods
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("ASSecretKey")]
+        [DebuggerHiddenAttribute]
+        public virtual string asSecretKey([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+
+            // When n is true the call is a read, so the caller's argument is discarded and
+            // replaced by the stored value before any wrapper sees it; wrappers therefore always
+            // receive the current stored secret key on reads.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(asSecretKeyProperty.parmValue());
+            
+            }
+            // A non-empty wrapper list routes the call through the helper chain. Otherwise the
+            // unwrapped body runs directly, with no wrapper bookkeeping.
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKeyList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("asSecretKey");
+                // Pushing onto the per-method stack marks one more active wrapped call, so nested
+                // or re-entrant calls of the same member share a single registration.
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKey(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    // The registration is dropped only when the outermost wrapped call unwinds.
+                    // Popping in finally keeps the count balanced even when a wrapper throws.
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("asSecretKey");
+                    }
+                }
+            }
+            else
+            {
+                return asSecretKeyOriginal(_newValue, n);
+            }
+        }
+        /// <summary>
+        /// Unwrapped body for the secret key: it raises the pre and post events around the read or
+        /// write. The wrapper chain ends here, and it is also called directly when no wrapper is
+        /// registered.
+        /// </summary>
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string asSecretKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            // These stay null or false until set inside the try, so the finally block can tell how
+            // far setup got before a failure.
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::asSecretKey", 297U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.asSecretKey", 27, "Harborline Systems");
+            
+                // The argument object is built only when some handler exists, so calls without
+                // handlers allocate nothing.
+                if(asSecretKey_Pre != null || asSecretKey_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(asSecretKey_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        asSecretKey_Pre(xppPrePostArgs);
+                        // The pre handler may replace the argument. Reading it back after the
+                        // handler, not before, is what lets that replacement take effect.
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // The store happens only when n is false, and only after the pre handler has run,
+                // so a pre handler that rewrites "_newValue" changes what is persisted, not just
+                // what is returned.
+                if(!n)
+                {
+        
+                        asSecretKeyProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                // xppPrePostArgs is always non-null here, because the block above creates it
+                // whenever either handler is set. The post handler can replace the returned value
+                // but never the stored one, which was already written.
+                if(asSecretKey_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    asSecretKey_Post(xppPrePostArgs);
+                    // The post handler's return value is converted back to a string. Whatever it
+                    // sets becomes the result, even when it differs from what was stored.
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                // The exit trace sits in finally so every enter trace gets a matching exit, even
+                // when a handler or the store throws.
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::asSecretKey", 297U);
+                // Publisher scope is left only if it was entered. If EnterPublisherScope threw or
+                // returned false, calling Leave would unbalance the scope.
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.asSecretKey", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("BBKeyId")]
+        [DebuggerHiddenAttribute]
+        public virtual string bbKeyId([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+
+            // Same read rule as the secret key: on a read the stored key id replaces the argument
+            // before wrappers run.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(bbKeyIdProperty.parmValue());
+            
+            }
+            // Wrapper routing for the key id follows the same depth-counted pattern as the secret
+            // key.
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyIdList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("bbKeyId");
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyId(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("bbKeyId");
+                    }
+                }
+            }
+            else
+            {
+                return bbKeyIdOriginal(_newValue, n);
+            }
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string bbKeyIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbKeyId", 312U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bbKeyId", 27, "Harborline Systems");
+            
+                if(bbKeyId_Pre != null || bbKeyId_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(bbKeyId_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        bbKeyId_Pre(xppPrePostArgs);
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // Written only on a set call (n false), after the pre handler, so the handler's
+                // value is the one kept.
+                if(!n)
+                {
+        
+                        bbKeyIdProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                if(bbKeyId_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    bbKeyId_Post(xppPrePostArgs);
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbKeyId", 312U);
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.bbKeyId", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("BBApplicationKey")]
+        [DebuggerHiddenAttribute]
+        public virtual string bbApplicationKey([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+
+            // On a read the stored application key overrides the passed value.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(bbApplicationKeyProperty.parmValue());
+            
+            }
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("bbApplicationKey");
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKey(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("bbApplicationKey");
+                    }
+                }
+            }
+            else
+            {
+                return bbApplicationKeyOriginal(_newValue, n);
+            }
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string bbApplicationKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbApplicationKey", 327U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bbApplicationKey", 27, "Harborline Systems");
+            
+                if(bbApplicationKey_Pre != null || bbApplicationKey_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(bbApplicationKey_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        bbApplicationKey_Pre(xppPrePostArgs);
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // The store follows the pre handler and precedes the post handler. A post handler
+                // therefore cannot change what was saved.
+                if(!n)
+                {
+        
+                        bbApplicationKeyProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                if(bbApplicationKey_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    bbApplicationKey_Post(xppPrePostArgs);
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbApplicationKey", 327U);
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.bbApplicationKey", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("BXClientId")]
+        [DebuggerHiddenAttribute]
+        public virtual string bxClientId([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+
+            // On a read the stored client id overrides the passed value.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(bxClientIdProperty.parmValue());
+            
+            }
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientIdList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("bxClientId");
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientId(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("bxClientId");
+                    }
+                }
+            }
+            else
+            {
+                return bxClientIdOriginal(_newValue, n);
+            }
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string bxClientIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientId", 342U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxClientId", 27, "Harborline Systems");
+            
+                if(bxClientId_Pre != null || bxClientId_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(bxClientId_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        bxClientId_Pre(xppPrePostArgs);
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // Client id is persisted only on writes, with any pre-handler change applied
+                // first.
+                if(!n)
+                {
+        
+                        bxClientIdProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                if(bxClientId_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    bxClientId_Post(xppPrePostArgs);
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientId", 342U);
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.bxClientId", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("BXEnterpriseId")]
+        [DebuggerHiddenAttribute]
+        public virtual string bxEnterpriseId([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+
+            // On a read the stored enterprise id overrides the passed value.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(bxEnterpriseIdProperty.parmValue());
+            
+            }
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseIdList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("bxEnterpriseId");
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseId(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("bxEnterpriseId");
+                    }
+                }
+            }
+            else
+            {
+                return bxEnterpriseIdOriginal(_newValue, n);
+            }
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string bxEnterpriseIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxEnterpriseId", 357U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxEnterpriseId", 27, "Harborline Systems");
+            
+                if(bxEnterpriseId_Pre != null || bxEnterpriseId_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(bxEnterpriseId_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        bxEnterpriseId_Pre(xppPrePostArgs);
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // Enterprise id is persisted only on writes, after the pre handler.
+                if(!n)
+                {
+        
+                        bxEnterpriseIdProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                if(bxEnterpriseId_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    bxEnterpriseId_Post(xppPrePostArgs);
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxEnterpriseId", 357U);
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.bxEnterpriseId", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("BXPublicKeyId")]
+        [DebuggerHiddenAttribute]
+        public virtual string bxPublicKeyId([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+
+            // On a read the stored public key id overrides the passed value.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(bxPublicKeyIdProperty.parmValue());
+            
+            }
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyIdList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("bxPublicKeyId");
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyId(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("bxPublicKeyId");
+                    }
+                }
+            }
+            else
+            {
+                return bxPublicKeyIdOriginal(_newValue, n);
+            }
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string bxPublicKeyIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPublicKeyId", 372U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxPublicKeyId", 27, "Harborline Systems");
+            
+                if(bxPublicKeyId_Pre != null || bxPublicKeyId_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(bxPublicKeyId_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        bxPublicKeyId_Pre(xppPrePostArgs);
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // Public key id is persisted only on writes, after the pre handler.
+                if(!n)
+                {
+        
+                        bxPublicKeyIdProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                if(bxPublicKeyId_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    bxPublicKeyId_Post(xppPrePostArgs);
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPublicKeyId", 372U);
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.bxPublicKeyId", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("BXClientSecret")]
+        [DebuggerHiddenAttribute]
+        public virtual string bxClientSecret([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            
+            // On a read the stored client secret overrides the passed value.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(bxClientSecretProperty.parmValue());
+            
+            }
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecretList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("bxClientSecret");
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecret(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("bxClientSecret");
+                    }
+                }
+            }
+            else
+            {
+                return bxClientSecretOriginal(_newValue, n);
+            }
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string bxClientSecretOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientSecret", 387U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxClientSecret", 27, "Harborline Systems");
+            
+                if(bxClientSecret_Pre != null || bxClientSecret_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(bxClientSecret_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        bxClientSecret_Pre(xppPrePostArgs);
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // Client secret is persisted only on writes. A post handler may still return a
+                // different string from the one stored.
+                if(!n)
+                {
+        
+                        bxClientSecretProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                if(bxClientSecret_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    bxClientSecret_Post(xppPrePostArgs);
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientSecret", 387U);
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.bxClientSecret", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute("BXPrivateKey")]
+        [DebuggerHiddenAttribute]
+        public virtual string bxPrivateKey([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+
+            // On a read the stored private key overrides the passed value.
+            if(n)
+            {
+    
+                    _newValue = CastHelper.ObjectToString(bxPrivateKeyProperty.parmValue());
+            
+            }
+            if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyList.Count > 0)
+            {
+                var whoWraps = whoIsWrappingMethod("bxPrivateKey");
+                // The depth stack keeps the private key registration alive until the outermost
+                // wrapped call returns.
+                whoWraps.Push(0);
+                try
+                {
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKey(this, _newValue, n);
+                }
+                finally
+                {
+                    whoWraps.Pop();
+                    if(whoWraps.Count <= 0)
+                    {
+                        unregisterWrappingMethod("bxPrivateKey");
+                    }
+                }
+            }
+            else
+            {
+                return bxPrivateKeyOriginal(_newValue, n);
+            }
+        }
+        [EditorBrowsableAttribute(EditorBrowsableState.Never)]
+        [OptionalParameterGeneratedMethodAttribute]
+        public string bxPrivateKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        {
+            XppPrePostArgs xppPrePostArgs = null;
+            bool _logIsPublisherScopeEntered = false;
+            string methodResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPrivateKey", 402U);
+                _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxPrivateKey", 27, "Harborline Systems");
+            
+                if(bxPrivateKey_Pre != null || bxPrivateKey_Post != null)
+                {
+                    xppPrePostArgs = new XppPrePostArgs(this);
+            
+                    if(bxPrivateKey_Pre != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        bxPrivateKey_Pre(xppPrePostArgs);
+                        _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // Private key is persisted only on writes, after the pre handler.
+                if(!n)
+                {
+        
+                        bxPrivateKeyProperty.parmValue(_newValue);
+                }
+                methodResult = _newValue;
+            
+                if(bxPrivateKey_Post != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(methodResult);
+                    bxPrivateKey_Post(xppPrePostArgs);
+                    // The post handler's return replaces the result for this call only; the stored
+                    // private key stays as written above.
+                    methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPrivateKey", 402U);
+                if(_logIsPublisherScopeEntered == true)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXRemoteHostsDC.bxPrivateKey", 27, "Harborline Systems");
+                }
+            }
+            return methodResult;
+        }
+        #endregion
+    }
+}

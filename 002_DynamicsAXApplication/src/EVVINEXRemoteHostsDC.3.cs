@@ -1,0 +1,871 @@
+namespace Dynamics.AX.Application
+{
+    /// <summary>
+    /// The <c>EVVINEXRemoteHostsDC</c> class is a form data contract for remote host settings.
+    /// </summary>
+    public partial class EVVINEXRemoteHostsDC
+        : FormDataContract
+    {
+        /// <summary>
+        /// Accessor for the value stored under the data member name "BXPrivateKeyPassword". With
+        /// useDefaultValue left at its default of true it only reads; pass false to store
+        /// _newValue. Either way it returns the value after any extension chain and hooks have run.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("BXPrivateKeyPassword")
+        ]
+        public virtual string bxPrivateKeyPassword(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            // On a read the caller's _newValue is ignored and replaced by the stored value. The
+            // chain and the hooks then see what is stored, not the caller's argument.
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(bxPrivateKeyPasswordProperty.parmValue());
+            }
+            // When at least one chain extension is registered for this member, the call goes
+            // through the chain instead of going straight to the Internal method.
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordList).Count > 0)
+            {
+                // The stack is kept per field and per instance. Nested or re-entrant calls on the
+                // same member push onto the same stack, so only the outermost call empties it.
+                var _stackOfReplacedImplementations = this.getCoCStackForField("bxPrivateKeyPassword");
+                try
+                {
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    // Pop in finally so the depth stays balanced even when the chain throws.
+                    // Without it the stack would never reach zero and would not be cleared.
+                    _stackOfReplacedImplementations.Pop();
+                    // Clear the stack only when the outermost call unwinds. Clearing it earlier
+                    // would drop state that an inner call on the same field still holds.
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("bxPrivateKeyPassword");
+                    }
+                }
+            }
+            else
+            {
+                return bxPrivateKeyPasswordInternal(_newValue, useDefaultValue);
+            }
+        }
+
+        /// <summary>
+        /// Body behind the public accessor. It applies the pre hook, stores the value on a write,
+        /// then applies the post hook. Order matters: the pre hook can change what gets stored,
+        /// while the post hook can only change what is returned.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
+        ]
+        public string bxPrivateKeyPasswordInternal(
+            [System.Runtime.InteropServices.In] string _newValue,
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
+            string tmpResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPrivateKeyPassword", 
+                    417U);
+                // Record whether the scope was really entered, so that the finally block leaves
+                // only a scope that was entered. An exception before this assignment leaves the
+                // flag false.
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
+                    "class:EVVINEXRemoteHostsDC.bxPrivateKeyPassword", 
+                    27, 
+                    "Sample Vendor Inc");
+                // The args object is built only when a pre or post hook is present. The post
+                // branch below relies on this, because dru being non-null implies the object
+                // exists.
+                if (drt != null || dru != null)
+                {
+                    xppPrePostArgs = 
+                        new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (drt != null)
+                    {
+                        // The pre hook gets _newValue by name and may overwrite it. The value read
+                        // back here is the one that is stored and returned.
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        drt(xppPrePostArgs);
+                        _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // A read never writes. Even if the pre hook altered the value on a read, the
+                // change reaches only the return value and not the stored property.
+                if (!useDefaultValue)
+                {
+                    bxPrivateKeyPasswordProperty.parmValue(_newValue);
+                }
+                tmpResult = _newValue;
+                if (dru != null)
+                {
+                    // Refresh the argument, because the args object may still hold a value from
+                    // before the pre hook, or no value if only the post hook exists.
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(tmpResult);
+                    dru(xppPrePostArgs);
+                    // The post hook's return value replaces the result. The stored property keeps
+                    // the value written above.
+                    tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                // Exit trace runs in finally so every enter event is paired with an exit, even
+                // when a hook or the store throws.
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPrivateKeyPassword", 
+                    417U);
+                // Leave the publisher scope only when it was entered. Leaving an unentered scope
+                // would unbalance the session state.
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(
+                        "class:EVVINEXRemoteHostsDC.bxPrivateKeyPassword", 
+                        27, 
+                        "Sample Vendor Inc");
+                }
+            }
+            return tmpResult;
+        }
+
+        /// <summary>
+        /// Accessor for "DBOAuth2Token". Same read/write rule as above: true (the default) reads
+        /// the stored token, false stores _newValue.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("DBOAuth2Token")
+        ]
+        public virtual string dbOAuth2Token(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            // On a read the stored token replaces the argument before the chain or the hooks see
+            // it.
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(dbOAuth2TokenProperty.parmValue());
+            }
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.dbOAuth2TokenList).Count > 0)
+            {
+                // The stack is shared by nested calls on this field for this instance. It is
+                // cleared only when the outermost call returns.
+                var _stackOfReplacedImplementations = this.getCoCStackForField("dbOAuth2Token");
+                try
+                {
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.dbOAuth2TokenChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    _stackOfReplacedImplementations.Pop();
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("dbOAuth2Token");
+                    }
+                }
+            }
+            else
+            {
+                return dbOAuth2TokenInternal(_newValue, useDefaultValue);
+            }
+        }
+
+        /// <summary>
+        /// Pre hook (drv), then store on write, then post hook (drw). drv can change the stored
+        /// value; drw can only change the returned one.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
+        ]
+        public string dbOAuth2TokenInternal(
+            [System.Runtime.InteropServices.In] string _newValue,
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
+            string tmpResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::dbOAuth2Token", 
+                    432U);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
+                    "class:EVVINEXRemoteHostsDC.dbOAuth2Token", 
+                    27, 
+                    "Sample Vendor Inc");
+                // Args are created only when drv or drw is set. The drw branch depends on this.
+                if (drv != null || drw != null)
+                {
+                    xppPrePostArgs = 
+                        new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (drv != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        drv(xppPrePostArgs);
+                        _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // Reads leave the stored token untouched, whatever drv returned.
+                if (!useDefaultValue)
+                {
+                    dbOAuth2TokenProperty.parmValue(_newValue);
+                }
+                tmpResult = _newValue;
+                if (drw != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(tmpResult);
+                    drw(xppPrePostArgs);
+                    tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::dbOAuth2Token", 
+                    432U);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(
+                        "class:EVVINEXRemoteHostsDC.dbOAuth2Token", 
+                        27, 
+                        "Sample Vendor Inc");
+                }
+            }
+            return tmpResult;
+        }
+
+        /// <summary>
+        /// Accessor for "GCType". The default true reads; false writes.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("GCType")
+        ]
+        public virtual string gcType(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gcTypeProperty.parmValue());
+            }
+            // Registered chain extensions take over the call. With no extensions registered, it
+            // goes straight to gcTypeInternal.
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeList).Count > 0)
+            {
+                var _stackOfReplacedImplementations = this.getCoCStackForField("gcType");
+                try
+                {
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    _stackOfReplacedImplementations.Pop();
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("gcType");
+                    }
+                }
+            }
+            else
+            {
+                return gcTypeInternal(_newValue, useDefaultValue);
+            }
+        }
+
+        /// <summary>
+        /// Pre hook drx may rewrite the value before it is stored. Post hook dry may replace only
+        /// the returned result.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
+        ]
+        public string gcTypeInternal(
+            [System.Runtime.InteropServices.In] string _newValue,
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
+            string tmpResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcType", 
+                    447U);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
+                    "class:EVVINEXRemoteHostsDC.gcType", 
+                    27, 
+                    "Sample Vendor Inc");
+                // The args object exists only when drx or dry is set. The dry branch relies on
+                // this.
+                if (drx != null || dry != null)
+                {
+                    xppPrePostArgs = 
+                        new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (drx != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        drx(xppPrePostArgs);
+                        _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                if (!useDefaultValue)
+                {
+                    gcTypeProperty.parmValue(_newValue);
+                }
+                tmpResult = _newValue;
+                if (dry != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(tmpResult);
+                    dry(xppPrePostArgs);
+                    tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcType", 
+                    447U);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(
+                        "class:EVVINEXRemoteHostsDC.gcType", 
+                        27, 
+                        "Sample Vendor Inc");
+                }
+            }
+            return tmpResult;
+        }
+
+        /// <summary>
+        /// Accessor for "GCProjectId". A read with useDefaultValue true never stores.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("GCProjectId")
+        ]
+        public virtual string gcProjectId(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gcProjectIdProperty.parmValue());
+            }
+            // Depth tracking below mirrors the other accessors, so re-entrant calls on this field
+            // do not clear each other's stack.
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdList).Count > 0)
+            {
+                var _stackOfReplacedImplementations = this.getCoCStackForField("gcProjectId");
+                try
+                {
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    _stackOfReplacedImplementations.Pop();
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("gcProjectId");
+                    }
+                }
+            }
+            else
+            {
+                return gcProjectIdInternal(_newValue, useDefaultValue);
+            }
+        }
+
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
+        ]
+        public string gcProjectIdInternal(
+            [System.Runtime.InteropServices.In] string _newValue,
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
+            string tmpResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcProjectId", 
+                    462U);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
+                    "class:EVVINEXRemoteHostsDC.gcProjectId", 
+                    27, 
+                    "Sample Vendor Inc");
+                // drz runs before the store and dsa after it. The args object is shared, so dsa
+                // sees the value drz produced.
+                if (drz != null || dsa != null)
+                {
+                    xppPrePostArgs = 
+                        new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (drz != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        drz(xppPrePostArgs);
+                        _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                if (!useDefaultValue)
+                {
+                    gcProjectIdProperty.parmValue(_newValue);
+                }
+                tmpResult = _newValue;
+                if (dsa != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(tmpResult);
+                    dsa(xppPrePostArgs);
+                    tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcProjectId", 
+                    462U);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(
+                        "class:EVVINEXRemoteHostsDC.gcProjectId", 
+                        27, 
+                        "Sample Vendor Inc");
+                }
+            }
+            return tmpResult;
+        }
+
+        /// <summary>
+        /// Accessor for "GCPrivateKeyId". The default true reads; false writes.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("GCPrivateKeyId")
+        ]
+        public virtual string gcPrivateKeyId(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gcPrivateKeyIdProperty.parmValue());
+            }
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdList).Count > 0)
+            {
+                var _stackOfReplacedImplementations = this.getCoCStackForField("gcPrivateKeyId");
+                try
+                {
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    _stackOfReplacedImplementations.Pop();
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("gcPrivateKeyId");
+                    }
+                }
+            }
+            else
+            {
+                return gcPrivateKeyIdInternal(_newValue, useDefaultValue);
+            }
+        }
+
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
+        ]
+        public string gcPrivateKeyIdInternal(
+            [System.Runtime.InteropServices.In] string _newValue,
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
+            string tmpResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcPrivateKeyId", 
+                    477U);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
+                    "class:EVVINEXRemoteHostsDC.gcPrivateKeyId", 
+                    27, 
+                    "Sample Vendor Inc");
+                // Hooks dsb and dsc surround the store. Only a dsb change reaches the property,
+                // and only on a write.
+                if (dsb != null || dsc != null)
+                {
+                    xppPrePostArgs = 
+                        new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (dsb != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        dsb(xppPrePostArgs);
+                        _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                if (!useDefaultValue)
+                {
+                    gcPrivateKeyIdProperty.parmValue(_newValue);
+                }
+                tmpResult = _newValue;
+                if (dsc != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(tmpResult);
+                    dsc(xppPrePostArgs);
+                    tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcPrivateKeyId", 
+                    477U);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(
+                        "class:EVVINEXRemoteHostsDC.gcPrivateKeyId", 
+                        27, 
+                        "Sample Vendor Inc");
+                }
+            }
+            return tmpResult;
+        }
+
+        /// <summary>
+        /// Accessor for "GCClientEmail". The default true reads; false writes.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("GCClientEmail")
+        ]
+        public virtual string gcClientEmail(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gcClientEmailProperty.parmValue());
+            }
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailList).Count > 0)
+            {
+                var _stackOfReplacedImplementations = this.getCoCStackForField("gcClientEmail");
+                try
+                {
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    _stackOfReplacedImplementations.Pop();
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("gcClientEmail");
+                    }
+                }
+            }
+            else
+            {
+                return gcClientEmailInternal(_newValue, useDefaultValue);
+            }
+        }
+
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
+        ]
+        public string gcClientEmailInternal(
+            [System.Runtime.InteropServices.In] string _newValue,
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
+            string tmpResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcClientEmail", 
+                    492U);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
+                    "class:EVVINEXRemoteHostsDC.gcClientEmail", 
+                    27, 
+                    "Sample Vendor Inc");
+                // Hooks dsd and dse surround the store. The args object is built only when either
+                // one is set.
+                if (dsd != null || dse != null)
+                {
+                    xppPrePostArgs = 
+                        new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (dsd != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        dsd(xppPrePostArgs);
+                        _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                if (!useDefaultValue)
+                {
+                    gcClientEmailProperty.parmValue(_newValue);
+                }
+                tmpResult = _newValue;
+                if (dse != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(tmpResult);
+                    dse(xppPrePostArgs);
+                    tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcClientEmail", 
+                    492U);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(
+                        "class:EVVINEXRemoteHostsDC.gcClientEmail", 
+                        27, 
+                        "Sample Vendor Inc");
+                }
+            }
+            return tmpResult;
+        }
+
+        /// <summary>
+        /// Accessor for "GCPrivateKey". The default true reads the stored key; false writes
+        /// _newValue.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("GCPrivateKey")
+        ]
+        public virtual string gcPrivateKey(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gcPrivateKeyProperty.parmValue());
+            }
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyList).Count > 0)
+            {
+                var _stackOfReplacedImplementations = this.getCoCStackForField("gcPrivateKey");
+                try
+                {
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    _stackOfReplacedImplementations.Pop();
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("gcPrivateKey");
+                    }
+                }
+            }
+            else
+            {
+                return gcPrivateKeyInternal(_newValue, useDefaultValue);
+            }
+        }
+
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
+        ]
+        public string gcPrivateKeyInternal(
+            [System.Runtime.InteropServices.In] string _newValue,
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs xppPrePostArgs = null;
+            bool publisherScopeEntered = false;
+            string tmpResult;
+            try
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcPrivateKey", 
+                    507U);
+                publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope(
+                    "class:EVVINEXRemoteHostsDC.gcPrivateKey", 
+                    27, 
+                    "Sample Vendor Inc");
+                // dsf may rewrite the key before it is stored. dsg can change only what this call
+                // returns.
+                if (dsf != null || dsg != null)
+                {
+                    xppPrePostArgs = 
+                        new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
+                    if (dsf != null)
+                    {
+                        xppPrePostArgs.addArg("_newValue", _newValue);
+                        dsf(xppPrePostArgs);
+                        _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
+                    }
+                }
+                // On a read the stored key is never overwritten, even if dsf altered the value.
+                if (!useDefaultValue)
+                {
+                    gcPrivateKeyProperty.parmValue(_newValue);
+                }
+                tmpResult = _newValue;
+                if (dsg != null)
+                {
+                    xppPrePostArgs.setArg("_newValue", _newValue);
+                    xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                    xppPrePostArgs.setReturnValue(tmpResult);
+                    dsg(xppPrePostArgs);
+                    tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
+                }
+            }
+            finally
+            {
+                Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(
+                    "xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", 
+                    "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gcPrivateKey", 
+                    507U);
+                if (publisherScopeEntered)
+                {
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope(
+                        "class:EVVINEXRemoteHostsDC.gcPrivateKey", 
+                        27, 
+                        "Sample Vendor Inc");
+                }
+            }
+            return tmpResult;
+        }
+
+        /// <summary>
+        /// Accessor for "GDServiceAccountEmail". With useDefaultValue true the stored value
+        /// replaces the argument, and the call goes through the chain when extensions are
+        /// registered.
+        /// </summary>
+        [
+            System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
+            System.Diagnostics.DebuggerHidden(),
+            Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute(),
+            Dynamics.AX.Application.Attributes.DataMemberAttribute("GDServiceAccountEmail")
+        ]
+        public virtual string gdServiceAccountEmail(
+            [System.Runtime.InteropServices.In] string _newValue, 
+            [System.Runtime.InteropServices.In, 
+            System.Runtime.InteropServices.DefaultParameterValue(true)] bool
+            useDefaultValue)
+        {
+            if (useDefaultValue)
+            {
+                _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gdServiceAccountEmailProperty.parmValue());
+            }
+            if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailList).Count > 0)
+            {
+                var _stackOfReplacedImplementations = this.getCoCStackForField("gdServiceAccountEmail");
+                try
+                {
+                    // The push is paired with the pop in finally, so the stack depth returns to
+                    // its prior level even on an exception.
+                    _stackOfReplacedImplementations.Push(0);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailChain(this, _newValue, useDefaultValue);
+                }
+                finally
+                {
+                    _stackOfReplacedImplementations.Pop();
+                    if ((_stackOfReplacedImplementations).Count <= 0)
+                    {
+                        this.clearCoCStackForField("gdServiceAccountEmail");
+                    }
+                }
+            }
+            else
+            {
+                return gdServiceAccountEmailInternal(_newValue, useDefaultValue);
+            }
+        }
+
+    }
+}
