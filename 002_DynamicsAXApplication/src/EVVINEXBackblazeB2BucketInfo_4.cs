@@ -204,11 +204,11 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
     {
         get
         {
-            return bucketId();
+            return bucketId(default(string), true);
         }
         set
         {
-            bucketId(value);
+            bucketId(value, false);
         }
     }
     public class EVVINEXBackblazeB2BucketInfoCoCHelper

@@ -288,11 +288,11 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
     {
         get
         {
-            return fileId();
+            return fileId(default(string), true);
         }
         set
         {
-            fileId(value);
+            fileId(value, false);
         }
     }
     [global::System.Runtime.Serialization.DataMemberAttribute(Name = @"fileName")]
@@ -301,11 +301,11 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
     {
         get
         {
-            return fileName();
+            return fileName(default(string), true);
         }
         set
         {
-            fileName(value);
+            fileName(value, false);
         }
     }
     public class EVVINEXBackblazeB2DeleteInfoCoCHelper

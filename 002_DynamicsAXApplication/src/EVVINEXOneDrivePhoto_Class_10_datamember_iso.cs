@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual int __k_iso
         {
-            get { return iso(); }
-            set { iso(value); }
+            get { return iso(default(int), true); }
+            set { iso(value, false); }
         }
     }
 

@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual int __k_orientation
         {
-            get { return orientation(); }
-            set { orientation(value); }
+            get { return orientation(default(int), true); }
+            set { orientation(value, false); }
         }
     }
 

@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual string __k_takenDateTime
         {
-            get { return takenDateTime(); }
-            set { takenDateTime(value); }
+            get { return takenDateTime(default(string), true); }
+            set { takenDateTime(value, false); }
         }
     }
 

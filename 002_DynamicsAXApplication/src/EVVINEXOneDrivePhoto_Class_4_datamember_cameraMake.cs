@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual string __k_cameraMake
         {
-            get { return cameraMake(); }
-            set { cameraMake(value); }
+            get { return cameraMake(default(string), true); }
+            set { cameraMake(value, false); }
         }
     }
 

@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual string __k_cameraModel
         {
-            get { return cameraModel(); }
-            set { cameraModel(value); }
+            get { return cameraModel(default(string), true); }
+            set { cameraModel(value, false); }
         }
     }
 

@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual decimal __k_exposureDenominator
         {
-            get { return exposureDenominator(); }
-            set { exposureDenominator(value); }
+            get { return exposureDenominator(default(decimal), true); }
+            set { exposureDenominator(value, false); }
         }
     }
 

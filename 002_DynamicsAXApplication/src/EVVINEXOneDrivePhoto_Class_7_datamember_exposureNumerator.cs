@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual decimal __k_exposureNumerator
         {
-            get { return exposureNumerator(); }
-            set { exposureNumerator(value); }
+            get { return exposureNumerator(default(decimal), true); }
+            set { exposureNumerator(value, false); }
         }
     }
 

@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual decimal __k_fNumber
         {
-            get { return fNumber(); }
-            set { fNumber(value); }
+            get { return fNumber(default(decimal), true); }
+            set { fNumber(value, false); }
         }
     }
 

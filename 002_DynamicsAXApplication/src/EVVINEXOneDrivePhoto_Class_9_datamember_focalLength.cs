@@ -109,8 +109,8 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         public virtual decimal __k_focalLength
         {
-            get { return focalLength(); }
-            set { focalLength(value); }
+            get { return focalLength(default(decimal), true); }
+            set { focalLength(value, false); }
         }
     }
 

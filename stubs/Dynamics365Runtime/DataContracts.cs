@@ -1,0 +1,158 @@
+// Stand-in for the application platform's data contracts: FormDataContract with its property set,
+// the X++ attributes, FormJsonSerializer and Global's infolog calls. Not the real host.
+namespace Dynamics.AX.Application.Attributes
+{
+    using System;
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class DataContractAttribute : Attribute { }
+
+    [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true)]
+    public class DataMemberAttribute : Attribute
+    {
+        public DataMemberAttribute() { }
+
+        public DataMemberAttribute(string name) { this.Name = name; }
+
+        public string Name { get; }
+    }
+
+    [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
+    public class SuppressBPWarningAttribute : Attribute
+    {
+        public SuppressBPWarningAttribute(string rule, string justification) { }
+    }
+}
+
+namespace Dynamics.AX.Application
+{
+    using System;
+    using System.Collections.Generic;
+    using System.Linq;
+    using System.Reflection;
+    using System.Text.Json;
+    using System.Text.Json.Nodes;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    /// <summary>A named, typed value of a data contract.</summary>
+    public class FormProperty
+    {
+        object value;
+
+        public FormProperty(string name, Types type, object defaultValue) { this.Name = name; this.Type = type; this.value = defaultValue; }
+
+        public string Name { get; }
+
+        public Types Type { get; }
+
+        public object parmValue() => value;
+
+        public object parmValue(object _value) { value = _value; return value; }
+    }
+
+    public class FormPropertySet
+    {
+        readonly List<FormProperty> items = new List<FormProperty>();
+
+        public FormProperty addProperty(string name, Types type) => addProperty(name, type, null);
+
+        public FormProperty addProperty(string name, Types type, object defaultValue)
+        {
+            var p = new FormProperty(name, type, defaultValue);
+            items.Add(p);
+            return p;
+        }
+    }
+
+    public class FormDataContract : XppObjectBase
+    {
+        FormPropertySet propertySet;
+
+        public new void @new() { propertySet = new FormPropertySet(); }
+
+        public FormPropertySet properties() => propertySet ??= new FormPropertySet();
+    }
+
+    /// <summary>Reads and writes JSON through the members that carry Attributes.DataMemberAttribute:
+    /// a member is read with its "use default" flag set, and written with the flag cleared.</summary>
+    public class FormJsonSerializer : XppObjectBase
+    {
+        public static string serializeClass(object _object) => ToNode(_object)?.ToJsonString() ?? "null";
+
+        public static object deserializeObject(int _classId, string _json)
+        {
+            var type = XppTypes.ById(_classId) ?? throw new ArgumentException("No class has id " + _classId);
+            return FromNode(type, JsonNode.Parse(_json));
+        }
+
+        static IEnumerable<(string name, MethodInfo method)> Members(Type type) =>
+            type.GetMethods(BindingFlags.Public | BindingFlags.Instance)
+                .Select(m => (attr: m.GetCustomAttribute<Attributes.DataMemberAttribute>(true), m))
+                .Where(x => x.attr != null)
+                .GroupBy(x => x.attr.Name ?? x.m.Name).Select(g => (g.Key, g.First().m));
+
+        static JsonNode ToNode(object value)
+        {
+            switch (value)
+            {
+                case null: return null;
+                case string s: return JsonValue.Create(s);
+                case bool b: return JsonValue.Create(b);
+                case int i: return JsonValue.Create(i);
+                case long l: return JsonValue.Create(l);
+                case decimal d: return JsonValue.Create(d);
+                case Enum e: return JsonValue.Create(Convert.ToInt32(e));
+                case List list:
+                    var array = new JsonArray();
+                    var it = new ListIterator(list);
+                    for (; it.More(); it.Next()) array.Add(ToNode(it.Value()));
+                    return array;
+            }
+            var obj = new JsonObject();
+            foreach (var (name, method) in Members(value.GetType()))
+                obj[name] = ToNode(Call(method, value, null, read: true));
+            return obj;
+        }
+
+        static object Call(MethodInfo method, object target, object value, bool read)
+        {
+            var ps = method.GetParameters();
+            var args = ps.Select(p => p.HasDefaultValue ? p.DefaultValue : (p.ParameterType.IsValueType ? Activator.CreateInstance(p.ParameterType) : null)).ToArray();
+            if (ps.Length > 0 && !read) args[0] = value;
+            if (ps.Length > 1 && ps[ps.Length - 1].ParameterType == typeof(bool)) args[ps.Length - 1] = read;
+            return method.Invoke(target, args);
+        }
+
+        static object FromNode(Type type, JsonNode node)
+        {
+            if (node == null) return null;
+            if (type == typeof(string)) return node.GetValueKind() == JsonValueKind.String ? node.GetValue<string>() : node.ToJsonString();
+            if (type == typeof(int)) return node.GetValue<int>();
+            if (type == typeof(long)) return node.GetValue<long>();
+            if (type == typeof(decimal)) return node.GetValue<decimal>();
+            if (type == typeof(bool)) return node.GetValue<bool>();
+            if (type.IsEnum) return Enum.ToObject(type, node.GetValue<int>());
+            if (type == typeof(object)) return node.ToJsonString();
+            var instance = Activator.CreateInstance(type);
+            if (node is JsonObject obj)
+                foreach (var (name, method) in Members(type))
+                {
+                    if (!obj.TryGetPropertyValue(name, out var child) || child == null || method.GetParameters().Length == 0) continue;
+                    Call(method, instance, FromNode(method.GetParameters()[0].ParameterType, child), read: false);
+                }
+            return instance;
+        }
+    }
+
+    /// <summary>The X++ Global class: the infolog calls.</summary>
+    public static partial class Global
+    {
+        public static Exception error(string text) { Infolog.Add(Infolog.Level.Error, text); return null; }
+
+        public static Exception warning(string text) { Infolog.Add(Infolog.Level.Warning, text); return null; }
+
+        public static Exception info(string text) { Infolog.Add(Infolog.Level.Info, text); return null; }
+
+        public static bool checkFailed(string text) { error(text); return false; }
+    }
+}
