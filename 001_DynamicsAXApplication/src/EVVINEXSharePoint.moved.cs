@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
 
                 using (_httpClient = new HttpClient())
 			    {
-                    string api = "https://graph.microsoft.com/v1.0/drives/" + this.drive.id() + "/items/" + driveItemId + "/content";
+                    string api = graphApi() + "/drives/" + this.drive.id() + "/items/" + driveItemId + "/content";
 				    using (_httpRequest = new HttpRequestMessage(HttpMethod.Get, api))
 				    {
 					    var headers = _httpRequest.Headers;
@@ -86,14 +86,14 @@ namespace Dynamics.AX.Application
                                     // "itemNotFound: The resource could not be found."
                                     var errorContent = responseContent.ReadAsStringAsync().Result;
                                     var error = (EVVINEXOneDriveError)FormJsonSerializer.deserializeObject(EVVINEXOneDriveError.__k_EVVINEXOneDriveErrorId, errorContent);
-                                    DRATENEXLogger.logError(DRATENEXApplication.AfterOrderEntry, "EVVINEXSharePoint.DownloadFile", error.error().code() + ": " + error.error().message(), EVVINEXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
+                                    DRATENEXLogger.logError(DRATENEXApplication.EVVINEX, "EVVINEXSharePoint.DownloadFile", error.error().code() + ": " + error.error().message(), EVVINEXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                                 }
                                 catch (Exception)
                                 {
                                     // Used when the error body is empty or is not the expected
                                     // JSON. Only the status text is logged, so a parse failure
                                     // never hides the original HTTP error.
-                                    DRATENEXLogger.logError(DRATENEXApplication.AfterOrderEntry, "EVVINEXSharePoint.DownloadFile", EVVINEXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
+                                    DRATENEXLogger.logError(DRATENEXApplication.EVVINEX, "EVVINEXSharePoint.DownloadFile", EVVINEXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                                 }
 							    break;
 					    }
@@ -261,7 +261,7 @@ namespace Dynamics.AX.Application
                 }
                 using (_httpClient = new HttpClient())
 				{
-                    string api = "https://graph.microsoft.com/v1.0/sites/" + this.site.id() + "/drives";
+                    string api = graphApi() + "/sites/" + this.site.id() + "/drives";
 
                     using (_httpRequest = new HttpRequestMessage(HttpMethod.Get, api))
 					{
@@ -282,11 +282,11 @@ namespace Dynamics.AX.Application
                                 try
                                 {
                                     var error = (EVVINEXOneDriveError)FormJsonSerializer.deserializeObject(EVVINEXOneDriveError.__k_EVVINEXOneDriveErrorId, content);
-                                    DRATENEXLogger.logError(DRATENEXApplication.AfterOrderEntry, "EVVINEXSharePoint.intList", error.error().code() + ": " + error.error().message(), EVVINEXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
+                                    DRATENEXLogger.logError(DRATENEXApplication.EVVINEX, "EVVINEXSharePoint.intList", error.error().code() + ": " + error.error().message(), EVVINEXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                                 }
                                 catch (Exception)
                                 {
-                                    DRATENEXLogger.logError(DRATENEXApplication.AfterOrderEntry, "EVVINEXSharePoint.intList", EVVINEXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
+                                    DRATENEXLogger.logError(DRATENEXApplication.EVVINEX, "EVVINEXSharePoint.intList", EVVINEXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                                 }
 								break;
 						}
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
 				{
                     // The lists endpoint returns every list on the site, not only document
                     // libraries.
-                    string api = "https://graph.microsoft.com/v1.0/sites/" + this.site.id() + "/lists";
+                    string api = graphApi() + "/sites/" + this.site.id() + "/lists";
 
                     using (_httpRequest = new HttpRequestMessage(HttpMethod.Get, api))
 					{
@@ -384,11 +384,11 @@ namespace Dynamics.AX.Application
                                 try
                                 {
                                     var error = (EVVINEXOneDriveError)FormJsonSerializer.deserializeObject(EVVINEXOneDriveError.__k_EVVINEXOneDriveErrorId, content);
-                                    DRATENEXLogger.logError(DRATENEXApplication.AfterOrderEntry, "EVVINEXSharePoint.intList", error.error().code() + ": " + error.error().message(), EVVINEXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
+                                    DRATENEXLogger.logError(DRATENEXApplication.EVVINEX, "EVVINEXSharePoint.intList", error.error().code() + ": " + error.error().message(), EVVINEXUtility.getStatusCodeStr(response), ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                                 }
                                 catch (Exception)
                                 {
-                                    DRATENEXLogger.logError(DRATENEXApplication.AfterOrderEntry, "EVVINEXSharePoint.intList", EVVINEXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
+                                    DRATENEXLogger.logError(DRATENEXApplication.EVVINEX, "EVVINEXSharePoint.intList", EVVINEXUtility.getStatusCodeStr(response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
                                 }
 								break;
 						}

@@ -17,6 +17,22 @@ namespace Dynamics.AX.Application.Attributes
         public string Name { get; }
     }
 
+    /// <summary>The item type of a collection member: ("return", Types.Class, "ItemClass") for a List of ItemClass.</summary>
+    [AttributeUsage(AttributeTargets.Method, AllowMultiple = true)]
+    public class AifCollectionTypeAttribute : Attribute
+    {
+        public AifCollectionTypeAttribute(string parameterName, Microsoft.Dynamics.Ax.Xpp.Types itemType, string itemClassName = "")
+        {
+            this.ParameterName = parameterName; this.ItemType = itemType; this.ItemClassName = itemClassName;
+        }
+
+        public string ParameterName { get; }
+
+        public Microsoft.Dynamics.Ax.Xpp.Types ItemType { get; }
+
+        public string ItemClassName { get; }
+    }
+
     [AttributeUsage(AttributeTargets.All, AllowMultiple = true)]
     public class SuppressBPWarningAttribute : Attribute
     {
@@ -138,9 +154,20 @@ namespace Dynamics.AX.Application
                 foreach (var (name, method) in Members(type))
                 {
                     if (!obj.TryGetPropertyValue(name, out var child) || child == null || method.GetParameters().Length == 0) continue;
-                    Call(method, instance, FromNode(method.GetParameters()[0].ParameterType, child), read: false);
+                    var memberType = method.GetParameters()[0].ParameterType;
+                    Call(method, instance, memberType == typeof(List) ? ListFromNode(method, child) : FromNode(memberType, child), read: false);
                 }
             return instance;
+        }
+
+        /// <summary>A JSON array into an X++ List of the class the member's AifCollectionTypeAttribute("return", Types.Class, …) names.</summary>
+        static List ListFromNode(MethodInfo method, JsonNode node)
+        {
+            var collection = method.GetCustomAttributes<Attributes.AifCollectionTypeAttribute>(true).FirstOrDefault(a => a.ParameterName == "return");
+            var itemType = collection?.ItemType == Types.Class ? XppTypes.Find(collection.ItemClassName) : typeof(object);
+            var list = new List(collection?.ItemType ?? Types.AnyType);
+            foreach (var item in node.AsArray()) list.addEnd(FromNode(itemType, item));
+            return list;
         }
     }
 

@@ -106,7 +106,7 @@ namespace Security.Host
                     ? Construct(type, args)
                     : Call(type, null, method, args);
             }
-            if (result != null && !(result is string) && !result.GetType().IsPrimitive && !(result is decimal)) Last = result;
+            if (result != null && !(result is string) && !result.GetType().IsPrimitive && !(result is decimal) && !(result is System.Collections.IEnumerable)) Last = result;
             Out.WriteLine("= " + Show(result));
         }
 
@@ -162,6 +162,12 @@ namespace Security.Host
         {
             value = null;
             if (word == "$") { value = Last; return Last == null || type.IsInstanceOfType(Last); }
+            // `>path` for a stream: a new file the call writes into (unbuffered, so it is complete when the call returns).
+            if (word.StartsWith(">") && word.Length > 1 && type.IsAssignableFrom(typeof(FileStream)))
+            {
+                value = new FileStream(word.Substring(1), FileMode.Create, FileAccess.Write, FileShare.ReadWrite, 1);
+                return true;
+            }
             if (word.StartsWith("@") && word.Length > 1)
             {
                 var path = word.Substring(1);
@@ -203,7 +209,12 @@ namespace Security.Host
                 case bool b: return b ? "true" : "false";
                 case decimal d: return d.ToString(System.Globalization.CultureInfo.InvariantCulture);
                 case Dynamics.AX.Application.FormDataContract c: return c.GetType().Name + " " + Dynamics.AX.Application.FormJsonSerializer.serializeClass(c);
-                default: return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
+                case System.Collections.IEnumerable items: return "[" + string.Join(", ", items.Cast<object>().Select(Show)) + "]";
+                default:
+                    // A plain (non-X++) class of the model, e.g. a file item: its public fields.
+                    var fields = value.GetType().Namespace == "Dynamics.AX.Application" && !(value is XppObjectBase) ? value.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance) : new FieldInfo[0];
+                    if (fields.Length > 0) return "{" + string.Join(", ", fields.Select(f => f.Name + "=" + Show(f.GetValue(value)))) + "}";
+                    return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
             }
         }
     }
