@@ -1,9 +1,5 @@
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.AX.Metadata;
-using Microsoft.Dynamics.AX.Metadata.MetaModel;
-using Microsoft.Dynamics.AX.Metadata.Service;
-using Microsoft.Dynamics.AX.Metadata.Core.MetaModel;
-using Global = Dynamics.AX.Application.GlobalClass;
+using Global = Dynamics.AX.Application.Global;
 using Dynamics.AX.Application.Attributes;
 
 namespace Dynamics.AX.Application
@@ -14,10 +10,7 @@ namespace Dynamics.AX.Application
         /// Each accessor reads when n is true (the default) and writes when n is false, so a call
         /// that passes only a value returns the stored value and leaves _newValue unused.
         /// </summary>
-        [
-            DataMemberAttribute("DataConnectionType")
-        ]
-        public virtual int dataConnectionType(int _newValue, bool n = true)
+        public virtual int cij(int _newValue, bool n = true)
         {
             if(n)
             {

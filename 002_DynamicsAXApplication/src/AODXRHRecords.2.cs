@@ -853,7 +853,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return BXPublicKeyId_body(_newValue, n);
+                return dET_BXPublicKeyId(_newValue, n);
             }
         }
     }

@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.GCClientEmailList.Count <= 0)
             {
-                return dET_GCClientEmail(_newValue, n);
+                return ddl(_newValue, n);
             }
             Stack<int> callStack = null;
             try

@@ -744,9 +744,9 @@ namespace Dynamics.AX.Application
                     if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("ASAccessKeyId");
                 }
             }
-            // Without extensions, control falls through to ASAccessKeyId_2, which must return the
+            // Without extensions, control falls through to ASAccessKeyId_body, which must return the
             // value loaded above on a read.
-            return ASAccessKeyId_2(_newValue, getOnly);
+            return ASAccessKeyId_body(_newValue, getOnly);
         }
     }
 }

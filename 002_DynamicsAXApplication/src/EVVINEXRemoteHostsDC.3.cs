@@ -863,7 +863,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return gdServiceAccountEmailInternal(_newValue, useDefaultValue);
+                return gdServiceAccountEmailInner(_newValue, useDefaultValue);
             }
         }
 
