@@ -235,7 +235,7 @@ namespace Dynamics.AX.Application
                     _fieldList_0.Add(RecId_field_Id0, FieldListCountAggregate);
 
                     xMLInboundConfiguration.AggregationList(_fieldList_0);
-                    var xMLInboundWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(new global::Microsoft.Dynamics.Ax.Xpp.valueNode(cSVInboundConfiguration.DocumentKey)), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(new global::Microsoft.Dynamics.Ax.Xpp.valueNode(cSVInboundConfiguration.DocumentVersion)), BinaryOperatorAnd);
+                    var xMLInboundWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xMLInboundConfiguration, global::Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentKey_ID)), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xMLInboundConfiguration, global::Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentVersion_ID)), BinaryOperatorAnd);
                     global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(xMLInboundWhere, xMLInboundConfiguration);
                     xMLInboundConfiguration.EndFind();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(xMLInboundConfiguration.RecId, 0))
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
                     _fieldList_1.Add(RecId_field_Id1, FieldListCountAggregate);
 
                     cSVOutboundConfiguration.AggregationList(_fieldList_1);
-                    var cSVOutboundWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(new global::Microsoft.Dynamics.Ax.Xpp.valueNode(cSVInboundConfiguration.DocumentKey)), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(new global::Microsoft.Dynamics.Ax.Xpp.valueNode(cSVInboundConfiguration.DocumentVersion)), BinaryOperatorAnd);
+                    var cSVOutboundWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(cSVOutboundConfiguration, global::Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID)), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(cSVOutboundConfiguration, global::Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID)), BinaryOperatorAnd);
                     global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(cSVOutboundWhere, cSVOutboundConfiguration);
                     cSVOutboundConfiguration.EndFind();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(cSVOutboundConfiguration.RecId, 0))
@@ -277,7 +277,7 @@ namespace Dynamics.AX.Application
                     _fieldList_2.Add(RecId_field_Id2, FieldListCountAggregate);
 
                     xMLOutboundConfiguration.AggregationList(_fieldList_2);
-                    var xMLOutboundWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(new global::Microsoft.Dynamics.Ax.Xpp.valueNode(cSVInboundConfiguration.DocumentKey)), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(new global::Microsoft.Dynamics.Ax.Xpp.valueNode(cSVInboundConfiguration.DocumentVersion)), BinaryOperatorAnd);
+                    var xMLOutboundWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xMLOutboundConfiguration, global::Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID)), global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newNotNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(xMLOutboundConfiguration, global::Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID)), BinaryOperatorAnd);
                     global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(xMLOutboundWhere, xMLOutboundConfiguration);
                     xMLOutboundConfiguration.EndFind();
                     if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(xMLOutboundConfiguration.RecId, 0))

@@ -6,7 +6,6 @@ using System.Collections.Generic;
 using System.Diagnostics;
 using System.Runtime.CompilerServices;
 using Microsoft.Dynamics.Ax.Xpp;
-using Microsoft.Dynamics.Ax.Xpp.CompilerUtils;
 using Microsoft.Dynamics.AX.XppExecutionTraces;
 using Dynamics.AX.Application;
 
@@ -358,7 +357,7 @@ public class EVVINEXDocumentVersions : Common
     }
 
     [DebuggerHidden]
-    public override bool validateClassName()
+    public virtual bool validateClassName()
     {
         if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateClassNameList.Count > 0)
         {
