@@ -14,6 +14,12 @@ public class DRATENEXErrorLog : Common
     public static readonly int __k_DRATENEXErrorLogId;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int __k_Application_ID;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_Source_ID;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_Message_ID;
+    [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+    public static readonly int __k_Detail_ID;
 
     public DRATENEXErrorLog() : base(DRATENEXErrorLog.__k_DRATENEXErrorLogId)
     {
@@ -27,6 +33,9 @@ public class DRATENEXErrorLog : Common
             DRATENEXErrorLog.__k_DRATENEXErrorLogId = PredefinedFunctions.Tablename2id("DRATENEXErrorLog");
             ReflectionCallHelper.InitializeXppType("DRATENEXErrorLog");
             DRATENEXErrorLog.__k_Application_ID = PredefinedFunctions.Fieldname2id(DRATENEXErrorLog.__k_DRATENEXErrorLogId, "Application");
+            DRATENEXErrorLog.__k_Source_ID = PredefinedFunctions.Fieldname2id(DRATENEXErrorLog.__k_DRATENEXErrorLogId, "Source");
+            DRATENEXErrorLog.__k_Message_ID = PredefinedFunctions.Fieldname2id(DRATENEXErrorLog.__k_DRATENEXErrorLogId, "Message");
+            DRATENEXErrorLog.__k_Detail_ID = PredefinedFunctions.Fieldname2id(DRATENEXErrorLog.__k_DRATENEXErrorLogId, "Detail");
         }
         catch (Exception x)
         {
@@ -49,6 +58,45 @@ public class DRATENEXErrorLog : Common
         set
         {
             this.FieldSet((object)value, DRATENEXErrorLog.__k_Application_ID);
+        }
+    }
+
+    public string Source
+    {
+        get
+        {
+            return (string)this.Field(DRATENEXErrorLog.__k_Source_ID);
+        }
+
+        set
+        {
+            this.FieldSet((object)value, DRATENEXErrorLog.__k_Source_ID);
+        }
+    }
+
+    public string Message
+    {
+        get
+        {
+            return (string)this.Field(DRATENEXErrorLog.__k_Message_ID);
+        }
+
+        set
+        {
+            this.FieldSet((object)value, DRATENEXErrorLog.__k_Message_ID);
+        }
+    }
+
+    public string Detail
+    {
+        get
+        {
+            return (string)this.Field(DRATENEXErrorLog.__k_Detail_ID);
+        }
+
+        set
+        {
+            this.FieldSet((object)value, DRATENEXErrorLog.__k_Detail_ID);
         }
     }
 

@@ -212,7 +212,7 @@ namespace Security.Host
                 case System.Collections.IEnumerable items: return "[" + string.Join(", ", items.Cast<object>().Select(Show)) + "]";
                 default:
                     // A plain (non-X++) class of the model, e.g. a file item: its public fields.
-                    var fields = value.GetType().Namespace == "Dynamics.AX.Application" && !(value is XppObjectBase) ? value.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance) : new FieldInfo[0];
+                    var fields = value.GetType().IsClass && value.GetType().Namespace == "Dynamics.AX.Application" && !(value is XppObjectBase) ? value.GetType().GetFields(BindingFlags.Public | BindingFlags.Instance) : new FieldInfo[0];
                     if (fields.Length > 0) return "{" + string.Join(", ", fields.Select(f => f.Name + "=" + Show(f.GetValue(value)))) + "}";
                     return Convert.ToString(value, System.Globalization.CultureInfo.InvariantCulture);
             }

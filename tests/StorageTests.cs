@@ -1,0 +1,134 @@
+namespace Security.Tests
+{
+    using System;
+    using System.IO;
+    using System.Linq;
+    using Dynamics.AX.Application;
+    using Microsoft.Dynamics.Ax.Xpp;
+    using Security.CloudStorage;
+    using Xunit;
+
+    /// <summary>The CloudStorage stand-in, in-process on a free port, with the settings pointing at it.</summary>
+    public sealed class CloudStorageFixture : IDisposable
+    {
+        public readonly string Root = Path.Combine(Path.GetTempPath(), "cloud-" + Guid.NewGuid().ToString("N"));
+        public readonly CloudStorageServer Server;
+
+        public CloudStorageFixture()
+        {
+            Directory.CreateDirectory(Path.Combine(Root, "sharepoint", "finance", "Archive"));
+            Server = CloudStorageServer.Start(Root);
+            Server.ApplySettings();
+        }
+
+        /// <summary>A folder of the site's Documents library, with these files (name, bytes); a null content makes a folder.</summary>
+        public string Folder(string folder, params (string name, byte[] content)[] files)
+        {
+            var dir = Path.Combine(Root, "sharepoint", "finance", "Documents", folder);
+            Directory.CreateDirectory(dir);
+            foreach (var (name, content) in files)
+                if (content == null) Directory.CreateDirectory(Path.Combine(dir, name));
+                else File.WriteAllBytes(Path.Combine(dir, name), content);
+            return dir;
+        }
+
+        public void Dispose()
+        {
+            Server.Stop();
+            Directory.Delete(Root, true);
+        }
+    }
+
+    /// <summary>EVVINEXSharePoint against the Microsoft Graph part of stubs/CloudStorage.</summary>
+    public class StorageTests : IClassFixture<CloudStorageFixture>
+    {
+        readonly CloudStorageFixture cloud;
+
+        public StorageTests(CloudStorageFixture cloud) { this.cloud = cloud; }
+
+        static EVVINEXSharePoint Documents(string folder)
+        {
+            var sp = EVVINEXSharePoint.Construct("contoso", "evvinex-client", "evvinex-secret", "finance");
+            sp.SetContainerBucketFS("documents");
+            sp.SetPath(folder);
+            return sp;
+        }
+
+        [Fact]
+        public void ConstructSignsInAndListsTheSiteLibraries()
+        {
+            cloud.Folder("");
+            var sp = EVVINEXSharePoint.Construct("https://login.example/contoso", "evvinex-client", "evvinex-secret", "finance");
+            Assert.Equal("finance", sp.site.id());
+            Assert.Equal(new[] { "Archive", "Documents" }, sp.ListContainersBuckets().Select(b => b.Name));
+        }
+
+        [Fact]
+        public void ListFilesListsTheFolderWithDirectoriesFlaggedAndFileSizes()
+        {
+            cloud.Folder("list/a b", ("sub", null), ("note.csv", new byte[5]));
+            var files = Documents("/list//a b").ListFiles();
+            Assert.Equal(new[] { "note.csv:False:5", "sub:True:0" }, files.Select(f => f.FileName + ":" + f.IsDirectory + ":" + f.FileSize));
+        }
+
+        [Fact]
+        public void DownloadFileWritesBinaryBytesAndTextIntoTheStream()
+        {
+            var bytes = Enumerable.Range(0, 600).Select(i => (byte)(i * 7)).ToArray();
+            cloud.Folder("download", ("data.bin", bytes), ("read me.txt", System.Text.Encoding.UTF8.GetBytes("hello\nwörld")));
+            var sp = Documents("download");
+            var binary = new MemoryStream();
+            sp.DownloadFile(binary, "data.bin");
+            Assert.Equal(bytes, binary.ToArray());
+            var text = new MemoryStream();
+            sp.DownloadFile(text, "READ ME.txt");
+            Assert.Equal("hello\nwörld", System.Text.Encoding.UTF8.GetString(text.ToArray()));
+        }
+
+        [Fact]
+        public void DeleteFileRemovesTheFile()
+        {
+            var dir = cloud.Folder("delete", ("old.txt", new byte[1]), ("keep.txt", new byte[1]));
+            Documents("delete").DeleteFile("old.txt");
+            Assert.Equal(new[] { "keep.txt" }, Directory.GetFiles(dir).Select(Path.GetFileName));
+        }
+
+        [Fact]
+        public void FailedCallsAreLoggedUnderEvvinexWithGraphsCodeAndShown()
+        {
+            cloud.Folder("fail");
+            InMemoryDatabase.Reset();
+            Infolog.Take();
+            Documents("fail").DownloadFile(new MemoryStream(), "missing.bin");
+            Assert.Null(EVVINEXSharePoint.Construct("contoso", "evvinex-client", "wrong", "finance").authToken);
+            var output = new StringWriter();
+            var previous = Security.Host.Program.Out;
+            Security.Host.Program.Out = output;
+            try { Security.Host.Program.Execute("table DRATENEXErrorLog"); }
+            finally { Security.Host.Program.Out = previous; }
+            var text = output.ToString();
+            Assert.Contains("DRATENEXErrorLog: 2 row(s)", text);
+            var rows = InMemoryDatabase.Rows(DRATENEXErrorLog.__k_DRATENEXErrorLogId).Cast<DRATENEXErrorLog>().ToList();
+            Assert.All(rows, r => Assert.Equal(DRATENEXApplication.EVVINEX, r.Application));
+            Assert.Equal(new[] { "EVVINEXSharePoint.DownloadFile 404 Not Found", "EVVINEXSharePoint.getToken 401 Unauthorized" }, rows.Select(r => r.Source + " " + r.Detail));
+            Assert.Equal("itemNotFound: The resource could not be found.", rows[0].Message);
+            Assert.StartsWith("invalid_client: AADSTS7000215: Invalid client secret", rows[1].Message);
+            Assert.Contains("infolog error: itemNotFound: The resource could not be found.", text);
+            Assert.Contains("infolog error: invalid_client: AADSTS7000215", text);
+        }
+
+        [Theory]
+        [InlineData("", "")]
+        [InlineData("/", "")]
+        [InlineData("Reports", "Reports/")]
+        [InlineData("/Reports/2024/", "Reports/2024/")]
+        [InlineData("\\Reports\\\\2024", "Reports/2024/")]
+        [InlineData("a//b/c", "a/b/c/")]
+        public void StdPathNormalisesAFolderForJoiningWithAFileName(string path, string expected)
+        {
+            var sp = Documents("");
+            sp.SetPath(path);
+            Assert.Equal(expected, sp.GetPath());
+        }
+    }
+}
