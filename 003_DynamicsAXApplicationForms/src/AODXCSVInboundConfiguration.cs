@@ -19,6 +19,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _AODXCSVInboundConfiguration_qr;
         
         public Form form;
+        public FormDataSource AODXCSVInboundConfiguration_ds;
         
         public AODXCSVInboundConfiguration element;
         
@@ -367,7 +368,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxForm_AODXCSVInboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXCSVInboundConfiguration+SysAzureBlobStorage_SysStorageAccountId::lookup", 32);
                 _ETW_isEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXCSVInboundConfiguration.lookup", 27, "Example Publisher Ltd");
                 
-        AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType.AzureBlob);
+        AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType.AzureStorage);
             }
             finally
             {

@@ -22,6 +22,7 @@ namespace Dynamics.AX.Application.Forms
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private QueryRun _AODXCSVOutboundConfiguration_qr;
 		public Form form;
+		public FormDataSource AODXCSVOutboundConfiguration_ds;
 		public global::Dynamics.AX.Application.Forms.AODXCSVOutboundConfiguration element;
         private xArgs xArgs;
 		private static Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
@@ -291,7 +292,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-			public override void __n995b7d92b48676e535db934e()
+			public void __n995b7d92b48676e535db934e()
 			{
 			    bool _traceInProgress = false;
 			    try
@@ -400,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
 			    {
 			        Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_AODXCSVOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXCSVOutboundConfiguration+SysAzureBlobStorage_SysStorageAccountId::lookup", 51);
 			        _traceInProgress = ManagedSessionState.EnterPublisherScope("form:AODXCSVOutboundConfiguration.lookup", 27, "Example Publisher");
-				AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType.Azure);
+				AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType.AzureStorage);
 			    }
 			    finally
 			    {

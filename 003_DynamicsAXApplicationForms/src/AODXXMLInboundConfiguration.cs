@@ -4,21 +4,6 @@ namespace Dynamics.AX.Application.Forms
     using System.Runtime.InteropServices;
     using System.Diagnostics;
     using Microsoft.Dynamics.Ax.Xpp;
-    using Microsoft.Dynamics.Ax.Xpp.AsyncActionPoints;
-    using Microsoft.Dynamics.Ax.Xpp.BusinessConnector;
-    using Microsoft.Dynamics.Ax.Xpp.CheckList;
-    using Microsoft.Dynamics.Ax.Xpp.DevUtilities.Utility.Sdk;
-    using Microsoft.Dynamics.Ax.Xpp.Dict;
-    using Microsoft.Dynamics.Ax.Xpp.ErrorHandling;
-    using Microsoft.Dynamics.Ax.Xpp.Exceptions;
-    using Microsoft.Dynamics.Ax.Xpp.Metadata;
-    using Microsoft.Dynamics.Ax.Xpp.Msg;
-    using Microsoft.Dynamics.Ax.Xpp.Pattern;
-    using Microsoft.Dynamics.Ax.Xpp.Reflection;
-    using Microsoft.Dynamics.Ax.Xpp.Security;
-    using Microsoft.Dynamics.Ax.Xpp.SourceDocumentation;
-    using Microsoft.Dynamics.Ax.Xpp.SysTest;
-    using Microsoft.Dynamics.Ax.Xpp.Tree;
 
     [Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType.Form))]
     public partial class AODXXMLInboundConfiguration : FormRun
@@ -36,6 +21,7 @@ namespace Dynamics.AX.Application.Forms
         private QueryRun _AODXXMLInboundConfiguration_qr;
 
         public Form form;
+        public FormDataSource AODXXMLInboundConfiguration_ds;
 
         public AODXXMLInboundConfiguration element;
 
@@ -348,7 +334,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
 
-            public override void __n995b7d92b48676e535db934e()
+            public void __n995b7d92b48676e535db934e()
             {
                 bool publisherScopeEntered = false;
                 try
@@ -432,7 +418,7 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxForm_AODXXMLInboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration+SysAzureBlobStorage_SysStorageAccountId::lookup", 32);
                     publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXXMLInboundConfiguration.lookup", 27, "DrameTo LLC");
 
-                    AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType._Azure);
+                    AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType.AzureStorage);
                 }
                 finally
                 {

@@ -1,5 +1,7 @@
 namespace Dynamics.AX.Application.Forms
 {
+	using Microsoft.Dynamics.Ax.Xpp;
+
 	[Microsoft.Dynamics.Ax.Xpp.CompilerTypeAttribute((Microsoft.Dynamics.Ax.Xpp.CompilerElementType)1)]
 	public partial class AODXXMLOutboundConfiguration : FormRun
 	{
@@ -9,11 +11,12 @@ namespace Dynamics.AX.Application.Forms
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Dynamics.AX.Application.AODXXMLOutboundConfiguration AODXXMLOutboundConfigurationDS;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.Query AODXXMLOutboundConfiguration_Query_DataSource1;
+		private Query AODXXMLOutboundConfiguration_Query_DataSource1;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.QueryRun AODXXMLOutboundConfiguration_QueryRun_DataSource1;
+		private QueryRun AODXXMLOutboundConfiguration_QueryRun_DataSource1;
 		
 		public Form form;
+		public FormDataSource AODXXMLOutboundConfiguration_ds;
 		public AODXXMLOutboundConfiguration element;
 		private xArgs xArgs;
 		private static System.Action<xFormRun> CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions;
@@ -137,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
 				this.AODXXMLOutboundConfigurationDS = value;
 			}
 		}
-		private Dynamics.AX.Application.Query AODXXMLOutboundConfiguration_q
+		private Query AODXXMLOutboundConfiguration_q
 		{
 			get
 			{
@@ -145,7 +148,7 @@ namespace Dynamics.AX.Application.Forms
 				{
 					FormObjectSet foTmp = (FormDataSource)this.dataSource("AODXXMLOutboundConfiguration");
 	
-					AODXXMLOutboundConfiguration_Query_DataSource1 = ((FormDataSource)foTmp).query() as Dynamics.AX.Application.Query;
+					AODXXMLOutboundConfiguration_Query_DataSource1 = ((FormDataSource)foTmp).query() as Query;
 				}
 				return this.AODXXMLOutboundConfiguration_Query_DataSource1;
 			}
@@ -154,7 +157,7 @@ namespace Dynamics.AX.Application.Forms
 				this.AODXXMLOutboundConfiguration_Query_DataSource1 = value;
 			}
 		}
-		private Dynamics.AX.Application.QueryRun AODXXMLOutboundConfiguration_qr
+		private QueryRun AODXXMLOutboundConfiguration_qr
 		{
 			get
 			{
@@ -400,7 +403,7 @@ namespace Dynamics.AX.Application.Forms
 				try {
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration+SysAzureBlobStorage_SysStorageAccountId::lookup", 51U);
 					__xpEventsEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXXMLOutboundConfiguration.lookup", (System.Int32)27, "DrameTo LLC");
-					Dynamics.AX.Application.AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType.AzureBlobStorage);
+					Dynamics.AX.Application.AODXUIUtility.remoteHostFilterLookup(this, EVVINEXRemoteHostType.AzureStorage);
 				} finally {
 					Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration+SysAzureBlobStorage_SysStorageAccountId::lookup", 51U);
 					if (__xpEventsEnabled) {

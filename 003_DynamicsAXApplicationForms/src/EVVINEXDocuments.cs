@@ -56,6 +56,10 @@ namespace Dynamics.AX.Application.Forms
         /// and refresh the versions grid.
         /// </summary>
         public FormDataSource EVVINEXDocumentVersions_ds;
+        public FormDataSource EVVINEXDocuments_ds;
+        public FormDataSource EVVINEXDocumentIOConfiguration_ds;
+        public FormButtonControl configurationButton;
+        public FormButtonControl editVersionButton;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Query _EVVINEXDocumentVersions_q;
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]

@@ -24,7 +24,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public enum Types { Void, String, Integer, Real, Date, Enum, Container, Record, Class, Int64, Guid, UtcDateTime, AnyType }
 
     /// <summary>The X++ object: its class id, and @new run only for the exact type.</summary>
-    public class XppObjectBase
+    public partial class XppObjectBase
     {
         public virtual int handle() => PredefinedFunctions.ClassName2Id(this.GetType().Name);
 
@@ -33,7 +33,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public void @new() { }
     }
 
-    public static class ReflectionCallHelper
+    public static partial class ReflectionCallHelper
     {
         public static void InitializeXppType(string name) { }
     }
