@@ -20,7 +20,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public partial class XppObjectBase
     {
-        static readonly Dynamics.AX.Application.ClassFactory classFactory = new Dynamics.AX.Application.ClassFactory();
+        static readonly global::Dynamics.AX.Application.ClassFactory classFactory = new global::Dynamics.AX.Application.ClassFactory();
 
         /// <summary>The X++ global classFactory.</summary>
         public static object GetClassFactoryVar() => classFactory;
@@ -633,7 +633,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             if (itemType == MenuItemType.Display)
             {
                 if (string.IsNullOrEmpty(_args.name())) _args.name(itemName);
-                var formRun = (FormRun)((Dynamics.AX.Application.ClassFactory)GetClassFactoryVar()).formRunClass(_args);
+                var formRun = (FormRun)((global::Dynamics.AX.Application.ClassFactory)GetClassFactoryVar()).formRunClass(_args);
                 formRun.init();
                 formRun.run();
                 return;
