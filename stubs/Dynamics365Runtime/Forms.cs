@@ -575,11 +575,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public string Kind => build.Kind;
 
-        public string DataSourceName => build.DataSource;
+        public string DataSourceName => build?.DataSource;
 
-        public string FieldName => build.Field;
+        public string FieldName => build?.Field;
 
-        public FormDataSource DataSource => build.DataSource == null ? null : formRun.dataSource(build.DataSource);
+        public FormDataSource DataSource => DataSourceName == null ? null : formRun.dataSource(DataSourceName);
 
         /// <summary>Enabled, and so is every control it sits in.</summary>
         public bool IsEnabled => enabledFlag && (parent == null || parent.IsEnabled);
