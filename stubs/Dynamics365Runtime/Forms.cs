@@ -153,8 +153,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal string Kind, ControlName, DataSource, Field;
         internal readonly List<FormBuildControl> Children = new List<FormBuildControl>();
 
-        public string name() => ControlName;
-
         public string name(string _name) => ControlName = _name;
 
         public int width(int _width, int _mode) => _width;
@@ -283,13 +281,13 @@ namespace Microsoft.Dynamics.Ax.Xpp
             return (T)Activator.CreateInstance(t, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic, null, new object[] { IntPtr.Zero, this }, null);
         }
 
-        /// <summary>Shows the form: the client lists it, its top data sources run their queries, and in
-        /// OpenMode New the first one starts a new record.</summary>
+        /// <summary>Shows the form: its top data sources run their queries, in OpenMode New the first one
+        /// starts a new record, and the client lists it as its current form.</summary>
         public virtual void run()
         {
-            FormClient.Opened(this);
             foreach (var ds in dataSources.Where(d => d.Link == null)) ds.executeQuery();
             if (formArgs.openMode() == OpenMode.New && dataSources.Count > 0) dataSources[0].create();
+            FormClient.Opened(this);
         }
 
         /// <summary>Returns when the form is closed (modal), handing the turn back to the client meanwhile.</summary>
@@ -378,8 +376,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         Common NewBuffer() => (Common)Activator.CreateInstance(tableType);
-
-        public string name() => build.Name;
 
         public Query query() => dsQuery;
 
@@ -556,10 +552,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public FormControl(IntPtr _handle) { }
 
-        public string name() => build.ControlName;
-
-        public bool enabled() => enabledFlag;
-
         public bool enabled(bool _enabled) => enabledFlag = _enabled;
 
         public virtual bool validate() => true;
@@ -734,8 +726,8 @@ namespace Dynamics.AX.Application
         /// <summary>Creates the form named in the args: the model's FormRun class of that name.</summary>
         public object formRunClass(Args _args)
         {
-            XppTypes.Find(_args.name());
-            var type = AppDomain.CurrentDomain.GetAssemblies().SelectMany(a => a.GetTypes())
+            XppTypes.Find(_args.name()); // loads the model's assembly
+            var type = AppDomain.CurrentDomain.GetAssemblies().Where(a => a.GetName().Name == "Dynamics.AX.Application").SelectMany(a => a.GetTypes())
                 .FirstOrDefault(t => typeof(FormRun).IsAssignableFrom(t) && !t.IsNested && string.Equals(t.Name, _args.name(), StringComparison.OrdinalIgnoreCase))
                 ?? throw new InvalidOperationException("Form " + _args.name() + " does not exist.");
             return Activator.CreateInstance(type, new object[] { _args });

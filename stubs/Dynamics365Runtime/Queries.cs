@@ -52,8 +52,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal QueryBuildRange(int _fieldId) { fieldId = _fieldId; }
 
-        public string value() => rangeValue;
-
         public string value(string _value) => rangeValue = _value ?? "";
 
         internal bool Matches(Common row)
@@ -79,8 +77,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         internal Func<Common, bool> Filter;
 
         public QueryRun(Query _query) { runQuery = _query; }
-
-        public Query query() => runQuery;
 
         public bool next()
         {
