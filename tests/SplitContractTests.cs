@@ -21,7 +21,7 @@ namespace Security.Tests
         [InlineData("EVVINEXRemoteHostsDC", "remote-hosts-dc.json", 40)]
         public void EveryMemberRoundTripsThroughJson(string cls, string file, int members)
         {
-            var json = JsonNode.Parse(File.ReadAllText(Example(file))).AsObject();
+            var json = JsonNode.Parse(System.IO.File.ReadAllText(Example(file))).AsObject();
             var c = FormJsonSerializer.deserializeObject(PredefinedFunctions.ClassName2Id(cls), json.ToJsonString());
             var accessors = c.GetType().GetMethods().Where(m => m.GetCustomAttribute<Dynamics.AX.Application.Attributes.DataMemberAttribute>() != null).ToList();
             Assert.Equal(members, json.Count);

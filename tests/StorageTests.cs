@@ -28,7 +28,7 @@ namespace Security.Tests
             Directory.CreateDirectory(dir);
             foreach (var (name, content) in files)
                 if (content == null) Directory.CreateDirectory(Path.Combine(dir, name));
-                else File.WriteAllBytes(Path.Combine(dir, name), content);
+                else System.IO.File.WriteAllBytes(Path.Combine(dir, name), content);
             return dir;
         }
 

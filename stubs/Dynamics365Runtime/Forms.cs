@@ -93,6 +93,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public Args() { }
 
         public Args(string _name) { name(_name); }
+
+        /// <summary>X++ new Args(name) where the name is typed anytype.</summary>
+        public Args(object _name) { name(Convert.ToString(_name)); }
     }
 
     // ---------------------------------------------------------------- design (build time)
@@ -246,8 +249,12 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public virtual void __InitDataMethods() { }
 
-        /// <summary>The display methods named here come from outside the model: nothing to show.</summary>
-        public void addDisplayMethod(string method, int kind, int type, int edtId, int arrayIndex, string dataSource, bool isExtension) { }
+        /// <summary>Registers a display (kind 1) or edit (kind 2) method of the data source's table; a Class.method
+        /// name comes from outside the model: nothing to show.</summary>
+        public void addDisplayMethod(string method, int kind, int type, int edtId, int arrayIndex, string dataSource, bool isExtension)
+        {
+            if (!method.Contains('.')) this.dataSource(dataSource)?.DataMethods.Add(method);
+        }
 
         public virtual void init()
         {
@@ -474,11 +481,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             active();
         }
 
-        /// <summary>The first marked row (the current one when none is marked), or with _marked 0 the first row;
+        /// <summary>The first marked row (an empty buffer when none is marked), or with _marked 0 the first row;
         /// getNext gives the following ones, then an empty buffer.</summary>
         public Common getFirst(int _marked = 0, bool _fetchAhead = true)
         {
-            walk = (_marked == 0 ? Enumerable.Range(0, rows.Count) : marked.Count > 0 ? marked : position >= 0 ? new[] { position } : Array.Empty<int>()).ToList();
+            walk = (_marked == 0 ? Enumerable.Range(0, rows.Count) : marked).ToList();
             walked = 0;
             return getNext();
         }
@@ -496,6 +503,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public int Position => position;
 
         public IReadOnlyCollection<int> Marked => marked;
+
+        /// <summary>The display and edit methods the form registered on this data source, shown as columns.</summary>
+        public List<string> DataMethods { get; } = new List<string>();
 
         /// <summary>The fields the design binds controls to on this data source.</summary>
         public IEnumerable<string> Fields => formRun.Controls.Where(c => string.Equals(c.DataSourceName, Name, StringComparison.OrdinalIgnoreCase) && c.FieldName != null)

@@ -50,6 +50,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         public const int RecIdFieldId = 65534;
 
+        /// <summary>The system field createdDateTime, which every table has: set on insert.</summary>
+        public const int CreatedDateTimeFieldId = 61444;
+
         static readonly Dictionary<Type, TableSchema> byType = new Dictionary<Type, TableSchema>();
         static readonly Regex fieldIdName = new Regex("^__k_(.+)_ID$");
 
@@ -133,6 +136,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
         }
 
         internal static long NextRecId() => ++lastRecId;
+
+        static DateTime lastCreated;
+
+        /// <summary>A new row's createdDateTime: the time of the insert, later than any earlier row's.</summary>
+        internal static DateTime NextCreatedDateTime()
+        {
+            var now = DateTime.UtcNow;
+            return lastCreated = now > lastCreated ? now : lastCreated.AddTicks(1);
+        }
 
         /// <summary>Buffers holding the rows of a table, in the order they were inserted.</summary>
         public static List<Common> Rows(int tableId)
@@ -271,6 +283,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             lock (InMemoryDatabase.Gate)
             {
                 row.RecId = InMemoryDatabase.NextRecId();
+                row.Values[TableSchema.CreatedDateTimeFieldId] = values[TableSchema.CreatedDateTimeFieldId] = InMemoryDatabase.NextCreatedDateTime();
                 InMemoryDatabase.Table(__tablehandle()).Add(row);
             }
             RecId = row.RecId;
