@@ -315,6 +315,8 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
+        public FormDataSource EVVINEXLogTable_ds;
+
         public FormDataSource EVVINEXDocuments_ds;
 
         private Query EVVINEXDocuments_q
@@ -399,7 +401,7 @@ namespace Dynamics.AX.Application.Forms
                 this.xArgs.name("EVVINEXLogTable");
             this.element = this;
             this.@new(this.xArgs);
-            this.form = this.form();
+            this.form = base.form();
             this.RegisterXppILImplementation("Forms.EVVINEXLogTable");
         }
 

@@ -17,6 +17,7 @@ namespace Dynamics.AX.Application.Forms
         private Microsoft.Dynamics.Ax.Xpp.Query _EVVINEXRemoteHosts_q;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Microsoft.Dynamics.Ax.Xpp.QueryRun _EVVINEXRemoteHosts_qr;
+        public Microsoft.Dynamics.Ax.Xpp.FormDataSource EVVINEXRemoteHosts_ds;
         public Microsoft.Dynamics.Ax.Xpp.Form form;
         public EVVINEXSystemStorage element;
         private Microsoft.Dynamics.Ax.Xpp.xArgs xArgs;
@@ -317,7 +318,7 @@ namespace Dynamics.AX.Application.Forms
                 this.__n995b7d92b48676e535db934e();
             }
         
-            public override void __n995b7d92b48676e535db934e()
+            public void __n995b7d92b48676e535db934e()
             {
                 bool publisherScopeEntered = false;
                 try
