@@ -41,9 +41,13 @@ namespace Security.Host
         /// <summary>delete [&lt;DataSource&gt;]: deletes the current row (delete &lt;Table&gt; &lt;RecId&gt; is the table browser's).</summary>
         static void DeleteOnForm(string[] words) => OnForm(() => DataSourceFrom(ref words).delete());
 
-        /// <summary>set &lt;control or field&gt; &lt;value&gt;: the control's validate, then the field's; a refused value is not kept.</summary>
+        /// <summary>set &lt;control or field&gt; &lt;value&gt;: the control's validate, then the field's; a refused value is not kept.
+        /// set &lt;edit method&gt; &lt;value&gt; runs an edit method the form registered (SystemStorage.cs).</summary>
         [Command("set")]
-        static void SetValue(string[] words) => OnForm(() => TypeInto(ControlOrField(words[0]), words.Length > 1 ? words[1] : ""));
+        static void SetValue(string[] words) => OnForm(() =>
+        {
+            if (!SetDataMethod(words[0], words.Length > 1 ? words[1] : "")) TypeInto(ControlOrField(words[0]), words.Length > 1 ? words[1] : "");
+        });
 
         /// <summary>click &lt;button&gt;.</summary>
         [Command("click")]
@@ -173,7 +177,8 @@ namespace Security.Host
                 {
                     var row = i == ds.Position ? ds.cursor() : ds.Rows[i];
                     Out.WriteLine("  " + (i == ds.Position ? ">" : " ") + (ds.Marked.Contains(i) ? "*" : " ") + (i + 1) + " "
-                        + (row.RecId == 0 ? "new " : "") + string.Join(" ", fields.Select(f => f + "=" + ShowValue(ds.FieldValue(row, f)))));
+                        + (row.RecId == 0 ? "new " : "") + string.Join(" ", fields.Select(f => f + "=" + ShowValue(ds.FieldValue(row, f)))
+                            .Concat(ds.DataMethods.Select(m => m + "=" + ShowValue(DataMethodValue(row, m))))));
                 }
             }
             var buttons = form.Controls.Where(c => c is FormButtonControl || c is FormActionPaneControl).ToList();
