@@ -1,8 +1,10 @@
 namespace Security.Tests
 {
     using System;
+    using System.Collections.Generic;
     using System.IO;
     using System.Linq;
+    using System.Security.Cryptography;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
     using Security.CloudStorage;
@@ -13,11 +15,14 @@ namespace Security.Tests
     {
         public readonly string Root = Path.Combine(Path.GetTempPath(), "cloud-" + Guid.NewGuid().ToString("N"));
         public readonly CloudStorageServer Server;
+        /// <summary>A throwaway service-account key made for the run; the server is given its public half.</summary>
+        public readonly RSA GoogleKey = RSA.Create(2048);
 
         public CloudStorageFixture()
         {
             Directory.CreateDirectory(Path.Combine(Root, "sharepoint", "finance", "Archive"));
-            Server = CloudStorageServer.Start(Root);
+            File.WriteAllText(Path.Combine(Root, "google-key.pub.pem"), GoogleKey.ExportSubjectPublicKeyInfoPem());
+            Server = CloudStorageServer.Start(Root, 0, new Dictionary<string, string> { ["gcs-public-key"] = Path.Combine(Root, "google-key.pub.pem") });
             Server.ApplySettings();
         }
 

@@ -49,6 +49,7 @@ namespace Security.CloudStorage
             BaseAddress = "http://127.0.0.1:" + port;
             // The service parts: a new service adds its file and one line here.
             services = new List<ICloudService> { new GraphService(this, options) };
+            services.Add(new GoogleService(this, options));
             listener.Prefixes.Add(BaseAddress + "/");
             listener.Start();
             Task.Run(Serve);

@@ -162,6 +162,8 @@ namespace Security.Host
         {
             value = null;
             if (word == "$") { value = Last; return Last == null || type.IsInstanceOfType(Last); }
+            // `$.member`: what the last object's method gives when called without arguments (a contract's member).
+            if (word.StartsWith("$.") && Last != null) { value = Call(Last.GetType(), Last, word.Substring(2), new string[0]); return value == null || type.IsInstanceOfType(value); }
             // `>path` for a stream: a new file the call writes into (unbuffered, so it is complete when the call returns).
             if (word.StartsWith(">") && word.Length > 1 && type.IsAssignableFrom(typeof(FileStream)))
             {
