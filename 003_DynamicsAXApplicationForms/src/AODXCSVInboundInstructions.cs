@@ -1,0 +1,84 @@
+namespace Dynamics.AX.Application.Forms
+{
+    using System;
+    using System.Diagnostics;
+    using Microsoft.Dynamics.Ax.Xpp;
+
+    /// <summary>
+    /// The instructions of a CSV Inbound document version. The Documents form's Edit instructions opens it
+    /// with an EVVINEXArgs (Args.parmObject) holding the version's document key and version.
+    /// </summary>
+    public class AODXCSVInboundInstructions : FormRun
+    {
+        [DebuggerBrowsable(DebuggerBrowsableState.Never)]
+        public static readonly int formRunClassId;
+
+        public Form form;
+        public AODXCSVInboundInstructions element;
+        private xArgs xArgs;
+
+        [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
+        static AODXCSVInboundInstructions()
+        {
+            try
+            {
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
+                ReflectionCallHelper.InitializeXppType("Form.AODXCSVInboundInstructions");
+            }
+            catch (Exception e)
+            {
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", e);
+            }
+        }
+
+        public AODXCSVInboundInstructions(xArgs _args)
+        {
+            this.__SetupArgs(_args);
+        }
+
+        public override int handle()
+        {
+            return formRunClassId;
+        }
+
+        public override int kernelhandle()
+        {
+            return formRunClassId;
+        }
+
+        private void __SetupArgs(xArgs _args)
+        {
+            this.xArgs = _args;
+            if (this.xArgs.@object() == null)
+            {
+                this.xArgs.name("AODXCSVInboundInstructions");
+            }
+            element = this;
+            base.@new(this.xArgs);
+            form = base.form();
+            base.RegisterXppILImplementation("Forms.AODXCSVInboundInstructions");
+        }
+
+        private class InstructionsDataSource : FormDataSource
+        {
+            private AODXCSVInboundInstructions form;
+            private AODXCSVInboundInstructions element;
+
+            public InstructionsDataSource(IntPtr _formRunHandle, object _formRunCallerObject) : base(_formRunHandle)
+            {
+                this.form = (AODXCSVInboundInstructions)_formRunCallerObject;
+                this.element = this.form;
+            }
+
+            /// <summary>The rows of the document key and version the caller hands.</summary>
+            public override void init()
+            {
+                EVVINEXArgs aodxargs = this.element.args().parmObject() as EVVINEXArgs;
+                base.init();
+                QueryBuildDataSource qbds = this.query().dataSourceTable(Dynamics.AX.Application.AODXCSVInboundInstructions.__k_AODXCSVInboundInstructionsId);
+                qbds.addRange(Dynamics.AX.Application.AODXCSVInboundInstructions.__k_DocumentKey_ID).value(SysQuery.value(aodxargs.paramDocumentKey()));
+                qbds.addRange(Dynamics.AX.Application.AODXCSVInboundInstructions.__k_DocumentVersion_ID).value(SysQuery.value(aodxargs.paramDocumentVersion()));
+            }
+        }
+    }
+}
