@@ -36,6 +36,8 @@ namespace Dynamics.AX.Application.Forms {
 
         public Form form;
 
+        public FormDataSource DRATENEXErrorLog_ds;
+
         public EVVINEXErrors element;
 
         private xArgs xArgs;
@@ -375,7 +377,7 @@ namespace Dynamics.AX.Application.Forms {
             /// <summary>
             /// This is the body of executeQuery that the chain of command call reaches.
             /// </summary>
-            public override void __n995b7d92b48676e535db934e()
+            public void __n995b7d92b48676e535db934e()
             {
                 bool enteredScope = false;
                 try

@@ -209,7 +209,15 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
     public class FormBuildComboBoxControl : FormBuildControl { }
 
-    public class QuickFilterControlBuild : FormBuildControl { }
+    /// <summary>A quick filter over a grid, its default column named.</summary>
+    public class QuickFilterControlBuild : FormBuildControl
+    {
+        internal string TargetControl, DefaultColumn;
+
+        public string targetControlName(string _name) => TargetControl = _name;
+
+        public string defaultColumnName(string _name) => DefaultColumn = _name;
+    }
 
     // ---------------------------------------------------------------- the running form
 
@@ -572,6 +580,9 @@ namespace Microsoft.Dynamics.Ax.Xpp
         public string FieldName => build?.Field;
 
         public FormDataSource DataSource => DataSourceName == null ? null : formRun.dataSource(DataSourceName);
+
+        /// <summary>A quick filter's grid and default column ("Grid.Column"); null for other controls.</summary>
+        public string QuickFilterOn => build is QuickFilterControlBuild q ? q.TargetControl + "." + q.DefaultColumn : null;
 
         /// <summary>Enabled, and so is every control it sits in.</summary>
         public bool IsEnabled => enabledFlag && (parent == null || parent.IsEnabled);

@@ -159,7 +159,7 @@ namespace Security.Host
         }
 
         /// <summary>Prints the current form: its data sources' rows (> current, * marked, new for an unsaved row) and
-        /// its buttons and action panes (off when disabled, or inside a disabled pane).</summary>
+        /// its buttons and action panes (off when disabled, or inside a disabled pane), and its quick filters.</summary>
         static void PrintForm()
         {
             var form = FormClient.Current;
@@ -179,6 +179,9 @@ namespace Security.Host
             var buttons = form.Controls.Where(c => c is FormButtonControl || c is FormActionPaneControl).ToList();
             if (buttons.Count > 0)
                 Out.WriteLine("  controls: " + string.Join(" ", buttons.Select(c => c.Name + (c.IsEnabled ? "" : "(off)"))));
+            var filters = form.Controls.Where(c => c.QuickFilterOn != null).ToList();
+            if (filters.Count > 0)
+                Out.WriteLine("  quick filters: " + string.Join(" ", filters.Select(c => c.Name + "(" + c.QuickFilterOn + ")")));
         }
     }
 }
