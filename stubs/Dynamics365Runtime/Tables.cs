@@ -128,6 +128,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         internal static List<Row> Table(int tableId)
         {
+            if (global::Dynamics.AX.Application.DataEntityPersister.ViewRows(tableId) is List<Row> view) return view; // a data entity reads its data source
             if (!tables.TryGetValue(tableId, out var rows)) tables[tableId] = rows = new List<Row>();
             return rows;
         }
