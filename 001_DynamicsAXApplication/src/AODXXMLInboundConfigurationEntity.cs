@@ -768,7 +768,7 @@ namespace Dynamics.AX.Application
 
                     if (Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(__switch44, 1))
                     {
-                        anyFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(castToEntity(_entityCtx.getEntityRecord()));
+                        anyFieldSet = this.isAnyMappedDataSourceFieldSet_DS1(castToEntity(_entityCtx.getEntityRecord()), null, true);
                     }
                     else
                     {
