@@ -43,13 +43,13 @@ namespace Security.Host
             Out.WriteLine("updated " + ShowRow(record));
         }
 
-        /// <summary>delete &lt;Table&gt; &lt;RecId&gt;: the table's delete().</summary>
+        /// <summary>delete &lt;Table&gt; &lt;RecId&gt;: the table's delete() (a data entity's: through its persister).</summary>
         [Command("delete")]
         static void Delete(string[] words)
         {
             var schema = SchemaOf(words[0]);
             var record = Select(schema, words[1], forUpdate: true);
-            record.delete();
+            record.__doDelete();
             Out.WriteLine("deleted " + schema.Name + " RecId=" + words[1]);
         }
 
