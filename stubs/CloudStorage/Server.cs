@@ -48,7 +48,7 @@ namespace Security.CloudStorage
             Port = port;
             BaseAddress = "http://127.0.0.1:" + port;
             // The service parts: a new service adds its file and one line here.
-            services = new List<ICloudService> { new GraphService(this, options) };
+            services = new List<ICloudService> { new GraphService(this, options), new B2Service(this, options) };
             listener.Prefixes.Add(BaseAddress + "/");
             listener.Start();
             Task.Run(Serve);
