@@ -43,14 +43,14 @@ namespace Security.Host
             Out.WriteLine("updated " + ShowRow(record));
         }
 
-        /// <summary>delete &lt;Table&gt; &lt;RecId&gt;: the table's delete() (with fewer words: the current form's, Forms.cs).</summary>
+        /// <summary>delete &lt;Table&gt; &lt;RecId&gt;: the table's delete() (a data entity's: through its persister; with fewer words: the current form's, Forms.cs).</summary>
         [Command("delete")]
         static void Delete(string[] words)
         {
             if (words.Length < 2) { DeleteOnForm(words); return; }
             var schema = SchemaOf(words[0]);
             var record = Select(schema, words[1], forUpdate: true);
-            record.delete();
+            record.__doDelete();
             Out.WriteLine("deleted " + schema.Name + " RecId=" + words[1]);
         }
 
