@@ -1,6 +1,6 @@
 // Stand-in for the cloud storage services the model talks to: one small HTTP server on 127.0.0.1 that
 // keeps its files in a local folder. Each service is a part in its own file (Graph.cs: Microsoft Graph
-// for SharePoint); the server hands every request to its parts in turn. Not the real services.
+// for SharePoint; B2.cs: Backblaze B2; Google.cs: Google Cloud Storage and its OAuth token endpoint); the server hands every request to its parts in turn. Not the real services.
 namespace Security.CloudStorage
 {
     using System;
@@ -118,7 +118,7 @@ namespace Security.CloudStorage
                 options[args[i].TrimStart('-')] = args[i + 1];
             if (!options.TryGetValue("root", out var root))
             {
-                Console.Error.WriteLine("usage: CloudStorage --root <folder> [--port 5080] [--graph-client-id ID --graph-client-secret SECRET]");
+                Console.Error.WriteLine("usage: CloudStorage --root <folder> [--port 5080] [--graph-client-id ID --graph-client-secret SECRET] [--b2-key-id ID --b2-application-key KEY] [--gcs-public-key PEM --gcs-client-email EMAIL]");
                 return 2;
             }
             using var server = Start(root, options.TryGetValue("port", out var port) ? int.Parse(port) : 5080, options);
