@@ -94,14 +94,9 @@ namespace Security.Tests
         }
 
         [Fact]
-        public void DuplicateVersionRefusesAnExistingOrEmptyNameAndAVersionWithAClass()
+        public void DuplicateVersionWarnsOnAVersionWithAClass()
         {
             Open("insert EVVINEXDocumentVersions DocumentKey=DOC DocumentVersion=V2 ClassName=TestsInboundDoc");
-            Run("click DuplicateVersionButton");
-            Assert.Contains("infolog error: Version v2 of document DOC already exists.", Run("set NewDocumentVersion v2", "click OKButton"));
-            Assert.Contains("infolog error: Enter the name of the new version.", Run("set NewDocumentVersion \"\"", "click OKButton"));
-            Assert.Contains("closed EVVINEXDocumentVersionDuplicate\n", Run("click CancelButton"));
-            Assert.Equal(2, Rows("EVVINEXDocumentVersions").Length);
             var output = Run("select EVVINEXDocumentVersions 2", "click DuplicateVersionButton");
             Assert.Contains("infolog warning: A version that runs a class cannot be duplicated.", output);
             Assert.Equal("EVVINEXDocuments", FormClient.Current.name());

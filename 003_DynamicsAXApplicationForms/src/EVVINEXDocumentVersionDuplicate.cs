@@ -68,28 +68,13 @@ namespace Dynamics.AX.Application.Forms
             this.NewDocumentVersion = (FormStringControl)(object)base.control(this.controlId("NewDocumentVersion"));
         }
 
-        /// <summary>Copies the shown version and what it owns under the new version name; false (with the reason
-        /// in the infolog) when the name is empty or that version of the document exists.</summary>
+        /// <summary>Copies the shown version and what it owns under the new version name; false when the table
+        /// refuses the new version.</summary>
         public bool duplicateVersion(string _newDocumentVersion)
         {
             Dynamics.AX.Application.EVVINEXDocumentVersions version = (Dynamics.AX.Application.EVVINEXDocumentVersions)this.EVVINEXDocumentVersions_ds.cursor();
             Dynamics.AX.Application.EVVINEXDocumentVersions newVersion = new Dynamics.AX.Application.EVVINEXDocumentVersions();
             string newDocumentVersion = EdtHelper.GetEdtStringTruncated(_newDocumentVersion, "EVVINEXDocumentVersion");
-            if (string.IsNullOrEmpty(newDocumentVersion))
-            {
-                return Global.checkFailed("Enter the name of the new version.");
-            }
-            ((Common)newVersion).Find(newVersion.__tablehandle());
-            ((Common)newVersion).FirstOnly();
-            PredefinedFunctions.Where(PredefinedFunctions.newBinNode(
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(newVersion, Dynamics.AX.Application.EVVINEXDocumentVersions.__k_DocumentKey_ID), new valueNode(version.DocumentKey), 18),
-                PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(newVersion, Dynamics.AX.Application.EVVINEXDocumentVersions.__k_DocumentVersion_ID), new valueNode(newDocumentVersion), 18),
-                13), newVersion);
-            ((Common)newVersion).EndFind();
-            if (((Common)newVersion).RecId != 0)
-            {
-                return Global.checkFailed("Version " + newDocumentVersion + " of document " + version.DocumentKey + " already exists.");
-            }
             newVersion.data(version);
             newVersion.DocumentVersion = newDocumentVersion;
             if (!newVersion.validateWrite())
