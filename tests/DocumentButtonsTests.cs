@@ -63,7 +63,7 @@ namespace Security.Tests
         [InlineData("Inbound", "XML")]
         [InlineData("Outbound", "CSV")]
         [InlineData("Outbound", "XML")]
-        public void EditInstructionsCreatesTheRootOnceAndShowsTheVersionsInstructions(string direction, string type)
+        public void EditInstructionsCreatesTheRootOnceAndKeepsNewRowsInTheVersion(string direction, string type)
         {
             string table = $"AODX{type}{direction}Instructions";
             Open($"update EVVINEXDocuments 1 DocumentFlowDirection={direction} DocumentType={type}Document",
@@ -71,8 +71,11 @@ namespace Security.Tests
             Run("click EditInstructionsButton");
             Assert.Equal(table, FormClient.Current.name());
             Assert.Equal("V1", Assert.Single(Ds(table).Rows).Field(PredefinedFunctions.Fieldname2id(PredefinedFunctions.Tablename2id(table), "DocumentVersion")));
-            Run("close", "click EditInstructionsButton", "close");
+            Run("new", "set AutoNum 2", "save", "close", "click EditInstructionsButton");
+            Assert.Equal(2, Ds(table).Rows.Count);
+            Run("close");
             Assert.Single(Rows(table), r => r.Contains("DocumentKey=DOC DocumentVersion=V1 AutoNum=1 ListOrder=1 InstructionType=None"));
+            Assert.Single(Rows(table), r => r.Contains("DocumentKey=DOC DocumentVersion=V1 AutoNum=2"));
         }
 
         [Fact]

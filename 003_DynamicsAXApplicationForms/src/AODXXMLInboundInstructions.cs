@@ -79,6 +79,19 @@ namespace Dynamics.AX.Application.Forms
                 qbds.addRange(Dynamics.AX.Application.AODXXMLInboundInstructions.__k_DocumentKey_ID).value(SysQuery.value(aodxargs.paramDocumentKey()));
                 qbds.addRange(Dynamics.AX.Application.AODXXMLInboundInstructions.__k_DocumentVersion_ID).value(SysQuery.value(aodxargs.paramDocumentVersion()));
             }
+
+            /// <summary>A new row: the caller's document key and version.</summary>
+            public override void initValue()
+            {
+                EVVINEXArgs aodxargs = this.element.args().parmObject() as EVVINEXArgs;
+                Dynamics.AX.Application.AODXXMLInboundInstructions instructions = (Dynamics.AX.Application.AODXXMLInboundInstructions)this.cursor();
+                base.initValue();
+                if (aodxargs != null)
+                {
+                    instructions.DocumentKey = aodxargs.paramDocumentKey();
+                    instructions.DocumentVersion = aodxargs.paramDocumentVersion();
+                }
+            }
         }
     }
 }
