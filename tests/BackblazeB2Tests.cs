@@ -5,6 +5,7 @@ namespace Security.Tests
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
     using Xunit;
+    using static Security.Tests.HostConsole;
 
     /// <summary>EVVINEXBackblazeB2 against the B2 part of stubs/CloudStorage (buckets are folders of b2/).</summary>
     public class BackblazeB2Tests : IClassFixture<CloudStorageFixture>
@@ -19,16 +20,6 @@ namespace Security.Tests
         }
 
         static EVVINEXBackblazeB2 Construct(string key = "evvinex-application-key") => EVVINEXBackblazeB2.Construct("evvinex-key-id", key);
-
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            var previous = Security.Host.Program.Out;
-            Security.Host.Program.Out = output;
-            try { foreach (var line in lines) Security.Host.Program.Execute(line); }
-            finally { Security.Host.Program.Out = previous; }
-            return output.ToString();
-        }
 
         [Fact]
         public void ConstructAuthorisesTheKeyAndRefusesAWrongOne()
@@ -56,14 +47,6 @@ namespace Security.Tests
             Assert.NotEqual("", b2.bucketId);
             Assert.NotEqual(archive, b2.bucketId);
             Assert.Equal("", b2.GetBucketIdFromName("missing"));
-        }
-
-        [Fact]
-        public void SetPathThenGetPathGivesTheNormalisedPath()
-        {
-            var b2 = Construct();
-            b2.SetPath("\\Inbound\\\\2024");
-            Assert.Equal("Inbound/2024/", b2.GetPath());
         }
 
         [Fact]

@@ -1,25 +1,15 @@
 namespace Security.Tests
 {
-    using System.IO;
     using System.Linq;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
     using Security.Host;
     using Xunit;
+    using static Security.Tests.HostConsole;
 
     /// <summary>The Documents form's version and I/O configuration buttons and the forms they open.</summary>
     public class DocumentButtonsTests
     {
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            var previous = Program.Out;
-            Program.Out = output;
-            try { foreach (var line in lines) Program.Execute(line); }
-            finally { Program.Out = previous; }
-            return output.ToString().Replace("\r", "");
-        }
-
         /// <summary>Document DOC (inbound CSV) with version V1, the given rows, and the Documents form open on it.</summary>
         static void Open(params string[] inserts)
         {

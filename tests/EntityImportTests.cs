@@ -6,6 +6,7 @@ namespace Security.Tests
     using Microsoft.Dynamics.Ax.Xpp;
     using Security.Host;
     using Xunit;
+    using static Security.Tests.HostConsole;
 
     public class EntityImportTests
     {
@@ -13,16 +14,6 @@ namespace Security.Tests
             [ { "UniqueId": "11111111-1111-1111-1111-111111111111", "DocumentKey": "A", "DocumentVersion": "V1", "FilePattern": "a.xml", "MatchPattern": "Yes" },
               { "UniqueId": "22222222-2222-2222-2222-222222222222", "DocumentKey": "B", "DocumentVersion": "V1", "FilePattern": "b.xml" } ]
             """;
-
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            var previous = Program.Out;
-            Program.Out = output;
-            try { foreach (var line in lines) Program.Execute(line); }
-            finally { Program.Out = previous; }
-            return output.ToString();
-        }
 
         /// <summary>Imports the rows through AODXXMLInboundConfigurationEntity, as the host's import command does.</summary>
         static string Import(string json)

@@ -1,24 +1,14 @@
 namespace Security.Tests
 {
-    using System.IO;
     using System.Linq;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
     using Security.Host;
     using Xunit;
+    using static Security.Tests.HostConsole;
 
     public class FtpErrorsFormsTests
     {
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            var previous = Program.Out;
-            Program.Out = output;
-            try { foreach (var line in lines) Program.Execute(line); }
-            finally { Program.Out = previous; }
-            return output.ToString();
-        }
-
         static void SetUp(params string[] inserts)
         {
             while (FormClient.Current != null) Run("close");
@@ -39,7 +29,7 @@ namespace Security.Tests
             Assert.Equal(new[] { "AODXFTPSettingsListGrid.AODXFTPSettings_FTPSettingsKey", "AODXFTPSettingsGrid.AODXFTPSettings_FTPSettingsKey1" }, filters.Select(c => c.QuickFilterOn));
             Assert.Equal(new[] { "Old" }, Keys());
 
-            Assert.Contains("1 row(s)\n  1 RemoteHostId=SF1 RemoteHostType=SFTP", Run("new", "set FTPSettingsKey Default", "lookup FTPS_CertificateRemoteHostID").Replace("\r", ""));
+            Assert.Contains("1 row(s)\n  1 RemoteHostId=SF1 RemoteHostType=SFTP", Run("new", "set FTPSettingsKey Default", "lookup FTPS_CertificateRemoteHostID"));
             Assert.Contains("infolog error: 'Bad_Name' is not a valid container name", Run("pick 1", "set FTPS_CertificateContainer Bad_Name"));
             Assert.Contains("infolog error: 'a/b.pem' is not a valid file name", Run("set FTPS_CertificateContainer certs", "set FTPS_CertificateFileName a/b.pem"));
             Run("save", "select 2", "set FTPSettingsKey Older", "save");

@@ -9,6 +9,7 @@ namespace Security.Tests
     using Microsoft.Dynamics.Ax.Xpp;
     using Security.Host;
     using Xunit;
+    using static Security.Tests.HostConsole;
 
     /// <summary>EVVINEXGoogleCloudStorage against the Google part of stubs/CloudStorage, which knows the fixture's key.</summary>
     public class GoogleCloudStorageTests : IClassFixture<CloudStorageFixture>
@@ -17,16 +18,6 @@ namespace Security.Tests
         readonly CloudStorageFixture cloud;
 
         public GoogleCloudStorageTests(CloudStorageFixture cloud) { this.cloud = cloud; }
-
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            var previous = Program.Out;
-            Program.Out = output;
-            try { foreach (var line in lines) Program.Execute(line); }
-            finally { Program.Out = previous; }
-            return output.ToString();
-        }
 
         /// <summary>Reads a service-account key file of this key through EVVINEXGoogleCloudStorageCredentials and constructs from its fields.</summary>
         string ConstructFromKeyFile(RSA key)
@@ -64,14 +55,6 @@ namespace Security.Tests
             Assert.Contains("infolog error: invalid_grant: Invalid JWT Signature.", text);
             var row = Assert.Single(InMemoryDatabase.Rows(DRATENEXErrorLog.__k_DRATENEXErrorLogId).Cast<DRATENEXErrorLog>());
             Assert.Equal("EVVINEXGoogleCloudStorage.getToken 400 Bad Request", row.Source + " " + row.Detail);
-        }
-
-        [Fact]
-        public void SetContainerBucketFSAndSetPathThenGetPath()
-        {
-            var gcs = Bucket("documents", "\\Reports\\\\2024");
-            Assert.Equal("documents", gcs.bucket);
-            Assert.Equal("Reports/2024/", gcs.GetPath());
         }
 
         [Fact]

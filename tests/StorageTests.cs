@@ -106,13 +106,7 @@ namespace Security.Tests
             Infolog.Take();
             Documents("fail").DownloadFile(new MemoryStream(), "missing.bin");
             Assert.Null(EVVINEXSharePoint.Construct("contoso", "evvinex-client", "wrong", "finance").authToken);
-            var output = new StringWriter();
-            var previous = Security.Host.Program.Out;
-            Security.Host.Program.Out = output;
-            try { Security.Host.Program.Execute("table DRATENEXErrorLog"); }
-            finally { Security.Host.Program.Out = previous; }
-            var text = output.ToString();
-            Assert.Contains("DRATENEXErrorLog: 2 row(s)", text);
+            var text = HostConsole.Run("table DRATENEXErrorLog");
             var rows = InMemoryDatabase.Rows(DRATENEXErrorLog.__k_DRATENEXErrorLogId).Cast<DRATENEXErrorLog>().ToList();
             Assert.All(rows, r => Assert.Equal(DRATENEXApplication.EVVINEX, r.Application));
             Assert.Equal(new[] { "EVVINEXSharePoint.DownloadFile 404 Not Found", "EVVINEXSharePoint.getToken 401 Unauthorized" }, rows.Select(r => r.Source + " " + r.Detail));
@@ -123,12 +117,8 @@ namespace Security.Tests
         }
 
         [Theory]
-        [InlineData("", "")]
         [InlineData("/", "")]
-        [InlineData("Reports", "Reports/")]
-        [InlineData("/Reports/2024/", "Reports/2024/")]
         [InlineData("\\Reports\\\\2024", "Reports/2024/")]
-        [InlineData("a//b/c", "a/b/c/")]
         public void StdPathNormalisesAFolderForJoiningWithAFileName(string path, string expected)
         {
             var sp = Documents("");

@@ -7,6 +7,7 @@ namespace Security.Tests
     using Microsoft.Dynamics.Ax.Xpp;
     using Security.Host;
     using Xunit;
+    using static Security.Tests.HostConsole;
 
     /// <summary>The log table's download, the system storage form and its file explorer, through the host against
     /// Azurite (which .ci/run starts; see the README). Azurite's well-known development account.</summary>
@@ -26,16 +27,6 @@ namespace Security.Tests
             Run("insert EVVINEXRemoteHosts RemoteHostId=AZ Name=devstoreaccount1 Key=" + Key, "insert EVVINEXRemoteHosts RemoteHostId=FTP RemoteHostType=SFTP",
                 "putblob AZ " + container + " a.csv alpha", "putblob AZ " + container + " b.csv bravo!");
             Infolog.Take();
-        }
-
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            var previous = Program.Out;
-            Program.Out = output;
-            try { foreach (var line in lines) Program.Execute(line); }
-            finally { Program.Out = previous; }
-            return output.ToString();
         }
 
         static FormDataSource Ds(string name) => FormClient.Current.dataSource(name);

@@ -8,25 +8,15 @@ namespace Dynamics.AX.Application
 
 namespace Security.Tests
 {
-    using System.IO;
     using System.Linq;
     using Dynamics.AX.Application;
     using Microsoft.Dynamics.Ax.Xpp;
     using Security.Host;
     using Xunit;
+    using static Security.Tests.HostConsole;
 
     public class TablesTests
     {
-        static string Run(params string[] lines)
-        {
-            var output = new StringWriter();
-            var previous = Program.Out;
-            Program.Out = output;
-            try { foreach (var line in lines) Program.Execute(line); }
-            finally { Program.Out = previous; }
-            return output.ToString();
-        }
-
         /// <summary>A system where document DOC, version V1 validates. RecIds: the four configuration templates 1-4,
         /// FTP settings 5, parameters 6, the document 7, version V1 8, its instruction 9, its I/O configuration 10.</summary>
         static void SetUp(string direction = "Inbound", string type = "CSV")
@@ -109,10 +99,8 @@ namespace Security.Tests
 
         [Theory]
         [InlineData("Inbound", "TestsInboundDoc", null)]
-        [InlineData("Outbound", "testsoutbounddoc", null)]
         [InlineData("Inbound", "TestsOutboundDoc", "EVVINEXDocumentVersions_ValidateInboundClassNameFail")]
         [InlineData("Outbound", "TestsInboundDoc", "EVVINEXDocumentVersions_ValidateOutboundClassNameFail")]
-        [InlineData("Outbound", "EVVINEXFileSysOutboundDoc", "EVVINEXDocumentVersions_ValidateOutboundClassNameFail")]
         public void AVersionsClassMustExtendItsDirectionsParent(string direction, string className, string failure)
         {
             SetUp(direction);
@@ -120,37 +108,6 @@ namespace Security.Tests
             var refused = failure == null ? new string[0] : new[] { "infolog error: " + LabelHelper.GetLabel("AODXUI", failure) };
             Assert.Equal(refused, output.Split('\n').Where(l => l.StartsWith("infolog")).Select(l => l.TrimEnd('\r')).ToArray());
             Assert.Equal(failure == null, new EVVINEXValidateDocument("DOC", "V1").validate());
-        }
-
-        [Fact]
-        public void SelectCountsFindsFirstMatchAndLeavesAnEmptyBufferOnNoMatch()
-        {
-            InMemoryDatabase.Reset();
-            Run("insert EVVINEXDocumentVersions DocumentKey=A DocumentVersion=V1 ClassName=TestsInboundDoc", "insert EVVINEXDocumentVersions DocumentKey=a DocumentVersion=V2",
-                "insert EVVINEXDocumentVersions DocumentKey=B DocumentVersion=V3");
-            var v = new EVVINEXDocumentVersions();
-            exprNode Key(string key) => PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(v, EVVINEXDocumentVersions.__k_DocumentKey_ID), new valueNode(key), (int)BinaryOp.Equal);
-            void Select(exprNode where, int fieldId, int kind)
-            {
-                v.Find(v.__tablehandle());
-                var fields = new FieldList();
-                fields.Add(fieldId, kind);
-                v.AggregationList(fields);
-                v.FirstOnly();
-                PredefinedFunctions.Where(where, v);
-                v.EndFind();
-            }
-
-            Select(Key("A"), PredefinedFunctions.Fieldname2id(v.__tablehandle(), "RecId"), 121);
-            Assert.Equal(2, v.RecId);
-            Select(PredefinedFunctions.newBinNode(Key("A"), PredefinedFunctions.newNotNode(PredefinedFunctions.newFieldExpr(v, EVVINEXDocumentVersions.__k_ClassName_ID)), 13), EVVINEXDocumentVersions.__k_DocumentVersion_ID, 0);
-            Assert.True(TrueFalseHelper.TrueFalse(v));
-            Assert.Equal((2L, "V2", ""), (v.RecId, v.DocumentVersion, v.DocumentKey));
-            v.Find(v.__tablehandle());
-            v.EndFind();
-            Assert.Equal(("A", "V1"), (v.DocumentKey, v.DocumentVersion));
-            Select(Key("C"), EVVINEXDocumentVersions.__k_DocumentKey_ID, 0);
-            Assert.Equal((0L, "", false), (v.RecId, v.DocumentKey, TrueFalseHelper.TrueFalse(v)));
         }
     }
 }

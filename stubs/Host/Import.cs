@@ -18,7 +18,7 @@ namespace Security.Host
         {
             var schema = SchemaOf(words[0]);
             var rows = JsonNode.Parse(File.ReadAllText(words[1])).AsArray();
-            int inserted = 0, updated = 0;
+            int inserted = 0, updated = 0, skipped = 0;
             for (int i = 0; i < rows.Count; i++)
             {
                 var entity = (Common)Activator.CreateInstance(schema.Type);
@@ -30,11 +30,11 @@ namespace Security.Host
                 int before = InMemoryDatabase.Rows(schema.TableId).Count;
                 try { entity.__doInsert(); }
                 catch (XppException e) { Out.WriteLine("row " + (i + 1) + " refused: " + e.Message); continue; }
-                bool added = InMemoryDatabase.Rows(schema.TableId).Count > before;
-                if (added) inserted++; else updated++;
-                Out.WriteLine("row " + (i + 1) + (added ? " inserted " : " updated ") + ShowRow(entity));
+                string outcome = InMemoryDatabase.Rows(schema.TableId).Count > before ? "inserted" : entity.RecId == 0 ? "not written" : "updated";
+                if (outcome == "inserted") inserted++; else if (outcome == "updated") updated++; else skipped++;
+                Out.WriteLine("row " + (i + 1) + " " + outcome + " " + ShowRow(entity));
             }
-            Out.WriteLine(inserted + " inserted, " + updated + " updated");
+            Out.WriteLine(inserted + " inserted, " + updated + " updated, " + skipped + " not written");
         }
 
         /// <summary>A JSON value as the field's type; text the type cannot read is passed on as text, for the entity to refuse.</summary>
