@@ -39,7 +39,7 @@ namespace Security.Tests
 
         public void Dispose()
         {
-            Server.Stop();
+            Server.Dispose();
             Directory.Delete(Root, true);
         }
     }

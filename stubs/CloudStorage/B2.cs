@@ -74,10 +74,6 @@ namespace Security.CloudStorage
                 ["accountId"] = AccountId,
                 ["authorizationToken"] = token,
                 ["apiUrl"] = apiUrl,
-                ["downloadUrl"] = apiUrl,
-                ["recommendedPartSize"] = 100000000,
-                ["absoluteMinimumPartSize"] = 5000000,
-                ["allowed"] = new JsonObject { ["capabilities"] = new JsonArray("listBuckets", "listFiles", "readFiles", "writeFiles", "deleteFiles"), ["bucketId"] = null, ["bucketName"] = null, ["namePrefix"] = null },
             });
         }
 
@@ -86,7 +82,7 @@ namespace Security.CloudStorage
             if ((string)body["accountId"] != AccountId) { Error(c, 401, "unauthorized", "accountId does not match the authorization token's account"); return; }
             var buckets = new JsonArray();
             foreach (var name in Directory.GetDirectories(folder).Select(Path.GetFileName).OrderBy(n => n, StringComparer.Ordinal))
-                buckets.Add(new JsonObject { ["accountId"] = AccountId, ["bucketId"] = Http.PathId(name), ["bucketName"] = name, ["bucketType"] = "allPrivate", ["bucketInfo"] = new JsonObject(), ["revision"] = 1 });
+                buckets.Add(new JsonObject { ["bucketId"] = Http.PathId(name), ["bucketName"] = name });
             Http.Reply(c, 200, new JsonObject { ["buckets"] = buckets });
         }
 
@@ -104,8 +100,8 @@ namespace Security.CloudStorage
             if (!uploadTokens.TryGetValue(auth, out var allowed) || allowed != bucketId) { Error(c, 401, "bad_auth_token", "Invalid authorization token"); return; }
             var name = Uri.UnescapeDataString(c.Request.Headers["X-Bz-File-Name"] ?? "");
             var bucket = Bucket(bucketId);
-            var target = Path.GetFullPath(Path.Combine(bucket, name));
-            if (name == "" || name.StartsWith("/") || name.EndsWith("/") || name.Contains("//") || !target.StartsWith(bucket + Path.DirectorySeparatorChar))
+            var target = Path.Combine(bucket, name);
+            if (name == "" || name.StartsWith("/") || name.EndsWith("/") || name.Contains("//"))
             {
                 Error(c, 400, "bad_request", "Invalid file name: " + name);
                 return;
@@ -120,29 +116,16 @@ namespace Security.CloudStorage
             var expected = c.Request.Headers["X-Bz-Content-Sha1"];
             if (expected == null) { Error(c, 400, "bad_request", "Missing header: X-Bz-Content-Sha1"); return; }
             if (expected != "do_not_verify" && !string.Equals(expected, sha1, StringComparison.OrdinalIgnoreCase)) { Error(c, 400, "bad_request", "Sha1 did not match data received"); return; }
-            if (c.Request.ContentLength64 != bytes.Length) { Error(c, 400, "bad_request", "Content-Length does not match the data received"); return; }
             Directory.CreateDirectory(Path.GetDirectoryName(target));
             File.WriteAllBytes(target, bytes);
-            Http.Reply(c, 200, new JsonObject
-            {
-                ["accountId"] = AccountId,
-                ["action"] = "upload",
-                ["bucketId"] = bucketId,
-                ["contentLength"] = bytes.Length,
-                ["contentSha1"] = sha1,
-                ["contentType"] = c.Request.ContentType ?? "b2/x-auto",
-                ["fileId"] = Http.PathId(name),
-                ["fileInfo"] = new JsonObject(),
-                ["fileName"] = name,
-                ["uploadTimestamp"] = DateTimeOffset.UtcNow.ToUnixTimeMilliseconds(),
-            });
+            Http.Reply(c, 200, new JsonObject());
         }
 
         /// <summary>The folder of the bucket with that id, or null.</summary>
         string Bucket(string bucketId)
         {
             var name = Http.IdPath(bucketId);
-            if (string.IsNullOrEmpty(name) || name.IndexOfAny(new[] { '/', '\\' }) >= 0 || name == "." || name == "..") return null;
+            if (string.IsNullOrEmpty(name)) return null;
             var dir = Path.Combine(folder, name);
             return Directory.Exists(dir) ? dir : null;
         }

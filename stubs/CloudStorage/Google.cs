@@ -85,7 +85,7 @@ namespace Security.CloudStorage
             {
                 var token = "ya29." + Guid.NewGuid().ToString("N");
                 tokens[token] = true;
-                Http.Reply(c, 200, new JsonObject { ["access_token"] = token, ["expires_in"] = 3599, ["token_type"] = "Bearer" });
+                Http.Reply(c, 200, new JsonObject { ["access_token"] = token });
             }
         }
 
@@ -94,12 +94,11 @@ namespace Security.CloudStorage
             var name = c.Request.QueryString["name"];
             var dir = Path.Combine(folder, bucket);
             if (c.Request.QueryString["uploadType"] != "media" || string.IsNullOrEmpty(name)) { Error(c, 400, "A media upload needs uploadType=media and the object's name."); return; }
-            if (bucket.Contains("..") || !Directory.Exists(dir)) { Error(c, 404, "The specified bucket does not exist."); return; }
-            if (name.Split('/').Contains("..")) { Error(c, 400, "Invalid object name: " + name); return; }
+            if (!Directory.Exists(dir)) { Error(c, 404, "The specified bucket does not exist."); return; }
             var file = Path.Combine(dir, name);
             Directory.CreateDirectory(Path.GetDirectoryName(file));
             using (var output = File.Create(file)) c.Request.InputStream.CopyTo(output);
-            Http.Reply(c, 200, new JsonObject { ["kind"] = "storage#object", ["name"] = name, ["bucket"] = bucket, ["size"] = new FileInfo(file).Length.ToString(), ["contentType"] = c.Request.ContentType });
+            Http.Reply(c, 200, new JsonObject());
         }
 
         static byte[] Decode(string part)

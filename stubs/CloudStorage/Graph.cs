@@ -62,7 +62,7 @@ namespace Security.CloudStorage
             {
                 var token = Guid.NewGuid().ToString("N");
                 tokens[token] = true;
-                Http.Reply(c, 200, new JsonObject { ["token_type"] = "Bearer", ["expires_in"] = 3599, ["ext_expires_in"] = 3599, ["access_token"] = token });
+                Http.Reply(c, 200, new JsonObject { ["access_token"] = token });
             }
         }
 
@@ -72,15 +72,15 @@ namespace Security.CloudStorage
             if (s.Length >= 2 && s[0] == "sites" && method == "GET")
             {
                 var site = Path.Combine(folder, s[1]);
-                if (!Directory.Exists(site) || s[1].Contains("..")) { Error(c, 404, "itemNotFound", "Requested site could not be found"); return; }
-                if (s.Length == 2) { Http.Reply(c, 200, new JsonObject { ["id"] = s[1], ["name"] = s[1], ["displayName"] = s[1], ["webUrl"] = baseAddress + "/sites/" + s[1] }); return; }
+                if (!Directory.Exists(site)) { Error(c, 404, "itemNotFound", "Requested site could not be found"); return; }
+                if (s.Length == 2) { Http.Reply(c, 200, new JsonObject { ["id"] = s[1] }); return; }
                 if (s.Length == 3 && (s[2] == "drives" || s[2] == "lists"))
                 {
                     var value = new JsonArray();
                     foreach (var library in Directory.GetDirectories(site).Select(Path.GetFileName).OrderBy(n => n, StringComparer.OrdinalIgnoreCase))
                         value.Add(s[2] == "drives"
-                            ? new JsonObject { ["id"] = "b!" + Http.PathId(s[1] + "/" + library), ["name"] = library, ["driveType"] = "documentLibrary" }
-                            : new JsonObject { ["id"] = Http.PathId(s[1] + "/" + library), ["name"] = library, ["displayName"] = library, ["list"] = new JsonObject { ["template"] = "documentLibrary" } });
+                            ? new JsonObject { ["id"] = "b!" + Http.PathId(s[1] + "/" + library), ["name"] = library }
+                            : new JsonObject { ["id"] = Http.PathId(s[1] + "/" + library), ["name"] = library });
                     Http.Reply(c, 200, new JsonObject { ["value"] = value });
                     return;
                 }
@@ -95,9 +95,8 @@ namespace Security.CloudStorage
                 if (s[2] == "items")
                 {
                     var rel = s[3].Length == 0 ? null : Http.IdPath(s[3]);
-                    var full = rel == null || rel.Split('/').Contains("..") ? null : Path.Combine(drive, rel);
+                    var full = rel == null ? null : Path.Combine(drive, rel);
                     bool isFile = full != null && File.Exists(full), isFolder = full != null && Directory.Exists(full);
-                    if (s.Length == 5 && s[4] == "children" && method == "GET" && isFolder) { Children(c, s[1], drive, rel); return; }
                     if (s.Length == 5 && s[4] == "content" && method == "GET" && isFile) { Http.Redirect(c, baseAddress + "/graph/download/" + s[1] + "/" + s[3]); return; }
                     if (s.Length == 4 && method == "DELETE" && (isFile || isFolder))
                     {
@@ -115,7 +114,7 @@ namespace Security.CloudStorage
         string DriveFolder(string driveId)
         {
             var name = driveId.StartsWith("b!") ? Http.IdPath(driveId.Substring(2)) : null;
-            if (name == null || name.Split('/').Length != 2 || name.Contains("..")) return null;
+            if (name == null || name.Split('/').Length != 2) return null;
             var path = Path.Combine(folder, name);
             return Directory.Exists(path) ? path : null;
         }
@@ -123,7 +122,7 @@ namespace Security.CloudStorage
         void Children(HttpListenerContext c, string driveId, string drive, string rel)
         {
             var dir = Path.Combine(drive, rel);
-            if (!Directory.Exists(dir) || rel.Split('/').Contains("..")) { Error(c, 404, "itemNotFound", "The resource could not be found."); return; }
+            if (!Directory.Exists(dir)) { Error(c, 404, "itemNotFound", "The resource could not be found."); return; }
             var value = new JsonArray();
             foreach (var full in Directory.GetFileSystemEntries(dir).OrderBy(n => n, StringComparer.OrdinalIgnoreCase))
             {
@@ -131,14 +130,11 @@ namespace Security.CloudStorage
                 var id = Http.PathId(rel.Length == 0 ? name : rel + "/" + name);
                 var item = new JsonObject { ["id"] = id, ["name"] = name };
                 if (Directory.Exists(full))
-                {
-                    item["size"] = Directory.GetFiles(full, "*", SearchOption.AllDirectories).Sum(f => new FileInfo(f).Length);
-                    item["folder"] = new JsonObject { ["childCount"] = Directory.GetFileSystemEntries(full).Length };
-                }
+                    item["folder"] = new JsonObject();
                 else
                 {
                     item["size"] = new FileInfo(full).Length;
-                    item["file"] = new JsonObject { ["mimeType"] = MimeType(name) };
+                    item["file"] = new JsonObject();
                     item["@microsoft.graph.downloadUrl"] = baseAddress + "/graph/download/" + driveId + "/" + id;
                 }
                 value.Add(item);
@@ -150,7 +146,7 @@ namespace Security.CloudStorage
         {
             var drive = DriveFolder(driveId);
             var rel = Http.IdPath(itemId);
-            var full = drive == null || string.IsNullOrEmpty(rel) || rel.Split('/').Contains("..") ? null : Path.Combine(drive, rel);
+            var full = drive == null || string.IsNullOrEmpty(rel) ? null : Path.Combine(drive, rel);
             if (full == null || !File.Exists(full)) { Error(c, 404, "itemNotFound", "The resource could not be found."); return; }
             Http.Reply(c, 200, File.ReadAllBytes(full), MimeType(full));
         }

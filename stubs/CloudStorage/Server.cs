@@ -45,7 +45,6 @@ namespace Security.CloudStorage
         CloudStorageServer(string root, int port, IDictionary<string, string> options)
         {
             Root = Path.GetFullPath(root);
-            Port = port;
             BaseAddress = "http://127.0.0.1:" + port;
             // The service parts: a new service adds its file and one line here.
             services = new List<ICloudService> { new GraphService(this, options), new B2Service(this, options), new GoogleService(this, options) };
@@ -55,8 +54,6 @@ namespace Security.CloudStorage
         }
 
         public string Root { get; }
-
-        public int Port { get; }
 
         /// <summary>http://127.0.0.1:port, without a trailing slash.</summary>
         public string BaseAddress { get; }
@@ -69,8 +66,6 @@ namespace Security.CloudStorage
         {
             foreach (var s in Settings) Environment.SetEnvironmentVariable(s.Key, s.Value);
         }
-
-        public void Stop() => Dispose();
 
         public void Dispose()
         {
