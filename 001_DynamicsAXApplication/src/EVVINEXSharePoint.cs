@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Runtime.InteropServices;
@@ -114,7 +113,8 @@ namespace Dynamics.AX.Application
         public EVVINEXSharePointToken getToken([In] string _authority, [In] string _clientId, [In] string _clientSecret)
         {
             EVVINEXSharePointToken token = null;
-            string tenant = CastHelper.ObjectToString(_authority).TrimEnd('/').Split('/').Last();
+            string tenant = CastHelper.ObjectToString(_authority).TrimEnd('/');
+            tenant = tenant.Substring(tenant.LastIndexOf('/') + 1);
             string api = EVVINEXUtility.endpoint("EVVINEX_GRAPH_AUTHORITY", "https://login.microsoftonline.com") + "/" + tenant + "/oauth2/v2.0/token";
             using (HttpClient _httpClient = new HttpClient())
             using (HttpRequestMessage _httpRequest = new HttpRequestMessage(HttpMethod.Post, api))
@@ -154,8 +154,8 @@ namespace Dynamics.AX.Application
         /// </summary>
         public EVVINEXSharePointSite getSite([In] string _site)
         {
-            string content;
-            var response = this.sendGraph(HttpMethod.Get, graphApi() + "/sites/" + _site, out content);
+            var response = this.sendGraph(HttpMethod.Get, graphApi() + "/sites/" + _site);
+            var content = response.Content.ReadAsStringAsync().Result;
             if (response.StatusCode == HttpStatusCode.OK)
                 return (EVVINEXSharePointSite)FormJsonSerializer.deserializeObject(EVVINEXSharePointSite.__k_EVVINEXSharePointSiteId, content);
             this.logGraphError("EVVINEXSharePoint.getSite", response, content);
@@ -200,9 +200,18 @@ namespace Dynamics.AX.Application
         /// </summary>
         public EVVINEXOneDriveChildren getChildren()
         {
-            string content;
-            string folder = path == "" ? "/root/children" : "/root:/" + string.Join("/", path.TrimEnd('/').Split('/').Select(Uri.EscapeDataString)) + ":/children";
-            var response = this.sendGraph(HttpMethod.Get, graphApi() + "/drives/" + this.drive.id() + folder, out content);
+            string folder = "/root/children";
+            if (path != "")
+            {
+                string[] segments = path.TrimEnd('/').Split('/');
+                for (int i = 0; i < segments.Length; i++)
+                {
+                    segments[i] = Uri.EscapeDataString(segments[i]);
+                }
+                folder = "/root:/" + string.Join("/", segments) + ":/children";
+            }
+            var response = this.sendGraph(HttpMethod.Get, graphApi() + "/drives/" + this.drive.id() + folder);
+            var content = response.Content.ReadAsStringAsync().Result;
             if (response.StatusCode == HttpStatusCode.OK)
                 return (EVVINEXOneDriveChildren)FormJsonSerializer.deserializeObject(EVVINEXOneDriveChildren.__k_EVVINEXOneDriveChildrenId, content);
             this.logGraphError("EVVINEXSharePoint.getChildren", response, content);
@@ -261,11 +270,10 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intDeleteFile", 330u);
                 XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intDeleteFile", 27, "Example Publisher LLC");
-                string content;
-                var response = this.sendGraph(HttpMethod.Delete, graphApi() + "/drives/" + this.drive.id() + "/items/" + _itemId, out content);
+                var response = this.sendGraph(HttpMethod.Delete, graphApi() + "/drives/" + this.drive.id() + "/items/" + _itemId);
                 if (!response.IsSuccessStatusCode)
                 {
-                    this.logGraphError("EVVINEXSharePoint.intDeleteFile", response, content);
+                    this.logGraphError("EVVINEXSharePoint.intDeleteFile", response, response.Content.ReadAsStringAsync().Result);
                 }
             }
             finally
@@ -279,17 +287,16 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Sends one authorised Graph request; the answer's body is read into _content.
+        /// Sends one authorised Graph request; the answer comes back with its body read, for the caller to
+        /// take with Content.ReadAsStringAsync.
         /// </summary>
-        private HttpResponseMessage sendGraph(HttpMethod _method, string _api, out string _content)
+        private HttpResponseMessage sendGraph(HttpMethod _method, string _api)
         {
             using (HttpClient _httpClient = new HttpClient())
             using (HttpRequestMessage _httpRequest = new HttpRequestMessage(_method, _api))
             {
                 _httpRequest.Headers.TryAddWithoutValidation("Authorization", "Bearer " + this.authToken.accessToken());
-                var response = _httpClient.SendAsync(_httpRequest).Result;
-                _content = response.Content.ReadAsStringAsync().Result;
-                return response;
+                return _httpClient.SendAsync(_httpRequest).Result;
             }
         }
 

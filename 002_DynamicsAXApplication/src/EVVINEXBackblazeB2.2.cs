@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.IO;
-using System.Linq;
 using System.Net;
 using System.Net.Http;
 using System.Runtime.InteropServices;
@@ -33,10 +32,10 @@ namespace Dynamics.AX.Application
         /// </summary>
         public EVVINEXBackblazeB2Token getAuthorizationToken()
         {
-            string content;
             string api = EVVINEXUtility.endpoint("EVVINEX_B2_URL", "https://api.backblazeb2.com") + "/b2api/v2/b2_authorize_account";
             string basic = Convert.ToBase64String(Encoding.UTF8.GetBytes(keyId + ":" + applicationKey));
-            var response = this.sendB2(new HttpRequestMessage(HttpMethod.Get, api), "Basic " + basic, out content);
+            var response = this.sendB2(new HttpRequestMessage(HttpMethod.Get, api), "Basic " + basic);
+            var content = response.Content.ReadAsStringAsync().Result;
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 this.logB2Error("EVVINEXBackblazeB2.getAuthorizationToken", response, content);
@@ -51,10 +50,10 @@ namespace Dynamics.AX.Application
         /// </summary>
         public EVVINEXBackblazeB2BucketList intListBuckets()
         {
-            string content;
             var request = new HttpRequestMessage(HttpMethod.Post, token.apiUrl() + "/b2api/v2/b2_list_buckets");
             request.Content = new StringContent(new JsonObject { ["accountId"] = masterApplicationKey }.ToJsonString(), Encoding.UTF8, "application/json");
-            var response = this.sendB2(request, token.authorizationToken(), out content);
+            var response = this.sendB2(request, token.authorizationToken());
+            var content = response.Content.ReadAsStringAsync().Result;
             if (response.StatusCode != HttpStatusCode.OK)
             {
                 this.logB2Error("EVVINEXBackblazeB2.intListBuckets", response, content);
@@ -75,12 +74,12 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_EVVINEXBackblazeB2.xpp", "Dynamics.AX.Application.EVVINEXBackblazeB2::intUploadFile", 105u);
                 _isManagedSessionScopeOpened = ManagedSessionState.EnterPublisherScope("class:EVVINEXBackblazeB2.intUploadFile", 27, "Northwind Harbor Software");
-                string content;
                 EVVINEXBackblazeB2BucketInfo bucketInfo = new EVVINEXBackblazeB2BucketInfo();
                 bucketInfo.bucketId(bucketId, false);
                 var request = new HttpRequestMessage(HttpMethod.Post, token.apiUrl() + "/b2api/v2/b2_get_upload_url");
                 request.Content = new StringContent(FormJsonSerializer.serializeClass(bucketInfo), Encoding.UTF8, "application/json");
-                var response = this.sendB2(request, token.authorizationToken(), out content);
+                var response = this.sendB2(request, token.authorizationToken());
+                var content = response.Content.ReadAsStringAsync().Result;
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
                     this.logB2Error("EVVINEXBackblazeB2.intUploadFile", response, content);
@@ -95,14 +94,19 @@ namespace Dynamics.AX.Application
                     bytes = memory.ToArray();
                 }
                 request = new HttpRequestMessage(HttpMethod.Post, (string)uploadUrl["uploadUrl"]);
-                request.Headers.TryAddWithoutValidation("X-Bz-File-Name", string.Join("/", (_path + _fileName).Split('/').Select(Uri.EscapeDataString)));
+                string[] segments = (_path + _fileName).Split('/');
+                for (int i = 0; i < segments.Length; i++)
+                {
+                    segments[i] = Uri.EscapeDataString(segments[i]);
+                }
+                request.Headers.TryAddWithoutValidation("X-Bz-File-Name", string.Join("/", segments));
                 request.Headers.TryAddWithoutValidation("X-Bz-Content-Sha1", Convert.ToHexStringLower(SHA1.HashData(bytes)));
                 request.Content = new ByteArrayContent(bytes);
                 request.Content.Headers.TryAddWithoutValidation("Content-Type", "b2/x-auto");
-                response = this.sendB2(request, (string)uploadUrl["authorizationToken"], out content);
+                response = this.sendB2(request, (string)uploadUrl["authorizationToken"]);
                 if (response.StatusCode != HttpStatusCode.OK)
                 {
-                    this.logB2Error("EVVINEXBackblazeB2.intUploadFile", response, content);
+                    this.logB2Error("EVVINEXBackblazeB2.intUploadFile", response, response.Content.ReadAsStringAsync().Result);
                 }
             }
             finally
@@ -116,17 +120,16 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Sends one B2 request with its Authorization header; the answer's body is read into _content.
+        /// Sends one B2 request with its Authorization header; the answer comes back with its body read, for
+        /// the caller to take with Content.ReadAsStringAsync.
         /// </summary>
-        private HttpResponseMessage sendB2(HttpRequestMessage _request, string _authorization, out string _content)
+        private HttpResponseMessage sendB2(HttpRequestMessage _request, string _authorization)
         {
             using (HttpClient _httpClient = new HttpClient())
             using (_request)
             {
                 _request.Headers.TryAddWithoutValidation("Authorization", _authorization);
-                var response = _httpClient.SendAsync(_request).Result;
-                _content = response.Content.ReadAsStringAsync().Result;
-                return response;
+                return _httpClient.SendAsync(_request).Result;
             }
         }
 

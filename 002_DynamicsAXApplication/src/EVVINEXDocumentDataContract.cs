@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application
 
     /// <summary>
     /// The document version the Run version button hands the EVVINEXDocumentController action menu
-    /// item (Args.parmObject). Parm style: read with no argument, write with one.
+    /// item (Args.parmObject). Its parm methods set the value and give it back.
     /// </summary>
     [CompilerTypeAttribute(CompilerElementType.Class)]
     public class EVVINEXDocumentDataContract : XppObjectBase
@@ -51,20 +51,10 @@ namespace Dynamics.AX.Application
             return (object)type == (object)typeof(EVVINEXDocumentDataContract);
         }
 
-        public string parmDocumentKey()
-        {
-            return documentKey;
-        }
-
         public string parmDocumentKey(string _documentKey)
         {
             documentKey = _documentKey;
             return documentKey;
-        }
-
-        public string parmDocumentVersion()
-        {
-            return documentVersion;
         }
 
         public string parmDocumentVersion(string _documentVersion)

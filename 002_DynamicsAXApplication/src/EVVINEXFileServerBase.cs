@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
     /// <summary>
     /// The file server every storage provider (SharePoint, Backblaze B2, Google Cloud Storage) implements:
     /// pick a container or bucket, a folder path in it, then list, upload, download and delete its files.
-    /// A provider overrides what it supports; the rest say so.
+    /// A provider overrides what it supports; the rest do nothing.
     /// </summary>
     [CompilerType(CompilerElementType.Class)]
     public class EVVINEXFileServerBase : XppObjectBase
@@ -44,42 +44,37 @@ namespace Dynamics.AX.Application
 
         public virtual void SetContainerBucketFS([In] string _name)
         {
-            throw missingOverride("SetContainerBucketFS");
         }
 
         public virtual void SetPath([In] string _path)
         {
-            throw missingOverride("SetPath");
         }
 
         public virtual string GetPath()
         {
-            throw missingOverride("GetPath");
+            return "";
         }
 
         public virtual void UploadFile([In] Stream _stream, [In] string _fileName)
         {
-            throw missingOverride("UploadFile");
         }
 
         public virtual void DownloadFile([In] Stream _stream, [In] string _fileName)
         {
-            throw missingOverride("DownloadFile");
         }
 
         public virtual List<EVVINEXContainerBucketItem> ListContainersBuckets()
         {
-            throw missingOverride("ListContainersBuckets");
+            return null;
         }
 
         public virtual List<EVVINEXFileItem> ListFiles()
         {
-            throw missingOverride("ListFiles");
+            return null;
         }
 
         public virtual void DeleteFile([In] string _fileName)
         {
-            throw missingOverride("DeleteFile");
         }
 
         /// <summary>
@@ -91,11 +86,6 @@ namespace Dynamics.AX.Application
         {
             var segments = CastHelper.ObjectToString(_path).Replace('\\', '/').Split(new[] { '/' }, StringSplitOptions.RemoveEmptyEntries);
             return segments.Length == 0 ? "" : string.Join("/", segments) + "/";
-        }
-
-        private Exception missingOverride(string _method)
-        {
-            return new NotSupportedException(this.GetType().Name + " does not implement " + _method + ".");
         }
     }
 }

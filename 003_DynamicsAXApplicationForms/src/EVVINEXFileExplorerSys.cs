@@ -141,7 +141,14 @@ namespace Dynamics.AX.Application.Forms
                     file.Clear();
                     file.Container = containerItem.Name;
                     file.FileName = blobItem.Name;
-                    file.FileSize = blobItem.Properties.ContentLength ?? 0;
+                    if (blobItem.Properties.ContentLength != null)
+                    {
+                        file.FileSize = blobItem.Properties.ContentLength.Value;
+                    }
+                    else
+                    {
+                        file.FileSize = 0;
+                    }
                     file.insert();
                 }
             }
