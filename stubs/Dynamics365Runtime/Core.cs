@@ -138,14 +138,10 @@ namespace Microsoft.Dynamics.Ax.Xpp
     /// <summary>The arguments a pre or post event handler sees and may change.</summary>
     public class XppPrePostArgs
     {
-        readonly object instance;
         readonly Dictionary<string, object> args = new Dictionary<string, object>(StringComparer.OrdinalIgnoreCase);
         object returnValue;
-        XppEventHandlerCalledWhen calledWhen = XppEventHandlerCalledWhen.Pre;
 
-        public XppPrePostArgs(object instance) { this.instance = instance; }
-
-        public object getThis() => instance;
+        public XppPrePostArgs(object instance) { }
 
         public void addArg(string name, object value) => args[name] = value;
 
@@ -153,9 +149,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public void setArg(string name, object value) => args[name] = value;
 
-        public void setCalledWhen(XppEventHandlerCalledWhen when) => calledWhen = when;
-
-        public XppEventHandlerCalledWhen getCalledWhen() => calledWhen;
+        public void setCalledWhen(XppEventHandlerCalledWhen when) { }
 
         public void setReturnValue(object value) => returnValue = value;
 
@@ -194,15 +188,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     {
         internal readonly System.Collections.Generic.List<object> items = new System.Collections.Generic.List<object>();
 
-        public List(Types type) { this.Type = type; }
-
-        public Types Type { get; }
-
         public bool addEnd(object value) { items.Add(value); return true; }
-
-        public bool addStart(object value) { items.Insert(0, value); return true; }
-
-        public int elements() => items.Count;
     }
 
     public class ListIterator

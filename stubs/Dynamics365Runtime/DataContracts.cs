@@ -10,8 +10,6 @@ namespace Dynamics.AX.Application.Attributes
     [AttributeUsage(AttributeTargets.Method | AttributeTargets.Property, AllowMultiple = true)]
     public class DataMemberAttribute : Attribute
     {
-        public DataMemberAttribute() { }
-
         public DataMemberAttribute(string name) { this.Name = name; }
 
         public string Name { get; }
@@ -55,11 +53,7 @@ namespace Dynamics.AX.Application
     {
         object value;
 
-        public FormProperty(string name, Types type, object defaultValue) { this.Name = name; this.Type = type; this.value = defaultValue; }
-
-        public string Name { get; }
-
-        public Types Type { get; }
+        public FormProperty(object defaultValue) { this.value = defaultValue; }
 
         public object parmValue() => value;
 
@@ -68,16 +62,9 @@ namespace Dynamics.AX.Application
 
     public class FormPropertySet
     {
-        readonly List<FormProperty> items = new List<FormProperty>();
-
         public FormProperty addProperty(string name, Types type) => addProperty(name, type, null);
 
-        public FormProperty addProperty(string name, Types type, object defaultValue)
-        {
-            var p = new FormProperty(name, type, defaultValue);
-            items.Add(p);
-            return p;
-        }
+        public FormProperty addProperty(string name, Types type, object defaultValue) => new FormProperty(defaultValue);
     }
 
     public class FormDataContract : XppObjectBase
@@ -105,7 +92,7 @@ namespace Dynamics.AX.Application
             type.GetMethods(BindingFlags.Public | BindingFlags.Instance)
                 .Select(m => (attr: m.GetCustomAttribute<Attributes.DataMemberAttribute>(true), m))
                 .Where(x => x.attr != null)
-                .GroupBy(x => x.attr.Name ?? x.m.Name).Select(g => (g.Key, g.First().m));
+                .GroupBy(x => x.attr.Name).Select(g => (g.Key, g.First().m));
 
         static JsonNode ToNode(object value)
         {
@@ -165,7 +152,7 @@ namespace Dynamics.AX.Application
         {
             var collection = method.GetCustomAttributes<Attributes.AifCollectionTypeAttribute>(true).FirstOrDefault(a => a.ParameterName == "return");
             var itemType = collection?.ItemType == Types.Class ? XppTypes.Find(collection.ItemClassName) : typeof(object);
-            var list = new List(collection?.ItemType ?? Types.AnyType);
+            var list = new List();
             foreach (var item in node.AsArray()) list.addEnd(FromNode(itemType, item));
             return list;
         }
@@ -177,8 +164,6 @@ namespace Dynamics.AX.Application
         public static Exception error(string text) { Infolog.Add(Infolog.Level.Error, text); return null; }
 
         public static Exception warning(string text) { Infolog.Add(Infolog.Level.Warning, text); return null; }
-
-        public static Exception info(string text) { Infolog.Add(Infolog.Level.Info, text); return null; }
 
         public static bool checkFailed(string text) { error(text); return false; }
     }

@@ -56,7 +56,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
     public class xArgs : XppObjectBase
     {
         string formName = "", parmText = "";
-        object callerObject, parmObj;
+        object parmObj;
         Common rec;
         OpenMode mode;
 
@@ -66,10 +66,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         /// <summary>No caller here gives the args an object.</summary>
         public object @object() => null;
-
-        public object caller() => callerObject;
-
-        public object caller(object _caller) => callerObject = _caller;
 
         public string parm() => parmText;
 
@@ -108,9 +104,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public FormBuildDesign design() => designNode;
 
-        public FormBuildDataSource dataSource(object _name) => _name is int i
-            ? (i >= 1 && i <= dataSources.Count ? dataSources[i - 1] : null)
-            : dataSources.FirstOrDefault(d => string.Equals(d.Name, Convert.ToString(_name), StringComparison.OrdinalIgnoreCase));
+        public FormBuildDataSource dataSource(object _name) =>
+            dataSources.FirstOrDefault(d => string.Equals(d.Name, Convert.ToString(_name), StringComparison.OrdinalIgnoreCase));
 
         /// <summary>The folder the designs are read from: designs/ beside the program.</summary>
         static readonly string DesignFolder = Path.Combine(AppContext.BaseDirectory, "designs");
@@ -331,9 +326,8 @@ namespace Microsoft.Dynamics.Ax.Xpp
 
         public bool closedOk() => closedOkFlag;
 
-        public FormDataSource dataSource(object _name) => _name is int i
-            ? (i >= 1 && i <= dataSources.Count ? dataSources[i - 1] : null)
-            : dataSources.FirstOrDefault(d => string.Equals(d.Name, Convert.ToString(_name), StringComparison.OrdinalIgnoreCase));
+        public FormDataSource dataSource(object _name) =>
+            dataSources.FirstOrDefault(d => string.Equals(d.Name, Convert.ToString(_name), StringComparison.OrdinalIgnoreCase));
 
         public int controlId(string _name) => controls.FindIndex(c => string.Equals(c.Name, _name, StringComparison.OrdinalIgnoreCase)) + 1;
 
@@ -402,18 +396,17 @@ namespace Microsoft.Dynamics.Ax.Xpp
             dsQuery.addDataSource(tableId);
         }
 
-        public virtual void executeQuery() => Fetch(false);
+        public virtual void executeQuery() => Fetch();
 
-        public virtual void research(bool _retainPosition = false) => Fetch(_retainPosition);
+        public virtual void research() => Fetch();
 
-        void Fetch(bool keepPosition)
+        void Fetch()
         {
-            long keep = keepPosition ? cursorBuffer.RecId : 0;
             dsQueryRun = new QueryRun(dsQuery) { Filter = LinkFilter() };
             rows.Clear();
             marked.Clear();
             while (dsQueryRun.next()) rows.Add(dsQueryRun.get(tableId));
-            position = rows.Count == 0 ? -1 : Math.Max(0, rows.FindIndex(r => r.RecId == keep && keep != 0));
+            position = rows.Count == 0 ? -1 : 0;
             Load();
             active();
         }
@@ -489,11 +482,11 @@ namespace Microsoft.Dynamics.Ax.Xpp
             active();
         }
 
-        /// <summary>The first marked row (an empty buffer when none is marked), or with _marked 0 the first row;
-        /// getNext gives the following ones, then an empty buffer.</summary>
-        public Common getFirst(int _marked = 0, bool _fetchAhead = true)
+        /// <summary>The first marked row (an empty buffer when none is marked); getNext gives the following
+        /// marked ones, then an empty buffer.</summary>
+        public Common getFirst(int _marked, bool _fetchAhead = true)
         {
-            walk = (_marked == 0 ? Enumerable.Range(0, rows.Count) : marked).ToList();
+            walk = marked.ToList();
             walked = 0;
             return getNext();
         }
@@ -582,8 +575,6 @@ namespace Microsoft.Dynamics.Ax.Xpp
         // -------- the client's view
 
         public string Name => build.ControlName;
-
-        public string Kind => build.Kind;
 
         public string DataSourceName => build?.DataSource;
 

@@ -1,5 +1,5 @@
 // Stand-in for the X++ query framework: Query, its data sources and ranges, QueryRun over the in-memory
-// database, SortOrder. A range's value is one exact value (case-insensitive for strings, an enum by name or
+// database, SortOrder. A range's value is one exact value (case-insensitive for strings, an enum by its
 // number), quoted or not as queryValue gives it: SysQuery.valueEmptyString() ("") matches an empty field;
 // an empty value filters nothing. Not the real host.
 namespace Microsoft.Dynamics.Ax.Xpp
@@ -60,8 +60,7 @@ namespace Microsoft.Dynamics.Ax.Xpp
             var value = rangeValue.Length >= 2 && rangeValue[0] == '"' && rangeValue[rangeValue.Length - 1] == '"'
                 ? rangeValue.Substring(1, rangeValue.Length - 2).Replace("\\\"", "\"") : rangeValue;
             var field = row.Field(fieldId);
-            if (field is Enum e) return string.Equals(e.ToString(), value, StringComparison.OrdinalIgnoreCase) || Convert.ToInt64(e).ToString() == value;
-            if (field is Guid g && value.Length == 0) return g == Guid.Empty;
+            if (field is Enum e) return Convert.ToInt64(e).ToString() == value;
             return string.Equals(CastHelper.ObjectToString(field), value, StringComparison.OrdinalIgnoreCase);
         }
     }
