@@ -88,6 +88,12 @@ namespace Security.Tests
             var text = new MemoryStream();
             sp.DownloadFile(text, "READ ME.txt");
             Assert.Equal("hello\nwörld", System.Text.Encoding.UTF8.GetString(text.ToArray()));
+            // With no stream given, the post handler gets the text in the stream it is handed.
+            Stream handed = null;
+            EVVINEXSharePoint.agu = a => handed = (Stream)a.getArg("_stream");
+            try { sp.DownloadFile(null, "READ ME.txt"); }
+            finally { EVVINEXSharePoint.agu = null; }
+            Assert.Equal("hello\nwörld", new StreamReader(handed).ReadToEnd());
         }
 
         [Fact]
@@ -114,6 +120,23 @@ namespace Security.Tests
             Assert.StartsWith("invalid_client: AADSTS7000215: Invalid client secret", rows[1].Message);
             Assert.Contains("infolog error: itemNotFound: The resource could not be found.", text);
             Assert.Contains("infolog error: invalid_client: AADSTS7000215", text);
+        }
+
+        [Fact]
+        public void ListingsWhoseRequestFailsAreEmptyAndLogged()
+        {
+            cloud.Folder("");
+            var site = Path.Combine(cloud.Root, "sharepoint", "gone");
+            Directory.CreateDirectory(site);
+            var sp = EVVINEXSharePoint.Construct("contoso", "evvinex-client", "evvinex-secret", "gone");
+            Directory.Delete(site);
+            InMemoryDatabase.Reset();
+            Assert.Empty(sp.ListContainersBuckets());
+            var docs = Documents("");
+            docs.SetContainerBucketFS("No such library");
+            Assert.Empty(docs.ListFiles());
+            var rows = InMemoryDatabase.Rows(DRATENEXErrorLog.__k_DRATENEXErrorLogId).Cast<DRATENEXErrorLog>();
+            Assert.Equal(new[] { "EVVINEXSharePoint.intList 404 Not Found", "EVVINEXSharePoint.getChildren 404 Not Found" }, rows.Select(r => r.Source + " " + r.Detail));
         }
 
         [Theory]

@@ -71,7 +71,10 @@ namespace Dynamics.AX.Application
                                     var textContent = responseContent.ReadAsStringAsync().Result;
                                     var byteArray = System.Text.Encoding.UTF8.GetBytes(textContent);
                                     var textStream = new MemoryStream(byteArray);
-                                    textStream.CopyTo(_stream);
+                                    if (_stream != null)
+                                        textStream.CopyTo(_stream);
+                                    else
+                                        _stream = textStream;
                                 }
 								else if (_stream != null)
 									responseContent.ReadAsStreamAsync().Result.CopyTo(_stream);
@@ -175,19 +178,22 @@ namespace Dynamics.AX.Application
                 // Refreshes this.driveList as a side effect, so other members that read it see the
                 // newly fetched drives.
                 this.driveList = intList();
-                var iterator = new ListIterator(this.driveList.intvalue());
-                while(iterator.More())
+                if (this.driveList != null)
                 {
-                    var item = (EVVINEXSharePointDriveValue)iterator.Value();
-                    var bucket = new EVVINEXContainerBucketItem();
-                    bucket.Name  = item.name();
-                    buckets.Add(bucket);
+                    var iterator = new ListIterator(this.driveList.intvalue());
+                    while(iterator.More())
+                    {
+                        var item = (EVVINEXSharePointDriveValue)iterator.Value();
+                        var bucket = new EVVINEXContainerBucketItem();
+                        bucket.Name  = item.name();
+                        buckets.Add(bucket);
 
-                    // The DEBUG symbol is defined at the top of this file, so this trace line is
-                    // compiled in and writes every drive name to attached listeners.
-                    System.Diagnostics.Debug.WriteLine("{0}", new object[] { bucket.Name });
+                        // The DEBUG symbol is defined at the top of this file, so this trace line is
+                        // compiled in and writes every drive name to attached listeners.
+                        System.Diagnostics.Debug.WriteLine("{0}", new object[] { bucket.Name });
                     
-                    iterator.Next();
+                        iterator.Next();
+                    }
                 }
 
                 result =  buckets;
@@ -461,27 +467,30 @@ namespace Dynamics.AX.Application
                 }
                 files = new List<EVVINEXFileItem>();
                 EVVINEXOneDriveChildren children = this.getChildren();
-                var iterator = new ListIterator(children.value());
-                while(iterator.More())
+                if (children != null)
                 {
-                    var item = (EVVINEXOneDriveValue)iterator.Value();
-                    var file = new EVVINEXFileItem();
-                    file.FileName  = item.name();
-					// An item with no download URL is treated as a folder. Its size is left at the
-					// default and only files carry a size.
-					if (PredefinedFunctions.Strlen(item.microsoftgraphdownloadUrl()) == 0)
-					{
-						file.IsDirectory = true;
-					}
-					else
-					{
-						// The size reported by the service is copied into the entry as it stands.
-						file.FileSize = item.size();
-					}
+                    var iterator = new ListIterator(children.value());
+                    while(iterator.More())
+                    {
+                        var item = (EVVINEXOneDriveValue)iterator.Value();
+                        var file = new EVVINEXFileItem();
+                        file.FileName  = item.name();
+						// An item with no download URL is treated as a folder. Its size is left at the
+						// default and only files carry a size.
+						if (PredefinedFunctions.Strlen(item.microsoftgraphdownloadUrl()) == 0)
+						{
+							file.IsDirectory = true;
+						}
+						else
+						{
+							// The size reported by the service is copied into the entry as it stands.
+							file.FileSize = item.size();
+						}
 
-                    files.Add(file);
+                        files.Add(file);
                     
-                    iterator.Next();
+                        iterator.Next();
+                    }
                 }
 
                 result =  files;

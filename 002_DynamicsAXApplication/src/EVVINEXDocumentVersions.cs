@@ -531,7 +531,7 @@ public class EVVINEXDocumentVersions : Common
             }
             bool validateField_RetVal_284_1 = false;
             validateField_RetVal_284_1 = base.Validatefield(_fieldIdToCheck);
-            bool validateField_115_1 = _fieldIdToCheck == EVVINEXDocumentVersions.__k_ClassName_ID ? this.validateClassName() : validateField_RetVal_284_1;
+            bool validateField_115_1 = _fieldIdToCheck == EVVINEXDocumentVersions.__k_ClassName_ID ? validateField_RetVal_284_1 && this.validateClassName() : validateField_RetVal_284_1;
 
             validateField_result = validateField_115_1;
 

@@ -265,7 +265,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.name(value);
+                this.name(value, false);
             }
         }
         [System.Runtime.Serialization.OnDeserializingAttribute()]

@@ -1111,7 +1111,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.gcType(value);
+                this.gcType(value, false);
             }
         }
 
@@ -1127,7 +1127,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.project_id(value);
+                this.project_id(value, false);
             }
         }
 
@@ -1143,7 +1143,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.private_key_id(value);
+                this.private_key_id(value, false);
             }
         }
 
@@ -1159,7 +1159,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.private_key(value);
+                this.private_key(value, false);
             }
         }
 
@@ -1175,7 +1175,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.client_email(value);
+                this.client_email(value, false);
             }
         }
 
@@ -1191,7 +1191,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.client_id(value);
+                this.client_id(value, false);
             }
         }
 
@@ -1207,7 +1207,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.auth_uri(value);
+                this.auth_uri(value, false);
             }
         }
 
@@ -1223,7 +1223,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.token_uri(value);
+                this.token_uri(value, false);
             }
         }
 
@@ -1239,7 +1239,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.auth_provider_x509_cert_url(value);
+                this.auth_provider_x509_cert_url(value, false);
             }
         }
 
@@ -1255,7 +1255,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.client_x509_cert_url(value);
+                this.client_x509_cert_url(value, false);
             }
         }
 
@@ -1271,7 +1271,7 @@ namespace Dynamics.AX.Application
             }
             set
             {
-                this.universe_domain(value);
+                this.universe_domain(value, false);
             }
         }
 
