@@ -30,17 +30,17 @@ public class EVVINEXDocumentVersions : Common
     public static readonly int __k_ClassName_ID;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     public static readonly int __k_Key_Idx_ID;
-    public static XppPrePostDelegate ewh;
-    public static XppPrePostDelegate ewi;
-    public static XppPrePostDelegate ewj;
-    public static XppPrePostDelegate ewk;
-    public static XppPrePostDelegate ewl;
-    public static XppPrePostDelegate ewm;
-    public static XppPrePostDelegate ewn;
-    public static XppPrePostDelegate ewo;
+    public static XppPrePostDelegate deletePreHandler;
+    public static XppPrePostDelegate deletePostHandler;
+    public static XppPrePostDelegate validateClassNamePreHandler;
+    public static XppPrePostDelegate validateClassNamePostHandler;
+    public static XppPrePostDelegate validateWritePreHandler;
+    public static XppPrePostDelegate validateWritePostHandler;
+    public static XppPrePostDelegate validateFieldPreHandler;
+    public static XppPrePostDelegate validateFieldPostHandler;
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
 
-    private Dictionary<string, Stack<int>> ewp;
+    private Dictionary<string, Stack<int>> cocStacks;
 
     public EVVINEXDocumentVersions() : base(EVVINEXDocumentVersions.__k_EVVINEXDocumentVersionsId)
     {
@@ -189,19 +189,19 @@ public class EVVINEXDocumentVersions : Common
     }
     public class EVVINEXDocumentVersionsCoCHelper
     {
-        public static List<ce> deleteList = new List<ce>(4);
+        public static List<DeleteDelegate> deleteList = new List<DeleteDelegate>(4);
         public static List<System.Type> deleteTypeList = new List<System.Type>(4);
-        public static List<cf> validateClassNameList = new List<cf>(4);
+        public static List<ValidateClassNameDelegate> validateClassNameList = new List<ValidateClassNameDelegate>(4);
         public static List<System.Type> validateClassNameTypeList = new List<System.Type>(4);
-        public static List<cg> validateWriteList = new List<cg>(4);
+        public static List<ValidateWriteDelegate> validateWriteList = new List<ValidateWriteDelegate>(4);
         public static List<System.Type> validateWriteTypeList = new List<System.Type>(4);
-        public static List<ch> validateFieldList = new List<ch>(4);
+        public static List<ValidateFieldDelegate> validateFieldList = new List<ValidateFieldDelegate>(4);
         public static List<System.Type> validateFieldTypeList = new List<System.Type>(4);
 
         [DebuggerHidden]
-        public static void fhj(EVVINEXDocumentVersions instance)
+        public static void deleteNext(EVVINEXDocumentVersions instance)
         {
-            Stack<int> localMethodCounter = instance.ewu("delete");
+            Stack<int> localMethodCounter = instance.getMethodCounters("delete");
             Stack<int> methodCounter = localMethodCounter;
             if (localMethodCounter != null && deleteList != null && methodCounter.Count != 0)
             {
@@ -221,13 +221,13 @@ public class EVVINEXDocumentVersions : Common
                     methodCounter.Push(num);
                 }
             }
-            instance.ewq();
+            instance.deleteBody();
         }
 
         [DebuggerHidden]
-        public static bool fhk(EVVINEXDocumentVersions instance)
+        public static bool validateClassNameNext(EVVINEXDocumentVersions instance)
         {
-            Stack<int> localMethodCounter = instance.ewu("validateClassName");
+            Stack<int> localMethodCounter = instance.getMethodCounters("validateClassName");
             Stack<int> methodCounter = localMethodCounter;
             if (localMethodCounter != null && validateClassNameList != null && methodCounter.Count != 0)
             {
@@ -246,13 +246,13 @@ public class EVVINEXDocumentVersions : Common
                     methodCounter.Push(num);
                 }
             }
-            return instance.ewr();
+            return instance.validateClassNameBody();
         }
 
         [DebuggerHidden]
-        public static bool fhl(EVVINEXDocumentVersions instance)
+        public static bool validateWriteNext(EVVINEXDocumentVersions instance)
         {
-            Stack<int> localMethodCounter = instance.ewu("validateWrite");
+            Stack<int> localMethodCounter = instance.getMethodCounters("validateWrite");
             Stack<int> methodCounter = localMethodCounter;
             if (localMethodCounter != null && validateWriteList != null && methodCounter.Count != 0)
             {
@@ -271,13 +271,13 @@ public class EVVINEXDocumentVersions : Common
                     methodCounter.Push(num);
                 }
             }
-            return instance.ews();
+            return instance.validateWriteBody();
         }
 
         [DebuggerHidden]
-        public static bool fhm(EVVINEXDocumentVersions instance, int arg0)
+        public static bool validateFieldNext(EVVINEXDocumentVersions instance, int arg0)
         {
-            Stack<int> localMethodCounter = instance.ewu("validateField");
+            Stack<int> localMethodCounter = instance.getMethodCounters("validateField");
             Stack<int> methodCounter = localMethodCounter;
             if (localMethodCounter != null && validateFieldList != null && methodCounter.Count != 0)
             {
@@ -296,7 +296,7 @@ public class EVVINEXDocumentVersions : Common
                     methodCounter.Push(num);
                 }
             }
-            return instance.ewt(arg0);
+            return instance.validateFieldBody(arg0);
         }
     }
 
@@ -305,11 +305,11 @@ public class EVVINEXDocumentVersions : Common
     {
         if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.deleteList.Count > 0)
         {
-            System.Collections.Generic.Stack<int> methodCounters = ewu("delete");
+            System.Collections.Generic.Stack<int> methodCounters = getMethodCounters("delete");
             try
             {
                 methodCounters.Push(0);
-                EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhj(this);
+                EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.deleteNext(this);
                 return;
             }
             finally
@@ -317,14 +317,14 @@ public class EVVINEXDocumentVersions : Common
                 methodCounters.Pop();
                 if (methodCounters.Count <= 0)
                 {
-                    ewv("delete");
+                    removeMethodCounters("delete");
                 }
             }
         }
-        this.ewq();
+        this.deleteBody();
     }
 
-    public void ewq()
+    public void deleteBody()
     {
         bool started = false;
         XppPrePostArgs prePostArgs = default(XppPrePostArgs);
@@ -332,20 +332,20 @@ public class EVVINEXDocumentVersions : Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::delete", 10);
             started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.delete", 27, "Sample Publisher Inc");
-            if (EVVINEXDocumentVersions.ewh != null || EVVINEXDocumentVersions.ewi != null)
+            if (EVVINEXDocumentVersions.deletePreHandler != null || EVVINEXDocumentVersions.deletePostHandler != null)
             {
                 prePostArgs = new XppPrePostArgs(this);
-                if (EVVINEXDocumentVersions.ewh != null)
+                if (EVVINEXDocumentVersions.deletePreHandler != null)
                 {
-                    EVVINEXDocumentVersions.ewh(prePostArgs);
+                    EVVINEXDocumentVersions.deletePreHandler(prePostArgs);
                 }
             }
             base.Delete();
             Dynamics.AX.Application.EVVINEXUtility.deleteConfigurationAndInstructionTableData(this.DocumentKey, this.DocumentVersion);
-            if (EVVINEXDocumentVersions.ewi != null)
+            if (EVVINEXDocumentVersions.deletePostHandler != null)
             {
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                EVVINEXDocumentVersions.ewi(prePostArgs);
+                EVVINEXDocumentVersions.deletePostHandler(prePostArgs);
             }
         }
         finally
@@ -361,25 +361,25 @@ public class EVVINEXDocumentVersions : Common
     {
         if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateClassNameList.Count > 0)
         {
-            System.Collections.Generic.Stack<int> methodCounters = ewu("validateClassName");
+            System.Collections.Generic.Stack<int> methodCounters = getMethodCounters("validateClassName");
             try
             {
                 methodCounters.Push(0);
-                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhk(this);
+                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateClassNameNext(this);
             }
             finally
             {
                 methodCounters.Pop();
                 if (methodCounters.Count <= 0)
                 {
-                    ewv("validateClassName");
+                    removeMethodCounters("validateClassName");
                 }
             }
         }
-        return this.ewr();
+        return this.validateClassNameBody();
     }
 
-    public bool ewr()
+    public bool validateClassNameBody()
     {
         XppPrePostArgs prePostArgs= default(XppPrePostArgs);
         bool started = false;
@@ -389,12 +389,12 @@ public class EVVINEXDocumentVersions : Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateClassName", 26);
             started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.validateClassName", 27, "Sample Publisher Inc");
-            if (EVVINEXDocumentVersions.ewj != null || EVVINEXDocumentVersions.ewk != null)
+            if (EVVINEXDocumentVersions.validateClassNamePreHandler != null || EVVINEXDocumentVersions.validateClassNamePostHandler != null)
             {
                 prePostArgs = new XppPrePostArgs(this);
-                if (EVVINEXDocumentVersions.ewj != null)
+                if (EVVINEXDocumentVersions.validateClassNamePreHandler != null)
                 {
-                    EVVINEXDocumentVersions.ewj(prePostArgs);
+                    EVVINEXDocumentVersions.validateClassNamePreHandler(prePostArgs);
                 }
             }
             bool validateClassName_RetVal_122_1 = true;
@@ -405,11 +405,11 @@ public class EVVINEXDocumentVersions : Common
 
             validateClassName_result = validateClassName_RetVal_122_1;
 
-            if (EVVINEXDocumentVersions.ewk != null)
+            if (EVVINEXDocumentVersions.validateClassNamePostHandler != null)
             {
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 prePostArgs.setReturnValue(validateClassName_result);
-                EVVINEXDocumentVersions.ewk(prePostArgs);
+                EVVINEXDocumentVersions.validateClassNamePostHandler(prePostArgs);
                 validateClassName_result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
             }
         }
@@ -427,25 +427,25 @@ public class EVVINEXDocumentVersions : Common
     {
         if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateWriteList.Count > 0)
         {
-            System.Collections.Generic.Stack<int> methodCounters = ewu("validateWrite");
+            System.Collections.Generic.Stack<int> methodCounters = getMethodCounters("validateWrite");
             try
             {
                 methodCounters.Push(0);
-                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhl(this);
+                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateWriteNext(this);
             }
             finally
             {
                 methodCounters.Pop();
                 if (methodCounters.Count <= 0)
                 {
-                    ewv("validateWrite");
+                    removeMethodCounters("validateWrite");
                 }
             }
         }
-        return this.ews();
+        return this.validateWriteBody();
     }
 
-    public bool ews()
+    public bool validateWriteBody()
     {
         XppPrePostArgs prePostArgs= default(XppPrePostArgs);
         bool started = false;
@@ -455,12 +455,12 @@ public class EVVINEXDocumentVersions : Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateWrite", 41);
             started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.validateWrite", 27, "Sample Publisher Inc");
-            if (EVVINEXDocumentVersions.ewl != null || EVVINEXDocumentVersions.ewm != null)
+            if (EVVINEXDocumentVersions.validateWritePreHandler != null || EVVINEXDocumentVersions.validateWritePostHandler != null)
             {
                 prePostArgs = new XppPrePostArgs(this);
-                if (EVVINEXDocumentVersions.ewl != null)
+                if (EVVINEXDocumentVersions.validateWritePreHandler != null)
                 {
-                    EVVINEXDocumentVersions.ewl(prePostArgs);
+                    EVVINEXDocumentVersions.validateWritePreHandler(prePostArgs);
                 }
             }
             bool validateWrite_RetVal_220_1 = false;
@@ -469,11 +469,11 @@ public class EVVINEXDocumentVersions : Common
 
             validateWrite_result = validateWrite_90_1;
 
-            if (EVVINEXDocumentVersions.ewm != null)
+            if (EVVINEXDocumentVersions.validateWritePostHandler != null)
             {
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 prePostArgs.setReturnValue(validateWrite_result);
-                EVVINEXDocumentVersions.ewm(prePostArgs);
+                EVVINEXDocumentVersions.validateWritePostHandler(prePostArgs);
                 validateWrite_result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
             }
         }
@@ -491,25 +491,25 @@ public class EVVINEXDocumentVersions : Common
     {
         if (EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateFieldList.Count > 0)
         {
-            System.Collections.Generic.Stack<int> methodCounters = ewu("validateField");
+            System.Collections.Generic.Stack<int> methodCounters = getMethodCounters("validateField");
             try
             {
                 methodCounters.Push(0);
-                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.fhm(this, _fieldIdToCheck);
+                return EVVINEXDocumentVersions.EVVINEXDocumentVersionsCoCHelper.validateFieldNext(this, _fieldIdToCheck);
             }
             finally
             {
                 methodCounters.Pop();
                 if (methodCounters.Count <= 0)
                 {
-                    ewv("validateField");
+                    removeMethodCounters("validateField");
                 }
             }
         }
-        return this.ewt(_fieldIdToCheck);
+        return this.validateFieldBody(_fieldIdToCheck);
     }
 
-    public bool ewt([In] int _fieldIdToCheck)
+    public bool validateFieldBody([In] int _fieldIdToCheck)
     {
         XppPrePostArgs prePostArgs= default(XppPrePostArgs);
         bool started = false;
@@ -519,13 +519,13 @@ public class EVVINEXDocumentVersions : Common
         {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\AxTable_EVVINEXDocumentVersions.xpp", @"Dynamics.AX.Application.EVVINEXDocumentVersions::validateField", 57);
             started = ManagedSessionState.EnterPublisherScope(@"table:EVVINEXDocumentVersions.validateField", 27, "Sample Publisher Inc");
-            if (EVVINEXDocumentVersions.ewn != null || EVVINEXDocumentVersions.ewo != null)
+            if (EVVINEXDocumentVersions.validateFieldPreHandler != null || EVVINEXDocumentVersions.validateFieldPostHandler != null)
             {
                 prePostArgs = new XppPrePostArgs(this);
-                if (EVVINEXDocumentVersions.ewn != null)
+                if (EVVINEXDocumentVersions.validateFieldPreHandler != null)
                 {
                     prePostArgs.addArg("_fieldIdToCheck", _fieldIdToCheck);
-                    EVVINEXDocumentVersions.ewn(prePostArgs);
+                    EVVINEXDocumentVersions.validateFieldPreHandler(prePostArgs);
                     _fieldIdToCheck = CastHelper.ObjectToInt(prePostArgs.getArg("_fieldIdToCheck"));
                 }
             }
@@ -535,12 +535,12 @@ public class EVVINEXDocumentVersions : Common
 
             validateField_result = validateField_115_1;
 
-            if (EVVINEXDocumentVersions.ewo != null)
+            if (EVVINEXDocumentVersions.validateFieldPostHandler != null)
             {
                 prePostArgs.setArg("_fieldIdToCheck", _fieldIdToCheck);
                 prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 prePostArgs.setReturnValue(validateField_result);
-                EVVINEXDocumentVersions.ewo(prePostArgs);
+                EVVINEXDocumentVersions.validateFieldPostHandler(prePostArgs);
                 validateField_result = CastHelper.ToBoolean(prePostArgs.getReturnValue());
             }
         }
@@ -552,25 +552,25 @@ public class EVVINEXDocumentVersions : Common
         }
         return validateField_result;
     }
-    private Stack<int> ewu(string methodName)
+    private Stack<int> getMethodCounters(string methodName)
     {
-        if (ewp == null)
+        if (cocStacks == null)
         {
-            ewp = new Dictionary<string, Stack<int>>();
+            cocStacks = new Dictionary<string, Stack<int>>();
         }
         Stack<int> methodCounter;
-        if (ewp.TryGetValue(methodName, out methodCounter))
+        if (cocStacks.TryGetValue(methodName, out methodCounter))
         {
             return methodCounter;
         }
         methodCounter = new Stack<int>();
-        ewp.Add(methodName, methodCounter);
+        cocStacks.Add(methodName, methodCounter);
         return methodCounter;
     }
 
-    private void ewv(string methodName)
+    private void removeMethodCounters(string methodName)
     {
-        ewp.Remove(methodName);
+        cocStacks.Remove(methodName);
     }
     [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
     internal object __Extensions
@@ -662,10 +662,10 @@ public class EVVINEXDocumentVersions : Common
             }
         }
     }
-    public delegate void ce(EVVINEXDocumentVersions _instance);
-    public delegate bool cf(EVVINEXDocumentVersions _instance);
-    public delegate bool ch(EVVINEXDocumentVersions _instance, int _arg0);
-    public delegate bool cg(EVVINEXDocumentVersions _instance);
+    public delegate void DeleteDelegate(EVVINEXDocumentVersions _instance);
+    public delegate bool ValidateClassNameDelegate(EVVINEXDocumentVersions _instance);
+    public delegate bool ValidateFieldDelegate(EVVINEXDocumentVersions _instance, int _arg0);
+    public delegate bool ValidateWriteDelegate(EVVINEXDocumentVersions _instance);
 }
 
 
