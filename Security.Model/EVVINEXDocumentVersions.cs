@@ -201,9 +201,8 @@ public class EVVINEXDocumentVersions : Common
         [DebuggerHidden]
         public static void deleteNext(EVVINEXDocumentVersions instance)
         {
-            Stack<int> localMethodCounter = instance.getMethodCounters("delete");
-            Stack<int> methodCounter = localMethodCounter;
-            if (localMethodCounter != null && deleteList != null && methodCounter.Count != 0)
+            Stack<int> methodCounter = instance.getMethodCounters("delete");
+            if (methodCounter != null && deleteList != null && methodCounter.Count != 0)
             {
                 int num;
                 if ((num = methodCounter.Peek()) < deleteList.Count)
@@ -227,9 +226,8 @@ public class EVVINEXDocumentVersions : Common
         [DebuggerHidden]
         public static bool validateClassNameNext(EVVINEXDocumentVersions instance)
         {
-            Stack<int> localMethodCounter = instance.getMethodCounters("validateClassName");
-            Stack<int> methodCounter = localMethodCounter;
-            if (localMethodCounter != null && validateClassNameList != null && methodCounter.Count != 0)
+            Stack<int> methodCounter = instance.getMethodCounters("validateClassName");
+            if (methodCounter != null && validateClassNameList != null && methodCounter.Count != 0)
             {
                 int num;
                 if ((num = methodCounter.Peek()) < validateClassNameList.Count)
@@ -252,9 +250,8 @@ public class EVVINEXDocumentVersions : Common
         [DebuggerHidden]
         public static bool validateWriteNext(EVVINEXDocumentVersions instance)
         {
-            Stack<int> localMethodCounter = instance.getMethodCounters("validateWrite");
-            Stack<int> methodCounter = localMethodCounter;
-            if (localMethodCounter != null && validateWriteList != null && methodCounter.Count != 0)
+            Stack<int> methodCounter = instance.getMethodCounters("validateWrite");
+            if (methodCounter != null && validateWriteList != null && methodCounter.Count != 0)
             {
                 int num;
                 if ((num = methodCounter.Peek()) < validateWriteList.Count)
@@ -277,9 +274,8 @@ public class EVVINEXDocumentVersions : Common
         [DebuggerHidden]
         public static bool validateFieldNext(EVVINEXDocumentVersions instance, int arg0)
         {
-            Stack<int> localMethodCounter = instance.getMethodCounters("validateField");
-            Stack<int> methodCounter = localMethodCounter;
-            if (localMethodCounter != null && validateFieldList != null && methodCounter.Count != 0)
+            Stack<int> methodCounter = instance.getMethodCounters("validateField");
+            if (methodCounter != null && validateFieldList != null && methodCounter.Count != 0)
             {
                 int num;
                 if ((num = methodCounter.Peek()) < validateFieldList.Count)
