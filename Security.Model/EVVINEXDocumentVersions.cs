@@ -393,13 +393,11 @@ public class EVVINEXDocumentVersions : Common
                     EVVINEXDocumentVersions.validateClassNamePreHandler(prePostArgs);
                 }
             }
-            bool validateClassName_RetVal_122_1 = true;
+            validateClassName_result = true;
             if (!string.IsNullOrEmpty(this.ClassName))
             {
-                validateClassName_RetVal_122_1 = EVVINEXValidateDocument.validateClassName(this.ClassName, this.DocumentKey);
+                validateClassName_result = EVVINEXValidateDocument.validateClassName(this.ClassName, this.DocumentKey);
             }
-
-            validateClassName_result = validateClassName_RetVal_122_1;
 
             if (EVVINEXDocumentVersions.validateClassNamePostHandler != null)
             {
@@ -459,11 +457,7 @@ public class EVVINEXDocumentVersions : Common
                     EVVINEXDocumentVersions.validateWritePreHandler(prePostArgs);
                 }
             }
-            bool validateWrite_RetVal_220_1 = false;
-            validateWrite_RetVal_220_1 = base.Validatewrite();
-            bool validateWrite_90_1 = validateWrite_RetVal_220_1 ? this.validateClassName() : false;
-
-            validateWrite_result = validateWrite_90_1;
+            validateWrite_result = base.Validatewrite() ? this.validateClassName() : false;
 
             if (EVVINEXDocumentVersions.validateWritePostHandler != null)
             {
@@ -525,11 +519,8 @@ public class EVVINEXDocumentVersions : Common
                     _fieldIdToCheck = CastHelper.ObjectToInt(prePostArgs.getArg("_fieldIdToCheck"));
                 }
             }
-            bool validateField_RetVal_284_1 = false;
-            validateField_RetVal_284_1 = base.Validatefield(_fieldIdToCheck);
-            bool validateField_115_1 = _fieldIdToCheck == EVVINEXDocumentVersions.__k_ClassName_ID ? validateField_RetVal_284_1 && this.validateClassName() : validateField_RetVal_284_1;
-
-            validateField_result = validateField_115_1;
+            bool baseResult = base.Validatefield(_fieldIdToCheck);
+            validateField_result = _fieldIdToCheck == EVVINEXDocumentVersions.__k_ClassName_ID ? baseResult && this.validateClassName() : baseResult;
 
             if (EVVINEXDocumentVersions.validateFieldPostHandler != null)
             {
