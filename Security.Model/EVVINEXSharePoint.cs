@@ -24,18 +24,18 @@ namespace Dynamics.AX.Application
         public EVVINEXSharePointToken authToken;
         public EVVINEXSharePointDriveList driveList;
         public string path;
-        public static XppPrePostDelegate agt;
-        public static XppPrePostDelegate agu;
-        public static XppPrePostDelegate agv;
-        public static XppPrePostDelegate agw;
-        public static XppPrePostDelegate agx;
-        public static XppPrePostDelegate agy;
-        public static XppPrePostDelegate agz;
-        public static XppPrePostDelegate aha;
-        public static XppPrePostDelegate ahb;
-        public static XppPrePostDelegate ahc;
-        public static XppPrePostDelegate ahd;
-        public static XppPrePostDelegate ahe;
+        public static XppPrePostDelegate DownloadFilePreHandler;
+        public static XppPrePostDelegate DownloadFilePostHandler;
+        public static XppPrePostDelegate ListContainersBucketsPreHandler;
+        public static XppPrePostDelegate ListContainersBucketsPostHandler;
+        public static XppPrePostDelegate intListPreHandler;
+        public static XppPrePostDelegate intListPostHandler;
+        public static XppPrePostDelegate intListLibrariesPreHandler;
+        public static XppPrePostDelegate intListLibrariesPostHandler;
+        public static XppPrePostDelegate ListFilesPreHandler;
+        public static XppPrePostDelegate ListFilesPostHandler;
+        public static XppPrePostDelegate DeleteFilePreHandler;
+        public static XppPrePostDelegate DeleteFilePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocCallStacks;
 

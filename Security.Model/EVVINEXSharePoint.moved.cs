@@ -30,14 +30,14 @@ namespace Dynamics.AX.Application
                 // The args object is built only when a pre- or post-event handler is attached. The
                 // post branch reuses this same object, so the post handler sees whatever the pre
                 // handler left in it.
-                if (agt != null || agu != null)
+                if (DownloadFilePreHandler != null || DownloadFilePostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agt != null)
+                    if (DownloadFilePreHandler != null)
                     {
                         a.addArg("_stream", (object)_stream);
                         a.addArg("_fileName", (object)_fileName);
-                        agt(a);
+                        DownloadFilePreHandler(a);
                         // Read the arguments back because the pre handler may have swapped them.
                         // Later steps must use these values, not the originals.
                         _stream = (Stream)a.getArg("_stream");
@@ -104,12 +104,12 @@ namespace Dynamics.AX.Application
 			    }
                 // The final stream and file name are written back into the args before the post
                 // handler is called.
-                if (agu != null)
+                if (DownloadFilePostHandler != null)
                 {
                     a.setArg("_stream", (object)_stream);
                     a.setArg("_fileName", (object)_fileName);
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    agu(a);
+                    DownloadFilePostHandler(a);
                 }
             }
             finally
@@ -166,12 +166,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListContainersBuckets", 206u);
                 XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListContainersBuckets", 27, "Example Publisher LLC");
 		
-                if (agv != null || agw != null)
+                if (ListContainersBucketsPreHandler != null || ListContainersBucketsPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agv != null)
+                    if (ListContainersBucketsPreHandler != null)
                     {
-                        agv(a);
+                        ListContainersBucketsPreHandler(a);
                     }
                 }
                 var buckets = new List<EVVINEXContainerBucketItem>();
@@ -197,13 +197,13 @@ namespace Dynamics.AX.Application
                 }
 
                 result =  buckets;
-                if (agw != null)
+                if (ListContainersBucketsPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler can replace the returned list. Its return value, not the
                     // local list, is what the caller gets.
                     a.setReturnValue(result);
-                    agw(a);
+                    ListContainersBucketsPostHandler(a);
                     result = (List<EVVINEXContainerBucketItem>)a.getReturnValue();
                 }
             }
@@ -257,12 +257,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intList", 244u);
                 XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intList", 27, "Example Publisher LLC");
 
-                if (agx != null || agy != null)
+                if (intListPreHandler != null || intListPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agx != null)
+                    if (intListPreHandler != null)
                     {
-                        agx(a);
+                        intListPreHandler(a);
                     }
                 }
                 using (_httpClient = new HttpClient())
@@ -299,11 +299,11 @@ namespace Dynamics.AX.Application
 					}
 				}
                 result =  driveList;
-                if (agy != null)
+                if (intListPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     a.setReturnValue(result);
-                    agy(a);
+                    intListPostHandler(a);
                     // The cast expects the post handler to leave a drive list or null as the
                     // return value. Any other type throws here.
                     result = (Dynamics.AX.Application.EVVINEXSharePointDriveList)a.getReturnValue();
@@ -359,12 +359,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intListLibraries", 282u);
                 XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intListLibraries", 27, "Example Publisher LLC");
 
-                if (agz != null || aha != null)
+                if (intListLibrariesPreHandler != null || intListLibrariesPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agz != null)
+                    if (intListLibrariesPreHandler != null)
                     {
-                        agz(a);
+                        intListLibrariesPreHandler(a);
                     }
                 }
                 using (_httpClient = new HttpClient())
@@ -401,11 +401,11 @@ namespace Dynamics.AX.Application
 					}
 				}
                 result =  childrenList;
-                if (aha != null)
+                if (intListLibrariesPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     a.setReturnValue(result);
-                    aha(a);
+                    intListLibrariesPostHandler(a);
                     result = (Dynamics.AX.Application.EVVINEXOneDriveChildren)a.getReturnValue();
                 }
             }
@@ -457,12 +457,12 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListFiles", 310u);
                 XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListFiles", 27, "Example Publisher LLC");
 
-                if (ahb != null || ahc != null)
+                if (ListFilesPreHandler != null || ListFilesPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (ahb != null)
+                    if (ListFilesPreHandler != null)
                     {
-                        ahb(a);
+                        ListFilesPreHandler(a);
                     }
                 }
                 files = new List<EVVINEXFileItem>();
@@ -494,11 +494,11 @@ namespace Dynamics.AX.Application
                 }
 
                 result =  files;
-                if (ahc != null)
+                if (ListFilesPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     a.setReturnValue(result);
-                    ahc(a);
+                    ListFilesPostHandler(a);
                     // The post handler may filter or replace the list; its return value is what
                     // the caller receives.
                     result = (List<EVVINEXFileItem>)a.getReturnValue();
@@ -550,13 +550,13 @@ namespace Dynamics.AX.Application
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DeleteFile", 320u);
 				XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DeleteFile", 27, "Example Publisher LLC");
-				if (EVVINEXSharePoint.ahd != null || EVVINEXSharePoint.ahe != null)
+				if (EVVINEXSharePoint.DeleteFilePreHandler != null || EVVINEXSharePoint.DeleteFilePostHandler != null)
 				{
 					a = new XppPrePostArgs(this);
-					if (EVVINEXSharePoint.ahd != null)
+					if (EVVINEXSharePoint.DeleteFilePreHandler != null)
 					{
 						a.addArg("_fileName", (object)_fileName);
-						EVVINEXSharePoint.ahd(a);
+						EVVINEXSharePoint.DeleteFilePreHandler(a);
 						// The pre handler may change which file is deleted, so the name is read
 						// back before it is resolved.
 						_fileName = CastHelper.ObjectToString(a.getArg("_fileName"));
@@ -566,13 +566,13 @@ namespace Dynamics.AX.Application
 				// then passed to intDeleteFile.
 				var driveItemId = getFileItemId(_fileName);
 				intDeleteFile(driveItemId);
-				if (EVVINEXSharePoint.ahe != null)
+				if (EVVINEXSharePoint.DeleteFilePostHandler != null)
 				{
 					// The post handler receives the name that was actually used, after any change
 					// the pre handler made.
 					a.setArg("_fileName", (object)_fileName);
 					a.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					EVVINEXSharePoint.ahe(a);
+					EVVINEXSharePoint.DeleteFilePostHandler(a);
 				}
 			}
 			finally

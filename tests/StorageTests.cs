@@ -90,9 +90,9 @@ namespace Security.Tests
             Assert.Equal("hello\nwörld", System.Text.Encoding.UTF8.GetString(text.ToArray()));
             // With no stream given, the post handler gets the text in the stream it is handed.
             Stream handed = null;
-            EVVINEXSharePoint.agu = a => handed = (Stream)a.getArg("_stream");
+            EVVINEXSharePoint.DownloadFilePostHandler = a => handed = (Stream)a.getArg("_stream");
             try { sp.DownloadFile(null, "READ ME.txt"); }
-            finally { EVVINEXSharePoint.agu = null; }
+            finally { EVVINEXSharePoint.DownloadFilePostHandler = null; }
             Assert.Equal("hello\nwörld", new StreamReader(handed).ReadToEnd());
         }
 
