@@ -244,13 +244,13 @@ namespace Dynamics.AX.Application
         [System.Diagnostics.DebuggerHidden]
         public override void DownloadFile([In] System.IO.Stream _stream, [In] string _fileName)
         {
-            if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DownloadFileList.Count <= 0) { this.DownloadFile_NoNameMangling(_stream, _fileName); return; }
+            if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DownloadFileList.Count <= 0) { this.DownloadFileBody(_stream, _fileName); return; }
             Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
             try
             {
                 CurrentCrossLanguageAssemblyVersions = GetCocCallStack("DownloadFile");
                 CurrentCrossLanguageAssemblyVersions.Push(0);
-                EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DownloadFile(this, _stream, _fileName);
+                EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DownloadFileNext(this, _stream, _fileName);
             }
             finally
             {
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Deletes the drive item; a failure is logged and shown.
         /// </summary>
-        public void intDeleteFile_NoNameMangling([In] string _itemId)
+        public void intDeleteFileBody([In] string _itemId)
         {
             bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
             try
@@ -346,19 +346,19 @@ namespace Dynamics.AX.Application
         /// </summary>
         public class EVVINEXSharePointCoCHelper
         {
-            public static List<EVVINEXSharePoint.DownloadFileHandler> DownloadFileList = new List<EVVINEXSharePoint.DownloadFileHandler>(4);
+            public static List<EVVINEXSharePoint.DownloadFileDelegate> DownloadFileList = new List<EVVINEXSharePoint.DownloadFileDelegate>(4);
             public static List<Type> DownloadFileTypeList = new List<Type>(4);
-            public static List<EVVINEXSharePoint.ListContainersBucketsHandler> ListContainersBucketsList = new List<EVVINEXSharePoint.ListContainersBucketsHandler>(4);
+            public static List<EVVINEXSharePoint.ListContainersBucketsDelegate> ListContainersBucketsList = new List<EVVINEXSharePoint.ListContainersBucketsDelegate>(4);
             public static List<Type> ListContainersBucketsTypeList = new List<Type>(4);
-            public static List<EVVINEXSharePoint.IntListHandler> intListList = new List<EVVINEXSharePoint.IntListHandler>(4);
+            public static List<EVVINEXSharePoint.IntListDelegate> intListList = new List<EVVINEXSharePoint.IntListDelegate>(4);
             public static List<Type> intListTypeList = new List<Type>(4);
-            public static List<EVVINEXSharePoint.IntListLibrariesHandler> intListLibrariesList = new List<EVVINEXSharePoint.IntListLibrariesHandler>(4);
+            public static List<EVVINEXSharePoint.IntListLibrariesDelegate> intListLibrariesList = new List<EVVINEXSharePoint.IntListLibrariesDelegate>(4);
             public static List<Type> intListLibrariesTypeList = new List<Type>(4);
-            public static List<EVVINEXSharePoint.ListFilesHandler> ListFilesList = new List<EVVINEXSharePoint.ListFilesHandler>(4);
+            public static List<EVVINEXSharePoint.ListFilesDelegate> ListFilesList = new List<EVVINEXSharePoint.ListFilesDelegate>(4);
             public static List<Type> ListFilesTypeList = new List<Type>(4);
-            public static List<EVVINEXSharePoint.DeleteFileHandler> DeleteFileList = new List<EVVINEXSharePoint.DeleteFileHandler>(4);
+            public static List<EVVINEXSharePoint.DeleteFileDelegate> DeleteFileList = new List<EVVINEXSharePoint.DeleteFileDelegate>(4);
             public static List<Type> DeleteFileTypeList = new List<Type>(4);
-            public static List<EVVINEXSharePoint.IntDeleteFileHandler> intDeleteFileList = new List<EVVINEXSharePoint.IntDeleteFileHandler>(4);
+            public static List<EVVINEXSharePoint.IntDeleteFileDelegate> intDeleteFileList = new List<EVVINEXSharePoint.IntDeleteFileDelegate>(4);
             public static List<Type> intDeleteFileTypeList = new List<Type>(4);
 
             /// <summary>
@@ -381,64 +381,64 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static void DownloadFile(EVVINEXSharePoint instance, Stream _stream, string _fileName)
+            public static void DownloadFileNext(EVVINEXSharePoint instance, Stream _stream, string _fileName)
             {
                 int index = next(instance, "DownloadFile", DownloadFileTypeList, DownloadFileList.Count);
                 if (index >= 0) DownloadFileList[index](instance, _stream, _fileName);
-                else instance.DownloadFile_NoNameMangling(_stream, _fileName);
+                else instance.DownloadFileBody(_stream, _fileName);
             }
 
             [DebuggerHidden]
-            public static List<EVVINEXContainerBucketItem> ListContainersBuckets(EVVINEXSharePoint instance)
+            public static List<EVVINEXContainerBucketItem> ListContainersBucketsNext(EVVINEXSharePoint instance)
             {
                 int index = next(instance, "ListContainersBuckets", ListContainersBucketsTypeList, ListContainersBucketsList.Count);
-                return index >= 0 ? ListContainersBucketsList[index](instance) : instance.ListContainersBuckets_NoNameMangling();
+                return index >= 0 ? ListContainersBucketsList[index](instance) : instance.ListContainersBucketsBody();
             }
 
             [DebuggerHidden]
-            public static EVVINEXSharePointDriveList intList(EVVINEXSharePoint instance)
+            public static EVVINEXSharePointDriveList intListNext(EVVINEXSharePoint instance)
             {
                 int index = next(instance, "intList", intListTypeList, intListList.Count);
-                return index >= 0 ? intListList[index](instance) : instance.intList_NoNameMangling();
+                return index >= 0 ? intListList[index](instance) : instance.intListBody();
             }
 
             [DebuggerHidden]
-            public static EVVINEXOneDriveChildren intListLibraries(EVVINEXSharePoint instance)
+            public static EVVINEXOneDriveChildren intListLibrariesNext(EVVINEXSharePoint instance)
             {
                 int index = next(instance, "intListLibraries", intListLibrariesTypeList, intListLibrariesList.Count);
-                return index >= 0 ? intListLibrariesList[index](instance) : instance.intListLibraries_NoNameMangling();
+                return index >= 0 ? intListLibrariesList[index](instance) : instance.intListLibrariesBody();
             }
 
             [DebuggerHidden]
-            public static List<EVVINEXFileItem> ListFiles(EVVINEXSharePoint instance)
+            public static List<EVVINEXFileItem> ListFilesNext(EVVINEXSharePoint instance)
             {
                 int index = next(instance, "ListFiles", ListFilesTypeList, ListFilesList.Count);
-                return index >= 0 ? ListFilesList[index](instance) : instance.ListFiles_NoNameMangling();
+                return index >= 0 ? ListFilesList[index](instance) : instance.ListFilesBody();
             }
 
             [DebuggerHidden]
-            public static void DeleteFile(EVVINEXSharePoint instance, string _fileName)
+            public static void DeleteFileNext(EVVINEXSharePoint instance, string _fileName)
             {
                 int index = next(instance, "DeleteFile", DeleteFileTypeList, DeleteFileList.Count);
                 if (index >= 0) DeleteFileList[index](instance, _fileName);
-                else instance.DeleteFile_NoNameMangling(_fileName);
+                else instance.DeleteFileBody(_fileName);
             }
 
             [DebuggerHidden]
-            public static void intDeleteFile(EVVINEXSharePoint instance, string _itemId)
+            public static void intDeleteFileNext(EVVINEXSharePoint instance, string _itemId)
             {
                 int index = next(instance, "intDeleteFile", intDeleteFileTypeList, intDeleteFileList.Count);
                 if (index >= 0) intDeleteFileList[index](instance, _itemId);
-                else instance.intDeleteFile_NoNameMangling(_itemId);
+                else instance.intDeleteFileBody(_itemId);
             }
         }
 
-        public delegate void DownloadFileHandler(EVVINEXSharePoint p0, Stream p1, string p2);
-        public delegate List<EVVINEXContainerBucketItem> ListContainersBucketsHandler(EVVINEXSharePoint p0);
-        public delegate EVVINEXSharePointDriveList IntListHandler(EVVINEXSharePoint p0);
-        public delegate EVVINEXOneDriveChildren IntListLibrariesHandler(EVVINEXSharePoint p0);
-        public delegate List<EVVINEXFileItem> ListFilesHandler(EVVINEXSharePoint p0);
-        public delegate void DeleteFileHandler(EVVINEXSharePoint p0, string p1);
-        public delegate void IntDeleteFileHandler(EVVINEXSharePoint p0, string p1);
+        public delegate void DownloadFileDelegate(EVVINEXSharePoint _this, Stream _stream, string _fileName);
+        public delegate List<EVVINEXContainerBucketItem> ListContainersBucketsDelegate(EVVINEXSharePoint _this);
+        public delegate EVVINEXSharePointDriveList IntListDelegate(EVVINEXSharePoint _this);
+        public delegate EVVINEXOneDriveChildren IntListLibrariesDelegate(EVVINEXSharePoint _this);
+        public delegate List<EVVINEXFileItem> ListFilesDelegate(EVVINEXSharePoint _this);
+        public delegate void DeleteFileDelegate(EVVINEXSharePoint _this, string _fileName);
+        public delegate void IntDeleteFileDelegate(EVVINEXSharePoint _this, string _itemId);
     }
 }

@@ -17,7 +17,7 @@ namespace Dynamics.AX.Application
 		/// stream or the file name, and the values it leaves are the ones used. A non-OK response
 		/// is logged and shown to the user, not thrown, so the post-event handler still runs.
 		/// </summary>
-		public void DownloadFile_NoNameMangling([In]System.IO.Stream _stream,[In]string  _fileName)
+		public void DownloadFileBody([In]System.IO.Stream _stream,[In]string  _fileName)
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			HttpClient _httpClient = default(HttpClient);
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
                 // With no chain-of-command extensions registered, the body is called directly and
                 // the call-stack bookkeeping is skipped.
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBucketsList.Count <= 0)
-                    return this.ListContainersBuckets_NoNameMangling();
+                    return this.ListContainersBucketsBody();
                 Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
                 try
                 {
@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                     // re-entrant calls share one stack.
                     CurrentCrossLanguageAssemblyVersions = GetCocCallStack("ListContainersBuckets");
                     CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBuckets(this);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBucketsNext(this);
                 }
                 finally
                 {
@@ -156,7 +156,7 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Returns one bucket per drive of the site, with only the drive name filled in.
 		/// </summary>
-		public List<EVVINEXContainerBucketItem> ListContainersBuckets_NoNameMangling()
+		public List<EVVINEXContainerBucketItem> ListContainersBucketsBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			List<EVVINEXContainerBucketItem> result;
@@ -223,13 +223,13 @@ namespace Dynamics.AX.Application
         {
             #region Debug method - intList
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListList.Count <= 0)
-                    return this.intList_NoNameMangling();
+                    return this.intListBody();
                 Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
                 try
                 {
                     CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intList");
                     CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intList(this);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListNext(this);
                 }
                 finally
                 {
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
 		/// Fetches the site's drives. On any non-OK status the error is logged and null is
 		/// returned, so callers must handle a null list.
 		/// </summary>
-		public EVVINEXSharePointDriveList intList_NoNameMangling()
+		public EVVINEXSharePointDriveList intListBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			HttpClient _httpClient = default(HttpClient);
@@ -325,13 +325,13 @@ namespace Dynamics.AX.Application
         {
             #region Debug method - intListLibraries
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibrariesList.Count <= 0)
-                    return this.intListLibraries_NoNameMangling();
+                    return this.intListLibrariesBody();
                 Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
                 try
                 {
                     CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intListLibraries");
                     CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibraries(this);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibrariesNext(this);
                 }
                 finally
                 {
@@ -346,7 +346,7 @@ namespace Dynamics.AX.Application
 		/// Retrieve the lists of libraries
 		/// </summary>
 		/// <returns>A list of libraries</returns>
-		public EVVINEXOneDriveChildren intListLibraries_NoNameMangling()
+		public EVVINEXOneDriveChildren intListLibrariesBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			HttpClient _httpClient = default(HttpClient);
@@ -425,13 +425,13 @@ namespace Dynamics.AX.Application
         {
             #region Debug method - ListFiles
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFilesList.Count <= 0)
-                    return this.ListFiles_NoNameMangling();
+                    return this.ListFilesBody();
                 Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
                 try
                 {
                     CurrentCrossLanguageAssemblyVersions = GetCocCallStack("ListFiles");
                     CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFiles(this);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFilesNext(this);
                 }
                 finally
                 {
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
 		/// Builds the file list from the children returned by getChildren, one entry per child
 		/// item.
 		/// </summary>
-		public List<EVVINEXFileItem> ListFiles_NoNameMangling()
+		public List<EVVINEXFileItem> ListFilesBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			List<EVVINEXFileItem> files;
@@ -521,13 +521,13 @@ namespace Dynamics.AX.Application
 			#region Debug method - DeleteFile
                 // With no extensions registered, the body is called directly and the method
                 // returns without touching the call stack.
-                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileList.Count <= 0) { this.DeleteFile_NoNameMangling(_fileName);return; }
+                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileList.Count <= 0) { this.DeleteFileBody(_fileName);return; }
                 Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
                 try
                 {
                     CurrentCrossLanguageAssemblyVersions = GetCocCallStack("DeleteFile");
                     CurrentCrossLanguageAssemblyVersions.Push(0);
-                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFile(this, _fileName);
+                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileNext(this, _fileName);
                 }
                 finally
                 {
@@ -542,7 +542,7 @@ namespace Dynamics.AX.Application
 		/// Deletes a file by name. The pre- and post-event handlers for this method are static
 		/// members of the class, so they are shared by all instances.
 		/// </summary>
-		public void DeleteFile_NoNameMangling([In]string  _fileName)
+		public void DeleteFileBody([In]string  _fileName)
 		{
 			bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
 			XppPrePostArgs a = default(XppPrePostArgs);
@@ -592,13 +592,13 @@ namespace Dynamics.AX.Application
                 // Same dispatch rule as the other wrappers: with no extensions, the body is called
                 // directly. Otherwise the extension chain runs, with depth tracked on the shared
                 // per-method call stack.
-                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileList.Count <= 0) { this.intDeleteFile_NoNameMangling(_itemId);return; }
+                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileList.Count <= 0) { this.intDeleteFileBody(_itemId);return; }
                 Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
                 try
                 {
                     CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intDeleteFile");
                     CurrentCrossLanguageAssemblyVersions.Push(0);
-                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFile(this, _itemId);
+                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileNext(this, _itemId);
                 }
                 finally
                 {
