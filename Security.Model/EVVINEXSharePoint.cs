@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate DeleteFilePreHandler;
         public static XppPrePostDelegate DeleteFilePostHandler;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private Dictionary<string, Stack<int>> cocCallStacks;
+        private Dictionary<string, Stack<int>> methodCounters;
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
         static EVVINEXSharePoint()
@@ -245,18 +245,18 @@ namespace Dynamics.AX.Application
         public override void DownloadFile([In] System.IO.Stream _stream, [In] string _fileName)
         {
             if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DownloadFileList.Count <= 0) { this.DownloadFileBody(_stream, _fileName); return; }
-            Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+            Stack<int> counters = default(Stack<int>);
             try
             {
-                CurrentCrossLanguageAssemblyVersions = GetCocCallStack("DownloadFile");
-                CurrentCrossLanguageAssemblyVersions.Push(0);
+                counters = getMethodCounters("DownloadFile");
+                counters.Push(0);
                 EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DownloadFileNext(this, _stream, _fileName);
             }
             finally
             {
-                CurrentCrossLanguageAssemblyVersions.Pop();
-                if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                    ReleaseCocCallStack("DownloadFile");
+                counters.Pop();
+                if (counters.Count <= 0)
+                    removeMethodCounters("DownloadFile");
             }
         }
 
@@ -317,26 +317,26 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private Stack<int> GetCocCallStack(string _method)
+        private Stack<int> getMethodCounters(string _method)
         {
-            if (cocCallStacks == null)
+            if (methodCounters == null)
             {
-                cocCallStacks = new Dictionary<string, Stack<int>>();
+                methodCounters = new Dictionary<string, Stack<int>>();
             }
             Stack<int> stack;
-            if (!cocCallStacks.TryGetValue(_method, out stack))
+            if (!methodCounters.TryGetValue(_method, out stack))
             {
                 stack = new Stack<int>();
-                cocCallStacks[_method] = stack;
+                methodCounters[_method] = stack;
             }
             return stack;
         }
 
-        private void ReleaseCocCallStack(string _method)
+        private void removeMethodCounters(string _method)
         {
-            if (cocCallStacks != null)
+            if (methodCounters != null)
             {
-                cocCallStacks.Remove(_method);
+                methodCounters.Remove(_method);
             }
         }
 
@@ -366,7 +366,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             private static int next(EVVINEXSharePoint instance, string method, List<Type> types, int count)
             {
-                Stack<int> stack = instance.GetCocCallStack(method);
+                Stack<int> stack = instance.getMethodCounters(method);
                 if (stack.Count == 0)
                 {
                     return -1;

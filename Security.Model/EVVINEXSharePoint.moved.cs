@@ -134,21 +134,21 @@ namespace Dynamics.AX.Application
                 // the call-stack bookkeeping is skipped.
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBucketsList.Count <= 0)
                     return this.ListContainersBucketsBody();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
                     // The per-method call stack tracks nesting depth across extension calls. It is
                     // released only when the outermost call unwinds to depth zero, so nested or
                     // re-entrant calls share one stack.
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("ListContainersBuckets");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
+                    counters = getMethodCounters("ListContainersBuckets");
+                    counters.Push(0);
                     return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBucketsNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("ListContainersBuckets");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("ListContainersBuckets");
                 }
             #endregion
 		}
@@ -224,18 +224,18 @@ namespace Dynamics.AX.Application
             #region Debug method - intList
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListList.Count <= 0)
                     return this.intListBody();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intList");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
+                    counters = getMethodCounters("intList");
+                    counters.Push(0);
                     return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("intList");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("intList");
                 }
             #endregion
 		}
@@ -326,18 +326,18 @@ namespace Dynamics.AX.Application
             #region Debug method - intListLibraries
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibrariesList.Count <= 0)
                     return this.intListLibrariesBody();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intListLibraries");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
+                    counters = getMethodCounters("intListLibraries");
+                    counters.Push(0);
                     return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibrariesNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("intListLibraries");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("intListLibraries");
                 }
             #endregion
 		}
@@ -426,18 +426,18 @@ namespace Dynamics.AX.Application
             #region Debug method - ListFiles
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFilesList.Count <= 0)
                     return this.ListFilesBody();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("ListFiles");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
+                    counters = getMethodCounters("ListFiles");
+                    counters.Push(0);
                     return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFilesNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("ListFiles");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("ListFiles");
                 }
             #endregion
 		}
@@ -522,18 +522,18 @@ namespace Dynamics.AX.Application
                 // With no extensions registered, the body is called directly and the method
                 // returns without touching the call stack.
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileList.Count <= 0) { this.DeleteFileBody(_fileName);return; }
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("DeleteFile");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
+                    counters = getMethodCounters("DeleteFile");
+                    counters.Push(0);
                     EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileNext(this, _fileName);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("DeleteFile");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("DeleteFile");
                 }
             #endregion
 		}
@@ -593,18 +593,18 @@ namespace Dynamics.AX.Application
                 // directly. Otherwise the extension chain runs, with depth tracked on the shared
                 // per-method call stack.
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileList.Count <= 0) { this.intDeleteFileBody(_itemId);return; }
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intDeleteFile");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
+                    counters = getMethodCounters("intDeleteFile");
+                    counters.Push(0);
                     EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileNext(this, _itemId);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("intDeleteFile");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("intDeleteFile");
                 }
             #endregion
 		}
