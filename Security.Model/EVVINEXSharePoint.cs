@@ -265,11 +265,11 @@ namespace Dynamics.AX.Application
         /// </summary>
         public void intDeleteFileBody([In] string _itemId)
         {
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intDeleteFile", 330u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intDeleteFile", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intDeleteFile", 27, "Example Publisher LLC");
                 var response = this.sendGraph(HttpMethod.Delete, graphApi() + "/drives/" + this.drive.id() + "/items/" + _itemId);
                 if (!response.IsSuccessStatusCode)
                 {
@@ -279,7 +279,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intDeleteFile", 330u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.intDeleteFile", 27, "Example Publisher LLC");
                 }

@@ -22,11 +22,11 @@ namespace Dynamics.AX.Application
 			XppPrePostArgs a = default(XppPrePostArgs);
 			HttpClient _httpClient = default(HttpClient);
 			HttpRequestMessage _httpRequest = default(HttpRequestMessage);
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DownloadFile", 180u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DownloadFile", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DownloadFile", 27, "Example Publisher LLC");
                 // The args object is built only when a pre- or post-event handler is attached. The
                 // post branch reuses this same object, so the post handler sees whatever the pre
                 // handler left in it.
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DownloadFile", 180u);
                 // The publisher scope is left only when it was entered, which keeps the scope
                 // balanced if entering failed or threw.
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.DownloadFile", 27, "Example Publisher LLC");
                 }
@@ -160,11 +160,11 @@ namespace Dynamics.AX.Application
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			List<EVVINEXContainerBucketItem> result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListContainersBuckets", 206u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListContainersBuckets", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListContainersBuckets", 27, "Example Publisher LLC");
 		
                 if (ListContainersBucketsPreHandler != null || ListContainersBucketsPostHandler != null)
                 {
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListContainersBuckets", 206u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.ListContainersBuckets", 27, "Example Publisher LLC");
                 }
@@ -251,11 +251,11 @@ namespace Dynamics.AX.Application
 			HttpRequestMessage _httpRequest = default(HttpRequestMessage);
 			EVVINEXSharePointDriveList driveList = default(EVVINEXSharePointDriveList);
 			EVVINEXSharePointDriveList result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intList", 244u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intList", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intList", 27, "Example Publisher LLC");
 
                 if (intListPreHandler != null || intListPostHandler != null)
                 {
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intList", 244u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.intList", 27, "Example Publisher LLC");
                 }
@@ -353,11 +353,11 @@ namespace Dynamics.AX.Application
 			HttpRequestMessage _httpRequest = default(HttpRequestMessage);
 			EVVINEXOneDriveChildren childrenList = default(EVVINEXOneDriveChildren);
 			EVVINEXOneDriveChildren result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intListLibraries", 282u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intListLibraries", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intListLibraries", 27, "Example Publisher LLC");
 
                 if (intListLibrariesPreHandler != null || intListLibrariesPostHandler != null)
                 {
@@ -412,7 +412,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intListLibraries", 282u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.intListLibraries", 27, "Example Publisher LLC");
                 }
@@ -451,11 +451,11 @@ namespace Dynamics.AX.Application
 			XppPrePostArgs a = default(XppPrePostArgs);
 			List<EVVINEXFileItem> files;
 			List<EVVINEXFileItem> result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListFiles", 310u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListFiles", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListFiles", 27, "Example Publisher LLC");
 
                 if (ListFilesPreHandler != null || ListFilesPostHandler != null)
                 {
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListFiles", 310u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.ListFiles", 27, "Example Publisher LLC");
                 }
@@ -544,12 +544,12 @@ namespace Dynamics.AX.Application
 		/// </summary>
 		public void DeleteFileBody([In]string  _fileName)
 		{
-			bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs a = default(XppPrePostArgs);
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DeleteFile", 320u);
-				XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DeleteFile", 27, "Example Publisher LLC");
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DeleteFile", 27, "Example Publisher LLC");
 				if (EVVINEXSharePoint.DeleteFilePreHandler != null || EVVINEXSharePoint.DeleteFilePostHandler != null)
 				{
 					a = new XppPrePostArgs(this);
@@ -578,7 +578,7 @@ namespace Dynamics.AX.Application
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DeleteFile", 320u);
-				if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.DeleteFile", 27, "Example Publisher LLC");
 				}
