@@ -10,7 +10,7 @@ using Microsoft.Dynamics.Ax.Xpp;
 namespace Dynamics.AX.Application
 {
     /// <summary>
-    /// The rest of EVVINEXSharePoint (the bodies are in EVVINEXSharePoint.moved.cs): a SharePoint site's
+    /// EVVINEXSharePoint (its file and library operations are in EVVINEXSharePoint.FileOperations.cs): a SharePoint site's
     /// document libraries through Microsoft Graph. Construct signs in with an app's client credentials and
     /// resolves the site; SetContainerBucketFS picks a library (drive) by name and SetPath a folder in it.
     /// </summary>
