@@ -35,8 +35,8 @@ namespace Dynamics.AX.Application
                     a = new XppPrePostArgs(this);
                     if (DownloadFilePreHandler != null)
                     {
-                        a.addArg("_stream", (object)_stream);
-                        a.addArg("_fileName", (object)_fileName);
+                        a.addArg("_stream", _stream);
+                        a.addArg("_fileName", _fileName);
                         DownloadFilePreHandler(a);
                         // Read the arguments back because the pre handler may have swapped them.
                         // Later steps must use these values, not the originals.
@@ -106,8 +106,8 @@ namespace Dynamics.AX.Application
                 // handler is called.
                 if (DownloadFilePostHandler != null)
                 {
-                    a.setArg("_stream", (object)_stream);
-                    a.setArg("_fileName", (object)_fileName);
+                    a.setArg("_stream", _stream);
+                    a.setArg("_fileName", _fileName);
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     DownloadFilePostHandler(a);
                 }
@@ -555,7 +555,7 @@ namespace Dynamics.AX.Application
 					a = new XppPrePostArgs(this);
 					if (EVVINEXSharePoint.DeleteFilePreHandler != null)
 					{
-						a.addArg("_fileName", (object)_fileName);
+						a.addArg("_fileName", _fileName);
 						EVVINEXSharePoint.DeleteFilePreHandler(a);
 						// The pre handler may change which file is deleted, so the name is read
 						// back before it is resolved.
@@ -570,7 +570,7 @@ namespace Dynamics.AX.Application
 				{
 					// The post handler receives the name that was actually used, after any change
 					// the pre handler made.
-					a.setArg("_fileName", (object)_fileName);
+					a.setArg("_fileName", _fileName);
 					a.setCalledWhen(XppEventHandlerCalledWhen.Post);
 					EVVINEXSharePoint.DeleteFilePostHandler(a);
 				}
