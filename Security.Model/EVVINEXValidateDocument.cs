@@ -95,26 +95,26 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.validateList.Count <= 0)
             {
-                return this.validateCore();
+                return this.validateBody();
             }
             Stack<int> stackTracking = null;
             try
             {
-                stackTracking = this.getCoCStack(@"validate");
+                stackTracking = this.getMethodCounters(@"validate");
                 stackTracking.Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextValidate(this);
+                return EVVINEXValidateDocumentCoCHelper.validateNext(this);
             }
             finally
             {
                 stackTracking.Pop();
                 if (stackTracking.Count <= 0)
                 {
-                    this.removeCoCStack(@"validate");
+                    this.removeMethodCounters(@"validate");
                 }
             }
         }
 
-        public bool validateCore()
+        public bool validateBody()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedList.Count <= 0)
             {
-                return systemHasBeenInitializedCore();
+                return systemHasBeenInitializedBody();
             }
             try
             {
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                     setSystemHasBeenInitializedStack(new Stack<int>());
                 }
                 getSystemHasBeenInitializedStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextSystemHasBeenInitialized(null);
+                return EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedNext(null);
             }
             finally
             {
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool systemHasBeenInitializedCore()
+        public static bool systemHasBeenInitializedBody()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.checkDocumentVersionList.Count <= 0)
             {
-                return checkDocumentVersionCore(_documentKey, _documentVersion);
+                return checkDocumentVersionBody(_documentKey, _documentVersion);
             }
             try
             {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
                     setCheckDocumentVersionStack(new Stack<int>());
                 }
                 getCheckDocumentVersionStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextCheckDocumentVersion(null, _documentKey, _documentVersion);
+                return EVVINEXValidateDocumentCoCHelper.checkDocumentVersionNext(null, _documentKey, _documentVersion);
             }
             finally
             {
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool checkDocumentVersionCore([In] string _documentKey, [In] string _documentVersion)
+        public static bool checkDocumentVersionBody([In] string _documentKey, [In] string _documentVersion)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.validateClassNameList.Count <= 0)
             {
-                return validateClassNameCore(_className, _documentKey);
+                return validateClassNameBody(_className, _documentKey);
             }
             try
             {
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                     setValidateClassNameStack(new Stack<int>());
                 }
                 getValidateClassNameStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextValidateClassName(null, _className, _documentKey);
+                return EVVINEXValidateDocumentCoCHelper.validateClassNameNext(null, _className, _documentKey);
             }
             finally
             {
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool validateClassNameCore([In] string _className, [In] string _documentKey)
+        public static bool validateClassNameBody([In] string _className, [In] string _documentKey)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageList.Count <= 0)
             {
-                return checkDefaultSystemStorageCore();
+                return checkDefaultSystemStorageBody();
             }
             try
             {
@@ -723,7 +723,7 @@ namespace Dynamics.AX.Application
                     setCheckDefaultSystemStorageStack(new Stack<int>());
                 }
                 getCheckDefaultSystemStorageStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextCheckDefaultSystemStorage(null);
+                return EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageNext(null);
             }
             finally
             {
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool checkDefaultSystemStorageCore()
+        public static bool checkDefaultSystemStorageBody()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application
             return ___Result;
         }
 
-        private Stack<int> getCoCStack(string methodName)
+        private Stack<int> getMethodCounters(string methodName)
         {
             if (cocStacks == null)
             {
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
             return st;
         }
 
-        private void removeCoCStack(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             cocStacks.Remove(methodName);
         }
@@ -885,9 +885,9 @@ namespace Dynamics.AX.Application
             public static List<EVVINEXValidateDocument.checkDefaultSystemStorageDelegate> checkDefaultSystemStorageList = new List<EVVINEXValidateDocument.checkDefaultSystemStorageDelegate>(4);
 
             [DebuggerHidden()]
-            public static bool nextValidate(EVVINEXValidateDocument _this)
+            public static bool validateNext(EVVINEXValidateDocument _this)
             {
-                var stackTracking = _this.getCoCStack(@"validate");
+                var stackTracking = _this.getMethodCounters(@"validate");
                 var st = stackTracking;
                 if ((stackTracking != null) && (EVVINEXValidateDocumentCoCHelper.validateList != null) && (st.Count != 0))
                 {
@@ -914,11 +914,11 @@ namespace Dynamics.AX.Application
                         }
                     }
                 }
-                return _this.validateCore();
+                return _this.validateBody();
             }
 
             [DebuggerHidden()]
-            public static bool nextSystemHasBeenInitialized(EVVINEXValidateDocument _this)
+            public static bool systemHasBeenInitializedNext(EVVINEXValidateDocument _this)
             {
                 var stackTracking = EVVINEXValidateDocument.getSystemHasBeenInitializedStack();
                 var st = stackTracking;
@@ -934,11 +934,11 @@ namespace Dynamics.AX.Application
                         return corDel();
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.systemHasBeenInitializedCore();
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.systemHasBeenInitializedBody();
             }
 
             [DebuggerHidden()]
-            public static bool nextCheckDocumentVersion(EVVINEXValidateDocument _this, string arg0, string arg1)
+            public static bool checkDocumentVersionNext(EVVINEXValidateDocument _this, string arg0, string arg1)
             {
                 var stackTracking = EVVINEXValidateDocument.getCheckDocumentVersionStack();
                 var st = stackTracking;
@@ -956,11 +956,11 @@ namespace Dynamics.AX.Application
                         return corDel(a21, a22);
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDocumentVersionCore(arg0, arg1);
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDocumentVersionBody(arg0, arg1);
             }
 
             [DebuggerHidden()]
-            public static bool nextValidateClassName(EVVINEXValidateDocument _this, string arg0, string arg1)
+            public static bool validateClassNameNext(EVVINEXValidateDocument _this, string arg0, string arg1)
             {
                 var stackTracking = EVVINEXValidateDocument.getValidateClassNameStack();
                 var st = stackTracking;
@@ -978,11 +978,11 @@ namespace Dynamics.AX.Application
                         return corDel(a21, a22);
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.validateClassNameCore(arg0, arg1);
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.validateClassNameBody(arg0, arg1);
             }
 
             [DebuggerHidden()]
-            public static bool nextCheckDefaultSystemStorage(EVVINEXValidateDocument _this)
+            public static bool checkDefaultSystemStorageNext(EVVINEXValidateDocument _this)
             {
                 var stackTracking = EVVINEXValidateDocument.getCheckDefaultSystemStorageStack();
                 var st = stackTracking;
@@ -998,7 +998,7 @@ namespace Dynamics.AX.Application
                         return corDel();
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDefaultSystemStorageCore();
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDefaultSystemStorageBody();
             }
         }
 
