@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
 
                     if (this.validateFieldFailed)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppExceptions.ViewDataSourceValidation);
                     }
                 }
                 finally

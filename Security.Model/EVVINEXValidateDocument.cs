@@ -11,10 +11,10 @@ namespace Dynamics.AX.Application
     [CompilerTypeAttribute(CompilerElementType.Class)]
     public class EVVINEXValidateDocument : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
-        private const int BinaryOperatorAnd = 13;
-        private const int BinaryOperatorEqual = 18;
+        private const int BinaryOperatorAnd = (int)BinaryOp.And;
+        private const int BinaryOperatorEqual = (int)BinaryOp.Equal;
         private const int FieldListPlainField = 0;
-        private const int FieldListCountAggregate = 121;
+        private const int FieldListCountAggregate = FieldList.Count;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_EVVINEXValidateDocumentId;
