@@ -877,12 +877,12 @@ namespace Dynamics.AX.Application
 
         public class EVVINEXValidateDocumentCoCHelper
         {
-            public static List<EVVINEXValidateDocument.validateDelegate> validateList = new List<EVVINEXValidateDocument.validateDelegate>(4);
+            public static List<EVVINEXValidateDocument.ValidateDelegate> validateList = new List<EVVINEXValidateDocument.ValidateDelegate>(4);
             public static List<System.Type> validateTypeList = new List<System.Type>(4);
-            public static List<EVVINEXValidateDocument.systemHasBeenInitializedDelegate> systemHasBeenInitializedList = new List<EVVINEXValidateDocument.systemHasBeenInitializedDelegate>(4);
-            public static List<EVVINEXValidateDocument.checkDocumentVersionDelegate> checkDocumentVersionList = new List<EVVINEXValidateDocument.checkDocumentVersionDelegate>(4);
-            public static List<EVVINEXValidateDocument.validateClassNameDelegate> validateClassNameList = new List<EVVINEXValidateDocument.validateClassNameDelegate>(4);
-            public static List<EVVINEXValidateDocument.checkDefaultSystemStorageDelegate> checkDefaultSystemStorageList = new List<EVVINEXValidateDocument.checkDefaultSystemStorageDelegate>(4);
+            public static List<EVVINEXValidateDocument.SystemHasBeenInitializedDelegate> systemHasBeenInitializedList = new List<EVVINEXValidateDocument.SystemHasBeenInitializedDelegate>(4);
+            public static List<EVVINEXValidateDocument.CheckDocumentVersionDelegate> checkDocumentVersionList = new List<EVVINEXValidateDocument.CheckDocumentVersionDelegate>(4);
+            public static List<EVVINEXValidateDocument.ValidateClassNameDelegate> validateClassNameList = new List<EVVINEXValidateDocument.ValidateClassNameDelegate>(4);
+            public static List<EVVINEXValidateDocument.CheckDefaultSystemStorageDelegate> checkDefaultSystemStorageList = new List<EVVINEXValidateDocument.CheckDefaultSystemStorageDelegate>(4);
 
             [DebuggerHidden()]
             public static bool validateNext(EVVINEXValidateDocument _this)
@@ -1002,14 +1002,14 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate bool checkDefaultSystemStorageDelegate();
+        public delegate bool CheckDefaultSystemStorageDelegate();
 
-        public delegate bool checkDocumentVersionDelegate(string _documentKey, string _documentVersion);
+        public delegate bool CheckDocumentVersionDelegate(string _documentKey, string _documentVersion);
 
-        public delegate bool systemHasBeenInitializedDelegate();
+        public delegate bool SystemHasBeenInitializedDelegate();
 
-        public delegate bool validateDelegate(EVVINEXValidateDocument _this);
+        public delegate bool ValidateDelegate(EVVINEXValidateDocument _this);
 
-        public delegate bool validateClassNameDelegate(string _className, string _documentKey);
+        public delegate bool ValidateClassNameDelegate(string _className, string _documentKey);
     }
 }
