@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.EVVINEXDocumentVersions documentVersions = null;
             Dynamics.AX.Application.AODXCSVInboundInstructions inboundInstructions = null;
             Dynamics.AX.Application.AODXXMLInboundInstructions xMLInboundInstructions = null;
-            Dynamics.AX.Application.AODXCSVOutboundInstructions oUTBOUNDINGInstructions = null;
+            Dynamics.AX.Application.AODXCSVOutboundInstructions outboundInstructions = null;
             Dynamics.AX.Application.AODXXMLOutboundInstructions xMLOutboundInstructions = null;
             Dynamics.AX.Application.EVVINEXDocumentIOConfiguration iOConfiguration = null;
             try
@@ -471,21 +471,21 @@ namespace Dynamics.AX.Application
                         {
                             if (documents.DocumentType == Dynamics.AX.Application.ExtensibleEnumValues.EVVINEXDocumentType_Values.CSVDocument)
                             {
-                                oUTBOUNDINGInstructions = new Dynamics.AX.Application.AODXCSVOutboundInstructions();
-                                oUTBOUNDINGInstructions.Find(oUTBOUNDINGInstructions.__tablehandle());
+                                outboundInstructions = new Dynamics.AX.Application.AODXCSVOutboundInstructions();
+                                outboundInstructions.Find(outboundInstructions.__tablehandle());
 
                                 Microsoft.Dynamics.Ax.Xpp.FieldList _fieldList_6 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                                var RecId_field_Id6 = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(oUTBOUNDINGInstructions.__tablehandle(), @"RecId");
+                                var RecId_field_Id6 = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(outboundInstructions.__tablehandle(), @"RecId");
 
                                 _fieldList_6.Add(RecId_field_Id6, FieldListCountAggregate);
 
-                                oUTBOUNDINGInstructions.AggregationList(_fieldList_6);
-                                var outboundInstructionsKey = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(oUTBOUNDINGInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentKey_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentKey), BinaryOperatorEqual);
-                                var outboundInstructionsWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(outboundInstructionsKey, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(oUTBOUNDINGInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentVersion_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentVersion), BinaryOperatorEqual), BinaryOperatorAnd);
-                                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(outboundInstructionsWhere, oUTBOUNDINGInstructions);
-                                oUTBOUNDINGInstructions.EndFind();
+                                outboundInstructions.AggregationList(_fieldList_6);
+                                var outboundInstructionsKey = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(outboundInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentKey_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentKey), BinaryOperatorEqual);
+                                var outboundInstructionsWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(outboundInstructionsKey, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(outboundInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentVersion_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentVersion), BinaryOperatorEqual), BinaryOperatorAnd);
+                                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(outboundInstructionsWhere, outboundInstructions);
+                                outboundInstructions.EndFind();
 
-                                if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(oUTBOUNDINGInstructions.RecId, 0))
+                                if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(outboundInstructions.RecId, 0))
                                 {
                                     Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("EVVINEX_MB", "DocumentVersionInstructionsNotFound"));
                                     ___Result = false;
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                 documentVersions?.dispose();
                 inboundInstructions?.dispose();
                 xMLInboundInstructions?.dispose();
-                oUTBOUNDINGInstructions?.dispose();
+                outboundInstructions?.dispose();
                 xMLOutboundInstructions?.dispose();
                 iOConfiguration?.dispose();
             }
