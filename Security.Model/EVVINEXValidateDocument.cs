@@ -906,11 +906,9 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var corDel = EVVINEXValidateDocumentCoCHelper.validateList[peek];
-                            var a2 = _this;
-                            var s = st;
-                            s.Pop();
-                            s.Push(peek + 1);
-                            return corDel(a2);
+                            st.Pop();
+                            st.Push(peek + 1);
+                            return corDel(_this);
                         }
                     }
                 }
@@ -928,9 +926,8 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedList[peek];
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
+                        st.Pop();
+                        st.Push(peek + 1);
                         return corDel();
                     }
                 }
@@ -948,12 +945,9 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.checkDocumentVersionList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.checkDocumentVersionList[peek];
-                        var a21 = arg0;
-                        var a22 = arg1;
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
-                        return corDel(a21, a22);
+                        st.Pop();
+                        st.Push(peek + 1);
+                        return corDel(arg0, arg1);
                     }
                 }
                 return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDocumentVersionBody(arg0, arg1);
@@ -970,12 +964,9 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.validateClassNameList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.validateClassNameList[peek];
-                        var a21 = arg0;
-                        var a22 = arg1;
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
-                        return corDel(a21, a22);
+                        st.Pop();
+                        st.Push(peek + 1);
+                        return corDel(arg0, arg1);
                     }
                 }
                 return global::Dynamics.AX.Application.EVVINEXValidateDocument.validateClassNameBody(arg0, arg1);
@@ -992,9 +983,8 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageList[peek];
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
+                        st.Pop();
+                        st.Push(peek + 1);
                         return corDel();
                     }
                 }
