@@ -301,7 +301,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Logs a failed Graph call as the bodies in the other piece do: Graph's code and message, with the
+        /// Logs a failed Graph call as DownloadFile, intList and intListLibraries do: Graph's code and message, with the
         /// status as detail; the status alone when the body is not Graph's error.
         /// </summary>
         private void logGraphError(string _source, HttpResponseMessage _response, string _content)
