@@ -466,7 +466,7 @@ namespace Dynamics.AX.Application
 
                     if (this.validateFieldFailed)
                     {
-                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(18);
+                        throw Microsoft.Dynamics.Ax.Xpp.XppExceptions.Throw(Microsoft.Dynamics.Ax.Xpp.XppExceptions.ViewDataSourceValidation);
                     }
                 }
                 finally
@@ -935,7 +935,7 @@ namespace Dynamics.AX.Application
                     aODXXMLInboundConfiguration_2.Find(aODXXMLInboundConfiguration_2.__tablehandle());
                     aODXXMLInboundConfiguration_2.ForUpdate();
                     aODXXMLInboundConfiguration_2.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(aODXXMLInboundConfiguration_2, AODXXMLInboundConfiguration.__k_UniqueId_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_aODXXMLInboundConfiguration.UniqueId), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal), aODXXMLInboundConfiguration_2);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(aODXXMLInboundConfiguration_2, AODXXMLInboundConfiguration.__k_UniqueId_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_aODXXMLInboundConfiguration.UniqueId), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal), aODXXMLInboundConfiguration_2);
                     aODXXMLInboundConfiguration_2.EndFind();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(aODXXMLInboundConfiguration_2))
                     {
@@ -946,8 +946,8 @@ namespace Dynamics.AX.Application
                     aODXXMLInboundConfiguration_2.Find(aODXXMLInboundConfiguration_2.__tablehandle());
                     aODXXMLInboundConfiguration_2.ForUpdate();
                     aODXXMLInboundConfiguration_2.FirstOnly();
-                    Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(aODXXMLInboundConfiguration_2, AODXXMLInboundConfiguration.__k_DocumentKey_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_aODXXMLInboundConfiguration.DocumentKey), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal);
-                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)binNode, (Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode((Microsoft.Dynamics.Ax.Xpp.exprNode)Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(aODXXMLInboundConfiguration_2, AODXXMLInboundConfiguration.__k_DocumentVersion_ID), (Microsoft.Dynamics.Ax.Xpp.exprNode)new Microsoft.Dynamics.Ax.Xpp.valueNode(_aODXXMLInboundConfiguration.DocumentVersion), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.And), aODXXMLInboundConfiguration_2);
+                    Microsoft.Dynamics.Ax.Xpp.binNode binNode = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(aODXXMLInboundConfiguration_2, AODXXMLInboundConfiguration.__k_DocumentKey_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_aODXXMLInboundConfiguration.DocumentKey), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal);
+                    Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(binNode, Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(aODXXMLInboundConfiguration_2, AODXXMLInboundConfiguration.__k_DocumentVersion_ID), new Microsoft.Dynamics.Ax.Xpp.valueNode(_aODXXMLInboundConfiguration.DocumentVersion), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.Equal), (System.Int32)Microsoft.Dynamics.Ax.Xpp.BinaryOp.And), aODXXMLInboundConfiguration_2);
                     aODXXMLInboundConfiguration_2.EndFind();
                     if (Microsoft.Dynamics.Ax.Xpp.TrueFalseHelper.TrueFalse(aODXXMLInboundConfiguration_2))
                     {

@@ -11,10 +11,10 @@ namespace Dynamics.AX.Application
     [CompilerTypeAttribute(CompilerElementType.Class)]
     public class EVVINEXValidateDocument : Microsoft.Dynamics.Ax.Xpp.XppObjectBase
     {
-        private const int BinaryOperatorAnd = 13;
-        private const int BinaryOperatorEqual = 18;
+        private const int BinaryOperatorAnd = (int)BinaryOp.And;
+        private const int BinaryOperatorEqual = (int)BinaryOp.Equal;
         private const int FieldListPlainField = 0;
-        private const int FieldListCountAggregate = 121;
+        private const int FieldListCountAggregate = FieldList.Count;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         public static readonly int __k_EVVINEXValidateDocumentId;
@@ -95,26 +95,26 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.validateList.Count <= 0)
             {
-                return this.validateCore();
+                return this.validateBody();
             }
             Stack<int> stackTracking = null;
             try
             {
-                stackTracking = this.getCoCStack(@"validate");
+                stackTracking = this.getMethodCounters(@"validate");
                 stackTracking.Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextValidate(this);
+                return EVVINEXValidateDocumentCoCHelper.validateNext(this);
             }
             finally
             {
                 stackTracking.Pop();
                 if (stackTracking.Count <= 0)
                 {
-                    this.removeCoCStack(@"validate");
+                    this.removeMethodCounters(@"validate");
                 }
             }
         }
 
-        public bool validateCore()
+        public bool validateBody()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -163,7 +163,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedList.Count <= 0)
             {
-                return systemHasBeenInitializedCore();
+                return systemHasBeenInitializedBody();
             }
             try
             {
@@ -172,7 +172,7 @@ namespace Dynamics.AX.Application
                     setSystemHasBeenInitializedStack(new Stack<int>());
                 }
                 getSystemHasBeenInitializedStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextSystemHasBeenInitialized(null);
+                return EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedNext(null);
             }
             finally
             {
@@ -184,7 +184,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool systemHasBeenInitializedCore()
+        public static bool systemHasBeenInitializedBody()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -335,7 +335,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.checkDocumentVersionList.Count <= 0)
             {
-                return checkDocumentVersionCore(_documentKey, _documentVersion);
+                return checkDocumentVersionBody(_documentKey, _documentVersion);
             }
             try
             {
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application
                     setCheckDocumentVersionStack(new Stack<int>());
                 }
                 getCheckDocumentVersionStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextCheckDocumentVersion(null, _documentKey, _documentVersion);
+                return EVVINEXValidateDocumentCoCHelper.checkDocumentVersionNext(null, _documentKey, _documentVersion);
             }
             finally
             {
@@ -356,7 +356,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool checkDocumentVersionCore([In] string _documentKey, [In] string _documentVersion)
+        public static bool checkDocumentVersionBody([In] string _documentKey, [In] string _documentVersion)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -365,7 +365,7 @@ namespace Dynamics.AX.Application
             Dynamics.AX.Application.EVVINEXDocumentVersions documentVersions = null;
             Dynamics.AX.Application.AODXCSVInboundInstructions inboundInstructions = null;
             Dynamics.AX.Application.AODXXMLInboundInstructions xMLInboundInstructions = null;
-            Dynamics.AX.Application.AODXCSVOutboundInstructions oUTBOUNDINGInstructions = null;
+            Dynamics.AX.Application.AODXCSVOutboundInstructions outboundInstructions = null;
             Dynamics.AX.Application.AODXXMLOutboundInstructions xMLOutboundInstructions = null;
             Dynamics.AX.Application.EVVINEXDocumentIOConfiguration iOConfiguration = null;
             try
@@ -471,21 +471,21 @@ namespace Dynamics.AX.Application
                         {
                             if (documents.DocumentType == Dynamics.AX.Application.ExtensibleEnumValues.EVVINEXDocumentType_Values.CSVDocument)
                             {
-                                oUTBOUNDINGInstructions = new Dynamics.AX.Application.AODXCSVOutboundInstructions();
-                                oUTBOUNDINGInstructions.Find(oUTBOUNDINGInstructions.__tablehandle());
+                                outboundInstructions = new Dynamics.AX.Application.AODXCSVOutboundInstructions();
+                                outboundInstructions.Find(outboundInstructions.__tablehandle());
 
                                 Microsoft.Dynamics.Ax.Xpp.FieldList _fieldList_6 = new Microsoft.Dynamics.Ax.Xpp.FieldList();
-                                var RecId_field_Id6 = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(oUTBOUNDINGInstructions.__tablehandle(), @"RecId");
+                                var RecId_field_Id6 = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Fieldname2id(outboundInstructions.__tablehandle(), @"RecId");
 
                                 _fieldList_6.Add(RecId_field_Id6, FieldListCountAggregate);
 
-                                oUTBOUNDINGInstructions.AggregationList(_fieldList_6);
-                                var outboundInstructionsKey = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(oUTBOUNDINGInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentKey_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentKey), BinaryOperatorEqual);
-                                var outboundInstructionsWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(outboundInstructionsKey, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(oUTBOUNDINGInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentVersion_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentVersion), BinaryOperatorEqual), BinaryOperatorAnd);
-                                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(outboundInstructionsWhere, oUTBOUNDINGInstructions);
-                                oUTBOUNDINGInstructions.EndFind();
+                                outboundInstructions.AggregationList(_fieldList_6);
+                                var outboundInstructionsKey = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(outboundInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentKey_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentKey), BinaryOperatorEqual);
+                                var outboundInstructionsWhere = global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(outboundInstructionsKey, global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newBinNode(global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.newFieldExpr(outboundInstructions, global::Dynamics.AX.Application.AODXCSVOutboundInstructions.__k_DocumentVersion_ID), new global::Microsoft.Dynamics.Ax.Xpp.valueNode(_documentVersion), BinaryOperatorEqual), BinaryOperatorAnd);
+                                global::Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.Where(outboundInstructionsWhere, outboundInstructions);
+                                outboundInstructions.EndFind();
 
-                                if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(oUTBOUNDINGInstructions.RecId, 0))
+                                if (global::Microsoft.Dynamics.Ax.Xpp.EqualHelper.Equal(outboundInstructions.RecId, 0))
                                 {
                                     Global.error(Microsoft.Dynamics.Ax.Xpp.LabelHelper.GetLabel("EVVINEX_MB", "DocumentVersionInstructionsNotFound"));
                                     ___Result = false;
@@ -600,7 +600,7 @@ namespace Dynamics.AX.Application
                 documentVersions?.dispose();
                 inboundInstructions?.dispose();
                 xMLInboundInstructions?.dispose();
-                oUTBOUNDINGInstructions?.dispose();
+                outboundInstructions?.dispose();
                 xMLOutboundInstructions?.dispose();
                 iOConfiguration?.dispose();
             }
@@ -612,7 +612,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.validateClassNameList.Count <= 0)
             {
-                return validateClassNameCore(_className, _documentKey);
+                return validateClassNameBody(_className, _documentKey);
             }
             try
             {
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application
                     setValidateClassNameStack(new Stack<int>());
                 }
                 getValidateClassNameStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextValidateClassName(null, _className, _documentKey);
+                return EVVINEXValidateDocumentCoCHelper.validateClassNameNext(null, _className, _documentKey);
             }
             finally
             {
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool validateClassNameCore([In] string _className, [In] string _documentKey)
+        public static bool validateClassNameBody([In] string _className, [In] string _documentKey)
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -714,7 +714,7 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageList.Count <= 0)
             {
-                return checkDefaultSystemStorageCore();
+                return checkDefaultSystemStorageBody();
             }
             try
             {
@@ -723,7 +723,7 @@ namespace Dynamics.AX.Application
                     setCheckDefaultSystemStorageStack(new Stack<int>());
                 }
                 getCheckDefaultSystemStorageStack().Push(0);
-                return EVVINEXValidateDocumentCoCHelper.nextCheckDefaultSystemStorage(null);
+                return EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageNext(null);
             }
             finally
             {
@@ -735,7 +735,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public static bool checkDefaultSystemStorageCore()
+        public static bool checkDefaultSystemStorageBody()
         {
             XppPrePostArgs prePostArgs = null;
             bool publisherScopeEntered = false;
@@ -789,7 +789,7 @@ namespace Dynamics.AX.Application
             return ___Result;
         }
 
-        private Stack<int> getCoCStack(string methodName)
+        private Stack<int> getMethodCounters(string methodName)
         {
             if (cocStacks == null)
             {
@@ -805,7 +805,7 @@ namespace Dynamics.AX.Application
             return st;
         }
 
-        private void removeCoCStack(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             cocStacks.Remove(methodName);
         }
@@ -877,17 +877,17 @@ namespace Dynamics.AX.Application
 
         public class EVVINEXValidateDocumentCoCHelper
         {
-            public static List<EVVINEXValidateDocument.validateDelegate> validateList = new List<EVVINEXValidateDocument.validateDelegate>(4);
+            public static List<EVVINEXValidateDocument.ValidateDelegate> validateList = new List<EVVINEXValidateDocument.ValidateDelegate>(4);
             public static List<System.Type> validateTypeList = new List<System.Type>(4);
-            public static List<EVVINEXValidateDocument.systemHasBeenInitializedDelegate> systemHasBeenInitializedList = new List<EVVINEXValidateDocument.systemHasBeenInitializedDelegate>(4);
-            public static List<EVVINEXValidateDocument.checkDocumentVersionDelegate> checkDocumentVersionList = new List<EVVINEXValidateDocument.checkDocumentVersionDelegate>(4);
-            public static List<EVVINEXValidateDocument.validateClassNameDelegate> validateClassNameList = new List<EVVINEXValidateDocument.validateClassNameDelegate>(4);
-            public static List<EVVINEXValidateDocument.checkDefaultSystemStorageDelegate> checkDefaultSystemStorageList = new List<EVVINEXValidateDocument.checkDefaultSystemStorageDelegate>(4);
+            public static List<EVVINEXValidateDocument.SystemHasBeenInitializedDelegate> systemHasBeenInitializedList = new List<EVVINEXValidateDocument.SystemHasBeenInitializedDelegate>(4);
+            public static List<EVVINEXValidateDocument.CheckDocumentVersionDelegate> checkDocumentVersionList = new List<EVVINEXValidateDocument.CheckDocumentVersionDelegate>(4);
+            public static List<EVVINEXValidateDocument.ValidateClassNameDelegate> validateClassNameList = new List<EVVINEXValidateDocument.ValidateClassNameDelegate>(4);
+            public static List<EVVINEXValidateDocument.CheckDefaultSystemStorageDelegate> checkDefaultSystemStorageList = new List<EVVINEXValidateDocument.CheckDefaultSystemStorageDelegate>(4);
 
             [DebuggerHidden()]
-            public static bool nextValidate(EVVINEXValidateDocument _this)
+            public static bool validateNext(EVVINEXValidateDocument _this)
             {
-                var stackTracking = _this.getCoCStack(@"validate");
+                var stackTracking = _this.getMethodCounters(@"validate");
                 var st = stackTracking;
                 if ((stackTracking != null) && (EVVINEXValidateDocumentCoCHelper.validateList != null) && (st.Count != 0))
                 {
@@ -906,19 +906,17 @@ namespace Dynamics.AX.Application
                         else
                         {
                             var corDel = EVVINEXValidateDocumentCoCHelper.validateList[peek];
-                            var a2 = _this;
-                            var s = st;
-                            s.Pop();
-                            s.Push(peek + 1);
-                            return corDel(a2);
+                            st.Pop();
+                            st.Push(peek + 1);
+                            return corDel(_this);
                         }
                     }
                 }
-                return _this.validateCore();
+                return _this.validateBody();
             }
 
             [DebuggerHidden()]
-            public static bool nextSystemHasBeenInitialized(EVVINEXValidateDocument _this)
+            public static bool systemHasBeenInitializedNext(EVVINEXValidateDocument _this)
             {
                 var stackTracking = EVVINEXValidateDocument.getSystemHasBeenInitializedStack();
                 var st = stackTracking;
@@ -928,17 +926,16 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.systemHasBeenInitializedList[peek];
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
+                        st.Pop();
+                        st.Push(peek + 1);
                         return corDel();
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.systemHasBeenInitializedCore();
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.systemHasBeenInitializedBody();
             }
 
             [DebuggerHidden()]
-            public static bool nextCheckDocumentVersion(EVVINEXValidateDocument _this, string arg0, string arg1)
+            public static bool checkDocumentVersionNext(EVVINEXValidateDocument _this, string arg0, string arg1)
             {
                 var stackTracking = EVVINEXValidateDocument.getCheckDocumentVersionStack();
                 var st = stackTracking;
@@ -948,19 +945,16 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.checkDocumentVersionList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.checkDocumentVersionList[peek];
-                        var a21 = arg0;
-                        var a22 = arg1;
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
-                        return corDel(a21, a22);
+                        st.Pop();
+                        st.Push(peek + 1);
+                        return corDel(arg0, arg1);
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDocumentVersionCore(arg0, arg1);
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDocumentVersionBody(arg0, arg1);
             }
 
             [DebuggerHidden()]
-            public static bool nextValidateClassName(EVVINEXValidateDocument _this, string arg0, string arg1)
+            public static bool validateClassNameNext(EVVINEXValidateDocument _this, string arg0, string arg1)
             {
                 var stackTracking = EVVINEXValidateDocument.getValidateClassNameStack();
                 var st = stackTracking;
@@ -970,19 +964,16 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.validateClassNameList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.validateClassNameList[peek];
-                        var a21 = arg0;
-                        var a22 = arg1;
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
-                        return corDel(a21, a22);
+                        st.Pop();
+                        st.Push(peek + 1);
+                        return corDel(arg0, arg1);
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.validateClassNameCore(arg0, arg1);
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.validateClassNameBody(arg0, arg1);
             }
 
             [DebuggerHidden()]
-            public static bool nextCheckDefaultSystemStorage(EVVINEXValidateDocument _this)
+            public static bool checkDefaultSystemStorageNext(EVVINEXValidateDocument _this)
             {
                 var stackTracking = EVVINEXValidateDocument.getCheckDefaultSystemStorageStack();
                 var st = stackTracking;
@@ -992,24 +983,23 @@ namespace Dynamics.AX.Application
                     if (peek < EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageList.Count)
                     {
                         var corDel = EVVINEXValidateDocumentCoCHelper.checkDefaultSystemStorageList[peek];
-                        var s = st;
-                        s.Pop();
-                        s.Push(peek + 1);
+                        st.Pop();
+                        st.Push(peek + 1);
                         return corDel();
                     }
                 }
-                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDefaultSystemStorageCore();
+                return global::Dynamics.AX.Application.EVVINEXValidateDocument.checkDefaultSystemStorageBody();
             }
         }
 
-        public delegate bool checkDefaultSystemStorageDelegate();
+        public delegate bool CheckDefaultSystemStorageDelegate();
 
-        public delegate bool checkDocumentVersionDelegate(string _documentKey, string _documentVersion);
+        public delegate bool CheckDocumentVersionDelegate(string _documentKey, string _documentVersion);
 
-        public delegate bool systemHasBeenInitializedDelegate();
+        public delegate bool SystemHasBeenInitializedDelegate();
 
-        public delegate bool validateDelegate(EVVINEXValidateDocument _this);
+        public delegate bool ValidateDelegate(EVVINEXValidateDocument _this);
 
-        public delegate bool validateClassNameDelegate(string _className, string _documentKey);
+        public delegate bool ValidateClassNameDelegate(string _className, string _documentKey);
     }
 }

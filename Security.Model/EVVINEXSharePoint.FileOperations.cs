@@ -17,27 +17,27 @@ namespace Dynamics.AX.Application
 		/// stream or the file name, and the values it leaves are the ones used. A non-OK response
 		/// is logged and shown to the user, not thrown, so the post-event handler still runs.
 		/// </summary>
-		public void DownloadFile_NoNameMangling([In]System.IO.Stream _stream,[In]string  _fileName)
+		public void DownloadFileBody([In]System.IO.Stream _stream,[In]string  _fileName)
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			HttpClient _httpClient = default(HttpClient);
 			HttpRequestMessage _httpRequest = default(HttpRequestMessage);
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DownloadFile", 180u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DownloadFile", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DownloadFile", 27, "Example Publisher LLC");
                 // The args object is built only when a pre- or post-event handler is attached. The
                 // post branch reuses this same object, so the post handler sees whatever the pre
                 // handler left in it.
-                if (agt != null || agu != null)
+                if (DownloadFilePreHandler != null || DownloadFilePostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agt != null)
+                    if (DownloadFilePreHandler != null)
                     {
-                        a.addArg("_stream", (object)_stream);
-                        a.addArg("_fileName", (object)_fileName);
-                        agt(a);
+                        a.addArg("_stream", _stream);
+                        a.addArg("_fileName", _fileName);
+                        DownloadFilePreHandler(a);
                         // Read the arguments back because the pre handler may have swapped them.
                         // Later steps must use these values, not the originals.
                         _stream = (Stream)a.getArg("_stream");
@@ -104,12 +104,12 @@ namespace Dynamics.AX.Application
 			    }
                 // The final stream and file name are written back into the args before the post
                 // handler is called.
-                if (agu != null)
+                if (DownloadFilePostHandler != null)
                 {
-                    a.setArg("_stream", (object)_stream);
-                    a.setArg("_fileName", (object)_fileName);
+                    a.setArg("_stream", _stream);
+                    a.setArg("_fileName", _fileName);
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
-                    agu(a);
+                    DownloadFilePostHandler(a);
                 }
             }
             finally
@@ -119,7 +119,7 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DownloadFile", 180u);
                 // The publisher scope is left only when it was entered, which keeps the scope
                 // balanced if entering failed or threw.
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.DownloadFile", 27, "Example Publisher LLC");
                 }
@@ -133,22 +133,22 @@ namespace Dynamics.AX.Application
                 // With no chain-of-command extensions registered, the body is called directly and
                 // the call-stack bookkeeping is skipped.
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBucketsList.Count <= 0)
-                    return this.ListContainersBuckets_NoNameMangling();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                    return this.ListContainersBucketsBody();
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
                     // The per-method call stack tracks nesting depth across extension calls. It is
                     // released only when the outermost call unwinds to depth zero, so nested or
                     // re-entrant calls share one stack.
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("ListContainersBuckets");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBuckets(this);
+                    counters = getMethodCounters("ListContainersBuckets");
+                    counters.Push(0);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListContainersBucketsNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("ListContainersBuckets");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("ListContainersBuckets");
                 }
             #endregion
 		}
@@ -156,22 +156,22 @@ namespace Dynamics.AX.Application
 		/// <summary>
 		/// Returns one bucket per drive of the site, with only the drive name filled in.
 		/// </summary>
-		public List<EVVINEXContainerBucketItem> ListContainersBuckets_NoNameMangling()
+		public List<EVVINEXContainerBucketItem> ListContainersBucketsBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			List<EVVINEXContainerBucketItem> result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListContainersBuckets", 206u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListContainersBuckets", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListContainersBuckets", 27, "Example Publisher LLC");
 		
-                if (agv != null || agw != null)
+                if (ListContainersBucketsPreHandler != null || ListContainersBucketsPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agv != null)
+                    if (ListContainersBucketsPreHandler != null)
                     {
-                        agv(a);
+                        ListContainersBucketsPreHandler(a);
                     }
                 }
                 var buckets = new List<EVVINEXContainerBucketItem>();
@@ -197,20 +197,20 @@ namespace Dynamics.AX.Application
                 }
 
                 result =  buckets;
-                if (agw != null)
+                if (ListContainersBucketsPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     // The post handler can replace the returned list. Its return value, not the
                     // local list, is what the caller gets.
                     a.setReturnValue(result);
-                    agw(a);
+                    ListContainersBucketsPostHandler(a);
                     result = (List<EVVINEXContainerBucketItem>)a.getReturnValue();
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListContainersBuckets", 206u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.ListContainersBuckets", 27, "Example Publisher LLC");
                 }
@@ -223,19 +223,19 @@ namespace Dynamics.AX.Application
         {
             #region Debug method - intList
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListList.Count <= 0)
-                    return this.intList_NoNameMangling();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                    return this.intListBody();
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intList");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intList(this);
+                    counters = getMethodCounters("intList");
+                    counters.Push(0);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("intList");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("intList");
                 }
             #endregion
 		}
@@ -244,25 +244,25 @@ namespace Dynamics.AX.Application
 		/// Fetches the site's drives. On any non-OK status the error is logged and null is
 		/// returned, so callers must handle a null list.
 		/// </summary>
-		public EVVINEXSharePointDriveList intList_NoNameMangling()
+		public EVVINEXSharePointDriveList intListBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			HttpClient _httpClient = default(HttpClient);
 			HttpRequestMessage _httpRequest = default(HttpRequestMessage);
 			EVVINEXSharePointDriveList driveList = default(EVVINEXSharePointDriveList);
 			EVVINEXSharePointDriveList result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intList", 244u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intList", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intList", 27, "Example Publisher LLC");
 
-                if (agx != null || agy != null)
+                if (intListPreHandler != null || intListPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agx != null)
+                    if (intListPreHandler != null)
                     {
-                        agx(a);
+                        intListPreHandler(a);
                     }
                 }
                 using (_httpClient = new HttpClient())
@@ -299,11 +299,11 @@ namespace Dynamics.AX.Application
 					}
 				}
                 result =  driveList;
-                if (agy != null)
+                if (intListPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     a.setReturnValue(result);
-                    agy(a);
+                    intListPostHandler(a);
                     // The cast expects the post handler to leave a drive list or null as the
                     // return value. Any other type throws here.
                     result = (Dynamics.AX.Application.EVVINEXSharePointDriveList)a.getReturnValue();
@@ -312,7 +312,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intList", 244u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.intList", 27, "Example Publisher LLC");
                 }
@@ -325,19 +325,19 @@ namespace Dynamics.AX.Application
         {
             #region Debug method - intListLibraries
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibrariesList.Count <= 0)
-                    return this.intListLibraries_NoNameMangling();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                    return this.intListLibrariesBody();
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intListLibraries");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibraries(this);
+                    counters = getMethodCounters("intListLibraries");
+                    counters.Push(0);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intListLibrariesNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("intListLibraries");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("intListLibraries");
                 }
             #endregion
 		}
@@ -346,25 +346,25 @@ namespace Dynamics.AX.Application
 		/// Retrieve the lists of libraries
 		/// </summary>
 		/// <returns>A list of libraries</returns>
-		public EVVINEXOneDriveChildren intListLibraries_NoNameMangling()
+		public EVVINEXOneDriveChildren intListLibrariesBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			HttpClient _httpClient = default(HttpClient);
 			HttpRequestMessage _httpRequest = default(HttpRequestMessage);
 			EVVINEXOneDriveChildren childrenList = default(EVVINEXOneDriveChildren);
 			EVVINEXOneDriveChildren result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intListLibraries", 282u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intListLibraries", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.intListLibraries", 27, "Example Publisher LLC");
 
-                if (agz != null || aha != null)
+                if (intListLibrariesPreHandler != null || intListLibrariesPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (agz != null)
+                    if (intListLibrariesPreHandler != null)
                     {
-                        agz(a);
+                        intListLibrariesPreHandler(a);
                     }
                 }
                 using (_httpClient = new HttpClient())
@@ -401,18 +401,18 @@ namespace Dynamics.AX.Application
 					}
 				}
                 result =  childrenList;
-                if (aha != null)
+                if (intListLibrariesPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     a.setReturnValue(result);
-                    aha(a);
+                    intListLibrariesPostHandler(a);
                     result = (Dynamics.AX.Application.EVVINEXOneDriveChildren)a.getReturnValue();
                 }
             }
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::intListLibraries", 282u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.intListLibraries", 27, "Example Publisher LLC");
                 }
@@ -425,19 +425,19 @@ namespace Dynamics.AX.Application
         {
             #region Debug method - ListFiles
                 if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFilesList.Count <= 0)
-                    return this.ListFiles_NoNameMangling();
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                    return this.ListFilesBody();
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("ListFiles");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
-                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFiles(this);
+                    counters = getMethodCounters("ListFiles");
+                    counters.Push(0);
+                    return EVVINEXSharePoint.EVVINEXSharePointCoCHelper.ListFilesNext(this);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("ListFiles");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("ListFiles");
                 }
             #endregion
 		}
@@ -446,23 +446,23 @@ namespace Dynamics.AX.Application
 		/// Builds the file list from the children returned by getChildren, one entry per child
 		/// item.
 		/// </summary>
-		public List<EVVINEXFileItem> ListFiles_NoNameMangling()
+		public List<EVVINEXFileItem> ListFilesBody()
 		{
 			XppPrePostArgs a = default(XppPrePostArgs);
 			List<EVVINEXFileItem> files;
 			List<EVVINEXFileItem> result;
-            bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListFiles", 310u);
-                XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListFiles", 27, "Example Publisher LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.ListFiles", 27, "Example Publisher LLC");
 
-                if (ahb != null || ahc != null)
+                if (ListFilesPreHandler != null || ListFilesPostHandler != null)
                 {
                     a = new XppPrePostArgs(this);
-                    if (ahb != null)
+                    if (ListFilesPreHandler != null)
                     {
-                        ahb(a);
+                        ListFilesPreHandler(a);
                     }
                 }
                 files = new List<EVVINEXFileItem>();
@@ -494,11 +494,11 @@ namespace Dynamics.AX.Application
                 }
 
                 result =  files;
-                if (ahc != null)
+                if (ListFilesPostHandler != null)
                 {
                     a.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     a.setReturnValue(result);
-                    ahc(a);
+                    ListFilesPostHandler(a);
                     // The post handler may filter or replace the list; its return value is what
                     // the caller receives.
                     result = (List<EVVINEXFileItem>)a.getReturnValue();
@@ -507,7 +507,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::ListFiles", 310u);
-                if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+                if (publisherScopeEntered)
                 {
                     ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.ListFiles", 27, "Example Publisher LLC");
                 }
@@ -521,19 +521,19 @@ namespace Dynamics.AX.Application
 			#region Debug method - DeleteFile
                 // With no extensions registered, the body is called directly and the method
                 // returns without touching the call stack.
-                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileList.Count <= 0) { this.DeleteFile_NoNameMangling(_fileName);return; }
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileList.Count <= 0) { this.DeleteFileBody(_fileName);return; }
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("DeleteFile");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
-                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFile(this, _fileName);
+                    counters = getMethodCounters("DeleteFile");
+                    counters.Push(0);
+                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.DeleteFileNext(this, _fileName);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("DeleteFile");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("DeleteFile");
                 }
             #endregion
 		}
@@ -542,21 +542,21 @@ namespace Dynamics.AX.Application
 		/// Deletes a file by name. The pre- and post-event handlers for this method are static
 		/// members of the class, so they are shared by all instances.
 		/// </summary>
-		public void DeleteFile_NoNameMangling([In]string  _fileName)
+		public void DeleteFileBody([In]string  _fileName)
 		{
-			bool XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = false;
+			bool publisherScopeEntered = false;
 			XppPrePostArgs a = default(XppPrePostArgs);
 			try
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DeleteFile", 320u);
-				XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DeleteFile", 27, "Example Publisher LLC");
-				if (EVVINEXSharePoint.ahd != null || EVVINEXSharePoint.ahe != null)
+				publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXSharePoint.DeleteFile", 27, "Example Publisher LLC");
+				if (EVVINEXSharePoint.DeleteFilePreHandler != null || EVVINEXSharePoint.DeleteFilePostHandler != null)
 				{
 					a = new XppPrePostArgs(this);
-					if (EVVINEXSharePoint.ahd != null)
+					if (EVVINEXSharePoint.DeleteFilePreHandler != null)
 					{
-						a.addArg("_fileName", (object)_fileName);
-						EVVINEXSharePoint.ahd(a);
+						a.addArg("_fileName", _fileName);
+						EVVINEXSharePoint.DeleteFilePreHandler(a);
 						// The pre handler may change which file is deleted, so the name is read
 						// back before it is resolved.
 						_fileName = CastHelper.ObjectToString(a.getArg("_fileName"));
@@ -566,19 +566,19 @@ namespace Dynamics.AX.Application
 				// then passed to intDeleteFile.
 				var driveItemId = getFileItemId(_fileName);
 				intDeleteFile(driveItemId);
-				if (EVVINEXSharePoint.ahe != null)
+				if (EVVINEXSharePoint.DeleteFilePostHandler != null)
 				{
 					// The post handler receives the name that was actually used, after any change
 					// the pre handler made.
-					a.setArg("_fileName", (object)_fileName);
+					a.setArg("_fileName", _fileName);
 					a.setCalledWhen(XppEventHandlerCalledWhen.Post);
-					EVVINEXSharePoint.ahe(a);
+					EVVINEXSharePoint.DeleteFilePostHandler(a);
 				}
 			}
 			finally
 			{
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXSharePoint.xpp", "Dynamics.AX.Application.EVVINEXSharePoint::DeleteFile", 320u);
-				if (XppOldDebugAttachStateClassDispatcherCoverageMethodScopeEntered)
+				if (publisherScopeEntered)
 				{
 					ManagedSessionState.LeavePublisherScope("class:EVVINEXSharePoint.DeleteFile", 27, "Example Publisher LLC");
 				}
@@ -592,19 +592,19 @@ namespace Dynamics.AX.Application
                 // Same dispatch rule as the other wrappers: with no extensions, the body is called
                 // directly. Otherwise the extension chain runs, with depth tracked on the shared
                 // per-method call stack.
-                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileList.Count <= 0) { this.intDeleteFile_NoNameMangling(_itemId);return; }
-                Stack<int> CurrentCrossLanguageAssemblyVersions = default(Stack<int>);
+                if (EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileList.Count <= 0) { this.intDeleteFileBody(_itemId);return; }
+                Stack<int> counters = default(Stack<int>);
                 try
                 {
-                    CurrentCrossLanguageAssemblyVersions = GetCocCallStack("intDeleteFile");
-                    CurrentCrossLanguageAssemblyVersions.Push(0);
-                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFile(this, _itemId);
+                    counters = getMethodCounters("intDeleteFile");
+                    counters.Push(0);
+                    EVVINEXSharePoint.EVVINEXSharePointCoCHelper.intDeleteFileNext(this, _itemId);
                 }
                 finally
                 {
-                    CurrentCrossLanguageAssemblyVersions.Pop();
-                    if (CurrentCrossLanguageAssemblyVersions.Count <= 0)
-                        ReleaseCocCallStack("intDeleteFile");
+                    counters.Pop();
+                    if (counters.Count <= 0)
+                        removeMethodCounters("intDeleteFile");
                 }
             #endregion
 		}
