@@ -8,7 +8,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class AODXCSVInboundConfiguration : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int tv;
+        public static readonly int formRunClassId;
         
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.AODXCSVInboundConfiguration _AODXCSVInboundConfiguration;
@@ -44,12 +44,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return tv;
+            return formRunClassId;
         }
     
         public override int kernelhandle()
         {
-            return tv;
+            return formRunClassId;
         }
 
         [System.CodeDom.Compiler.GeneratedCode("xppc", "7.0.0.0")]
@@ -57,7 +57,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                tv = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.AODXCSVInboundConfiguration");
             }
             catch (System.Exception e)

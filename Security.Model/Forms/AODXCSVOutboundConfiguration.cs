@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application.Forms
 	public partial class AODXCSVOutboundConfiguration : FormRun
 	{
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
-	    public static readonly int fo;
+	    public static readonly int formRunClassId;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
 		private Dynamics.AX.Application.AODXCSVOutboundConfiguration _AODXCSVOutboundConfiguration;
 		[DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -41,12 +41,12 @@ namespace Dynamics.AX.Application.Forms
 
 		public override int handle()
 		{
-		    return fo;
+		    return formRunClassId;
 		}
 
 		public override int kernelhandle()
 		{
-		    return fo;
+		    return formRunClassId;
 		}
 
 		[GeneratedCode("xppc", "7.0.0.0")]
@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
 		{
 		    try
 		    {
-		        fo = PredefinedFunctions.ClassName2Id(@"FormRun");
+		        formRunClassId = PredefinedFunctions.ClassName2Id(@"FormRun");
 		        ReflectionCallHelper.InitializeXppType("Form.AODXCSVOutboundConfiguration");
 		    }
 		    catch (Exception ex)

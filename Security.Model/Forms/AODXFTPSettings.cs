@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     public class AODXFTPSettings : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int classId;
+        public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.AODXFTPSettings _AODXFTPSettings;
         public FormDataSource AODXFTPSettings_ds;
@@ -39,12 +39,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return classId;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return classId;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                classId = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.AODXFTPSettings");
             }
             catch (Exception xppILInt)

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class AODXXMLInboundConfiguration : FormRun
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int nh;
+        public static readonly int formRunClassId;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.AODXXMLInboundConfiguration _AODXXMLInboundConfiguration;
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                nh = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
 
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.AODXXMLInboundConfiguration");
             }
@@ -58,12 +58,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return nh;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return nh;
+            return formRunClassId;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]

@@ -6,7 +6,7 @@ namespace Dynamics.AX.Application.Forms
 	public partial class AODXXMLOutboundConfiguration : FormRun
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		public static readonly int __Form;
+		public static readonly int formRunClassId;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
 		private Dynamics.AX.Application.AODXXMLOutboundConfiguration AODXXMLOutboundConfigurationDS;
@@ -34,17 +34,17 @@ namespace Dynamics.AX.Application.Forms
 		}
 		public override int handle()
 		{
-			return __Form;
+			return formRunClassId;
 		}
 		public override int kernelhandle()
 		{
-			return __Form;
+			return formRunClassId;
 		}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
 		static AODXXMLOutboundConfiguration() {
 			try {
-				__Form = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+				formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
 				Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.AODXXMLOutboundConfiguration");
 			} catch (System.Exception __xppcexception) {
 				throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __xppcexception);

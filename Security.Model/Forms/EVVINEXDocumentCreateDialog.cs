@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public class EVVINEXDocumentCreateDialog : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int mc = 0;
+        public static readonly int formRunClassId = 0;
 
         public Form form;
         public EVVINEXDocumentCreateDialog element;
@@ -32,12 +32,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return mc;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return mc;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -45,7 +45,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                mc = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.EVVINEXDocumentCreateDialog");
             }
             catch (Exception exception)

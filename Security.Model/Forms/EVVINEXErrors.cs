@@ -19,7 +19,7 @@ namespace Dynamics.AX.Application.Forms {
 
         #pragma warning disable 165
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int ev;
+        public static readonly int formRunClassId;
 
         #pragma warning restore 165
         #pragma warning disable 169
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application.Forms {
             {
                 // The class id of FormRun is resolved once for the type and returned by both
                 // handle and kernelhandle. Any failure here makes the type unusable.
-                ev = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.EVVINEXErrors");
             }
             catch (Exception exception)
@@ -99,12 +99,12 @@ namespace Dynamics.AX.Application.Forms {
 
         public override int handle()
         {
-            return ev;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return ev;
+            return formRunClassId;
         }
 
         public override void __InitMember()

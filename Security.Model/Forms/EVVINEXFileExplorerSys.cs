@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                fx = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.EVVINEXFileExplorerSys");
             }
             catch (Exception exception)
@@ -40,7 +40,7 @@ namespace Dynamics.AX.Application.Forms
             }
         }
 
-        public static readonly int fx;
+        public static readonly int formRunClassId;
 
         public EVVINEXFileExplorerSys element;
 
@@ -56,12 +56,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return EVVINEXFileExplorerSys.fx;
+            return EVVINEXFileExplorerSys.formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return EVVINEXFileExplorerSys.fx;
+            return EVVINEXFileExplorerSys.formRunClassId;
         }
 
         private void __InitFields()

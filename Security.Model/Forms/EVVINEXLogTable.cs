@@ -220,7 +220,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                lf = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.EVVINEXLogTable");
             }
             catch (Exception exception)
@@ -354,10 +354,10 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return EVVINEXLogTable.lf;
+            return EVVINEXLogTable.formRunClassId;
         }
 
-        public static readonly int lf;
+        public static readonly int formRunClassId;
 
         private xArgs xArgs;
 
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application.Forms
 
         public override int kernelhandle()
         {
-            return EVVINEXLogTable.lf;
+            return EVVINEXLogTable.formRunClassId;
         }
 
         public override void __InitMember()

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class EVVINEXSystemStorage : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int sx;
+        public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.EVVINEXRemoteHosts _EVVINEXRemoteHosts;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
@@ -37,12 +37,12 @@ namespace Dynamics.AX.Application.Forms
     
         public override int handle()
         {
-            return sx;
+            return formRunClassId;
         }
     
         public override int kernelhandle()
         {
-            return sx;
+            return formRunClassId;
         }
     
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                sx = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.EVVINEXSystemStorage");
             }
             catch (System.Exception exception)
