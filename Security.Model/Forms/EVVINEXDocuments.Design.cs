@@ -54,7 +54,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("updateControls");
+                tracker = this.getMethodCounters("updateControls");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.updateControls(this);
             }
@@ -63,7 +63,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("updateControls");
+                    this.removeMethodCounters("updateControls");
                 }
             }
         }
@@ -121,7 +121,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("createCSVOutboundInstructionsRootRecord");
+                tracker = this.getMethodCounters("createCSVOutboundInstructionsRootRecord");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.createCSVOutboundInstructionsRootRecord(this, _documentKey, _documentVersion);
             }
@@ -130,7 +130,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("createCSVOutboundInstructionsRootRecord");
+                    this.removeMethodCounters("createCSVOutboundInstructionsRootRecord");
                 }
             }
         }
@@ -201,7 +201,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("createCSVInboundInstructionsRootRecord");
+                tracker = this.getMethodCounters("createCSVInboundInstructionsRootRecord");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.createCSVInboundInstructionsRootRecord(this, _documentKey, _documentVersion);
             }
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("createCSVInboundInstructionsRootRecord");
+                    this.removeMethodCounters("createCSVInboundInstructionsRootRecord");
                 }
             }
         }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("createXMLOutboundInstructionsRootRecord");
+                tracker = this.getMethodCounters("createXMLOutboundInstructionsRootRecord");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.createXMLOutboundInstructionsRootRecord(this, _documentKey, _documentVersion);
             }
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("createXMLOutboundInstructionsRootRecord");
+                    this.removeMethodCounters("createXMLOutboundInstructionsRootRecord");
                 }
             }
         }
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("createXMLInboundInstructionsRootRecord");
+                tracker = this.getMethodCounters("createXMLInboundInstructionsRootRecord");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.createXMLInboundInstructionsRootRecord(this, _documentKey, _documentVersion);
             }
@@ -370,7 +370,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("createXMLInboundInstructionsRootRecord");
+                    this.removeMethodCounters("createXMLInboundInstructionsRootRecord");
                 }
             }
         }
@@ -441,7 +441,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("openCSVOutboundConfiguration");
+                tracker = this.getMethodCounters("openCSVOutboundConfiguration");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.openCSVOutboundConfiguration(this);
             }
@@ -450,7 +450,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("openCSVOutboundConfiguration");
+                    this.removeMethodCounters("openCSVOutboundConfiguration");
                 }
             }
         }
@@ -531,7 +531,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("openCSVInboundConfiguration");
+                tracker = this.getMethodCounters("openCSVInboundConfiguration");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.openCSVInboundConfiguration(this);
             }
@@ -540,7 +540,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("openCSVInboundConfiguration");
+                    this.removeMethodCounters("openCSVInboundConfiguration");
                 }
             }
         }
@@ -621,7 +621,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("openXMLOutboundConfiguration");
+                tracker = this.getMethodCounters("openXMLOutboundConfiguration");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.openXMLOutboundConfiguration(this);
             }
@@ -630,7 +630,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("openXMLOutboundConfiguration");
+                    this.removeMethodCounters("openXMLOutboundConfiguration");
                 }
             }
         }
@@ -711,7 +711,7 @@ namespace Dynamics.AX.Application.Forms
             Stack<int> tracker = null;
             try
             {
-                tracker = this.getTracker("openXMLInboundConfiguration");
+                tracker = this.getMethodCounters("openXMLInboundConfiguration");
                 tracker.Push(0);
                 EVVINEXDocumentsCoCHelper.openXMLInboundConfiguration(this);
             }
@@ -720,7 +720,7 @@ namespace Dynamics.AX.Application.Forms
                 tracker.Pop();
                 if(tracker.Count <= 0)
                 {
-                    this.removeTracker("openXMLInboundConfiguration");
+                    this.removeMethodCounters("openXMLInboundConfiguration");
                 }
             }
         }
@@ -875,7 +875,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        private Stack<int> getTracker(string methodName)
+        private Stack<int> getMethodCounters(string methodName)
         {
             if(trackerDictionary == null)
             {
@@ -890,7 +890,7 @@ namespace Dynamics.AX.Application.Forms
             trackerDictionary.Add(methodName, tracker);
             return tracker;
         }
-        private void removeTracker(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             trackerDictionary.Remove(methodName);
         }

@@ -145,7 +145,7 @@ namespace Dynamics.AX.Application.Forms
                 // The tracker is keyed by method name, so each extensible method keeps its own
                 // position in its chain. A missing or empty stack means no chain walk is in
                 // progress, and the base body runs directly.
-                var stack = instance.getTracker("updateControls");
+                var stack = instance.getMethodCounters("updateControls");
                 if(stack != null && updateControlsList != null && stack.Count != 0)
                 {
                     int index;
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void createCSVOutboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createCSVOutboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createCSVOutboundInstructionsRootRecord");
                 if(stack != null && createCSVOutboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -217,7 +217,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void createCSVInboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createCSVInboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createCSVInboundInstructionsRootRecord");
                 if(stack != null && createCSVInboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void createXMLOutboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createXMLOutboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createXMLOutboundInstructionsRootRecord");
                 if(stack != null && createXMLOutboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -271,7 +271,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void createXMLInboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createXMLInboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createXMLInboundInstructionsRootRecord");
                 if(stack != null && createXMLInboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -298,7 +298,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void openCSVOutboundConfiguration(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openCSVOutboundConfiguration");
+                var stack = instance.getMethodCounters("openCSVOutboundConfiguration");
                 if(stack != null && openCSVOutboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
@@ -325,7 +325,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void openCSVInboundConfiguration(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openCSVInboundConfiguration");
+                var stack = instance.getMethodCounters("openCSVInboundConfiguration");
                 if(stack != null && openCSVInboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void openXMLOutboundConfiguration(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openXMLOutboundConfiguration");
+                var stack = instance.getMethodCounters("openXMLOutboundConfiguration");
                 if(stack != null && openXMLOutboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
@@ -379,7 +379,7 @@ namespace Dynamics.AX.Application.Forms
             [System.Diagnostics.DebuggerHidden()]
             public static void openXMLInboundConfiguration(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openXMLInboundConfiguration");
+                var stack = instance.getMethodCounters("openXMLInboundConfiguration");
                 if(stack != null && openXMLInboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
