@@ -48,7 +48,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.updateControlsList.Count <= 0)
             {
-                this.updateControls_interceptor();
+                this.updateControlsBody();
                 return;
             }
             Stack<int> tracker = null;
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void updateControls_interceptor()
+        public void updateControlsBody()
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -115,7 +115,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.createCSVOutboundInstructionsRootRecordList.Count <= 0)
             {
-                this.createCSVOutboundInstructionsRootRecord_interceptor(_documentKey, _documentVersion);
+                this.createCSVOutboundInstructionsRootRecordBody(_documentKey, _documentVersion);
                 return;
             }
             Stack<int> tracker = null;
@@ -134,7 +134,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void createCSVOutboundInstructionsRootRecord_interceptor(string _documentKey, string _documentVersion)
+        public void createCSVOutboundInstructionsRootRecordBody(string _documentKey, string _documentVersion)
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -195,7 +195,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.createCSVInboundInstructionsRootRecordList.Count <= 0)
             {
-                this.createCSVInboundInstructionsRootRecord_interceptor(_documentKey, _documentVersion);
+                this.createCSVInboundInstructionsRootRecordBody(_documentKey, _documentVersion);
                 return;
             }
             Stack<int> tracker = null;
@@ -214,7 +214,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void createCSVInboundInstructionsRootRecord_interceptor(string _documentKey, string _documentVersion)
+        public void createCSVInboundInstructionsRootRecordBody(string _documentKey, string _documentVersion)
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -275,7 +275,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.createXMLOutboundInstructionsRootRecordList.Count <= 0)
             {
-                this.createXMLOutboundInstructionsRootRecord_interceptor(_documentKey, _documentVersion);
+                this.createXMLOutboundInstructionsRootRecordBody(_documentKey, _documentVersion);
                 return;
             }
             Stack<int> tracker = null;
@@ -294,7 +294,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void createXMLOutboundInstructionsRootRecord_interceptor(string _documentKey, string _documentVersion)
+        public void createXMLOutboundInstructionsRootRecordBody(string _documentKey, string _documentVersion)
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -355,7 +355,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.createXMLInboundInstructionsRootRecordList.Count <= 0)
             {
-                this.createXMLInboundInstructionsRootRecord_interceptor(_documentKey, _documentVersion);
+                this.createXMLInboundInstructionsRootRecordBody(_documentKey, _documentVersion);
                 return;
             }
             Stack<int> tracker = null;
@@ -374,7 +374,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void createXMLInboundInstructionsRootRecord_interceptor(string _documentKey, string _documentVersion)
+        public void createXMLInboundInstructionsRootRecordBody(string _documentKey, string _documentVersion)
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -435,7 +435,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.openCSVOutboundConfigurationList.Count <= 0)
             {
-                this.openCSVOutboundConfiguration_interceptor();
+                this.openCSVOutboundConfigurationBody();
                 return;
             }
             Stack<int> tracker = null;
@@ -454,7 +454,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void openCSVOutboundConfiguration_interceptor()
+        public void openCSVOutboundConfigurationBody()
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.openCSVInboundConfigurationList.Count <= 0)
             {
-                this.openCSVInboundConfiguration_interceptor();
+                this.openCSVInboundConfigurationBody();
                 return;
             }
             Stack<int> tracker = null;
@@ -544,7 +544,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void openCSVInboundConfiguration_interceptor()
+        public void openCSVInboundConfigurationBody()
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -615,7 +615,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.openXMLOutboundConfigurationList.Count <= 0)
             {
-                this.openXMLOutboundConfiguration_interceptor();
+                this.openXMLOutboundConfigurationBody();
                 return;
             }
             Stack<int> tracker = null;
@@ -634,7 +634,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void openXMLOutboundConfiguration_interceptor()
+        public void openXMLOutboundConfigurationBody()
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;
@@ -705,7 +705,7 @@ namespace Dynamics.AX.Application.Forms
         {
             if(EVVINEXDocumentsCoCHelper.openXMLInboundConfigurationList.Count <= 0)
             {
-                this.openXMLInboundConfiguration_interceptor();
+                this.openXMLInboundConfigurationBody();
                 return;
             }
             Stack<int> tracker = null;
@@ -724,7 +724,7 @@ namespace Dynamics.AX.Application.Forms
                 }
             }
         }
-        public void openXMLInboundConfiguration_interceptor()
+        public void openXMLInboundConfigurationBody()
         {
             bool managedScopeEntered = false;
             XppPrePostArgs xppPrePostArgs = null;

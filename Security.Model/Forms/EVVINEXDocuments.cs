@@ -181,7 +181,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // The end of the chain: the form's own body, wrapped with the pre and post event
                 // handlers.
-                instance.updateControls_interceptor();
+                instance.updateControlsBody();
             }
             /// <summary>
             /// Same walk as updateControls. Both string arguments are passed unchanged to the
@@ -209,7 +209,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createCSVOutboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createCSVOutboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with the document key and version passed through.
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createCSVInboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createCSVInboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with the document key and version passed through.
@@ -263,7 +263,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createXMLOutboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createXMLOutboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with the document key and version passed through.
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createXMLInboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createXMLInboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
@@ -317,7 +317,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openCSVOutboundConfiguration_interceptor();
+                instance.openCSVOutboundConfigurationBody();
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
@@ -344,7 +344,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openCSVInboundConfiguration_interceptor();
+                instance.openCSVInboundConfigurationBody();
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
@@ -371,7 +371,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openXMLOutboundConfiguration_interceptor();
+                instance.openXMLOutboundConfigurationBody();
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openXMLInboundConfiguration_interceptor();
+                instance.openXMLInboundConfigurationBody();
             }
         }
     }
