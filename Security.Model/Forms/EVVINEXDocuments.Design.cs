@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("updateControls");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.updateControls(this);
+                EVVINEXDocumentsCoCHelper.updateControlsNext(this);
             }
             finally
             {
@@ -123,7 +123,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("createCSVOutboundInstructionsRootRecord");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.createCSVOutboundInstructionsRootRecord(this, _documentKey, _documentVersion);
+                EVVINEXDocumentsCoCHelper.createCSVOutboundInstructionsRootRecordNext(this, _documentKey, _documentVersion);
             }
             finally
             {
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("createCSVInboundInstructionsRootRecord");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.createCSVInboundInstructionsRootRecord(this, _documentKey, _documentVersion);
+                EVVINEXDocumentsCoCHelper.createCSVInboundInstructionsRootRecordNext(this, _documentKey, _documentVersion);
             }
             finally
             {
@@ -283,7 +283,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("createXMLOutboundInstructionsRootRecord");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.createXMLOutboundInstructionsRootRecord(this, _documentKey, _documentVersion);
+                EVVINEXDocumentsCoCHelper.createXMLOutboundInstructionsRootRecordNext(this, _documentKey, _documentVersion);
             }
             finally
             {
@@ -363,7 +363,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("createXMLInboundInstructionsRootRecord");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.createXMLInboundInstructionsRootRecord(this, _documentKey, _documentVersion);
+                EVVINEXDocumentsCoCHelper.createXMLInboundInstructionsRootRecordNext(this, _documentKey, _documentVersion);
             }
             finally
             {
@@ -443,7 +443,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("openCSVOutboundConfiguration");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.openCSVOutboundConfiguration(this);
+                EVVINEXDocumentsCoCHelper.openCSVOutboundConfigurationNext(this);
             }
             finally
             {
@@ -533,7 +533,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("openCSVInboundConfiguration");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.openCSVInboundConfiguration(this);
+                EVVINEXDocumentsCoCHelper.openCSVInboundConfigurationNext(this);
             }
             finally
             {
@@ -623,7 +623,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("openXMLOutboundConfiguration");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.openXMLOutboundConfiguration(this);
+                EVVINEXDocumentsCoCHelper.openXMLOutboundConfigurationNext(this);
             }
             finally
             {
@@ -713,7 +713,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 tracker = this.getMethodCounters("openXMLInboundConfiguration");
                 tracker.Push(0);
-                EVVINEXDocumentsCoCHelper.openXMLInboundConfiguration(this);
+                EVVINEXDocumentsCoCHelper.openXMLInboundConfigurationNext(this);
             }
             finally
             {

@@ -140,7 +140,7 @@ namespace Dynamics.AX.Application.Forms
             /// tracker stack tells this call where the previous one stopped.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void updateControls(EVVINEXDocuments instance)
+            public static void updateControlsNext(EVVINEXDocuments instance)
             {
                 // The tracker is keyed by method name, so each extensible method keeps its own
                 // position in its chain. A missing or empty stack means no chain walk is in
@@ -188,7 +188,7 @@ namespace Dynamics.AX.Application.Forms
             /// chosen wrapper or to the base body.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createCSVOutboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createCSVOutboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
                 var stack = instance.getMethodCounters("createCSVOutboundInstructionsRootRecord");
                 if(stack != null && createCSVOutboundInstructionsRootRecordList != null && stack.Count != 0)
@@ -215,7 +215,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same walk as updateControls, with the document key and version passed through.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createCSVInboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createCSVInboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
                 var stack = instance.getMethodCounters("createCSVInboundInstructionsRootRecord");
                 if(stack != null && createCSVInboundInstructionsRootRecordList != null && stack.Count != 0)
@@ -242,7 +242,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same walk as updateControls, with the document key and version passed through.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createXMLOutboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createXMLOutboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
                 var stack = instance.getMethodCounters("createXMLOutboundInstructionsRootRecord");
                 if(stack != null && createXMLOutboundInstructionsRootRecordList != null && stack.Count != 0)
@@ -269,7 +269,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same walk as updateControls, with the document key and version passed through.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createXMLInboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createXMLInboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
                 var stack = instance.getMethodCounters("createXMLInboundInstructionsRootRecord");
                 if(stack != null && createXMLInboundInstructionsRootRecordList != null && stack.Count != 0)
@@ -296,7 +296,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openCSVOutboundConfiguration(EVVINEXDocuments instance)
+            public static void openCSVOutboundConfigurationNext(EVVINEXDocuments instance)
             {
                 var stack = instance.getMethodCounters("openCSVOutboundConfiguration");
                 if(stack != null && openCSVOutboundConfigurationList != null && stack.Count != 0)
@@ -323,7 +323,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openCSVInboundConfiguration(EVVINEXDocuments instance)
+            public static void openCSVInboundConfigurationNext(EVVINEXDocuments instance)
             {
                 var stack = instance.getMethodCounters("openCSVInboundConfiguration");
                 if(stack != null && openCSVInboundConfigurationList != null && stack.Count != 0)
@@ -350,7 +350,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openXMLOutboundConfiguration(EVVINEXDocuments instance)
+            public static void openXMLOutboundConfigurationNext(EVVINEXDocuments instance)
             {
                 var stack = instance.getMethodCounters("openXMLOutboundConfiguration");
                 if(stack != null && openXMLOutboundConfigurationList != null && stack.Count != 0)
@@ -377,7 +377,7 @@ namespace Dynamics.AX.Application.Forms
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openXMLInboundConfiguration(EVVINEXDocuments instance)
+            public static void openXMLInboundConfigurationNext(EVVINEXDocuments instance)
             {
                 var stack = instance.getMethodCounters("openXMLInboundConfiguration");
                 if(stack != null && openXMLInboundConfigurationList != null && stack.Count != 0)
