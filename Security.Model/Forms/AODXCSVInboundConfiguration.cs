@@ -310,10 +310,10 @@ namespace Dynamics.AX.Application.Forms
                 return;
             }
             
-            executeQuery_Original();
+            __n995b7d92b48676e535db934e();
         }
         
-        public virtual void executeQuery_Original()
+        public virtual void __n995b7d92b48676e535db934e()
         {
             bool _ETW_isEnabled = false;
             try

@@ -290,10 +290,10 @@ namespace Dynamics.AX.Application.Forms
 					    Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("executeQuery", args);
 					    return;
 					}
-					this.AODXXMLOutboundConfiguration_executeQuery_8();
+					this.__n995b7d92b48676e535db934e();
 
 				}
-			public virtual void AODXXMLOutboundConfiguration_executeQuery_8()
+			public virtual void __n995b7d92b48676e535db934e()
 			{
 				bool __xpEventsEnabled = false;
 				try {
