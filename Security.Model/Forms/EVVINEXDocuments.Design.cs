@@ -470,28 +470,28 @@ namespace Dynamics.AX.Application.Forms
                         openCSVOutboundConfiguration_BeforePrePostHandler.Invoke(xppPrePostArgs);
                     }
                 }
-                Dynamics.AX.Application.AODXCSVOutboundConfiguration dstCsvOut = new Dynamics.AX.Application.AODXCSVOutboundConfiguration();
-                Dynamics.AX.Application.AODXCSVOutboundConfiguration srcCsvOut = new Dynamics.AX.Application.AODXCSVOutboundConfiguration();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvOut).Find(dstCsvOut.__tablehandle());
+                Dynamics.AX.Application.AODXCSVOutboundConfiguration existingCsvOut = new Dynamics.AX.Application.AODXCSVOutboundConfiguration();
+                Dynamics.AX.Application.AODXCSVOutboundConfiguration newCsvOut = new Dynamics.AX.Application.AODXCSVOutboundConfiguration();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvOut).Find(existingCsvOut.__tablehandle());
                 FieldList fieldList = new FieldList();
-                int fieldNumRecId = PredefinedFunctions.Fieldname2id(dstCsvOut.__tablehandle(), "RecId");
+                int fieldNumRecId = PredefinedFunctions.Fieldname2id(existingCsvOut.__tablehandle(), "RecId");
                 fieldList.Add(fieldNumRecId, 121);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvOut).AggregationList(fieldList);
-                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstCsvOut);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvOut).EndFind();
-                if(((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvOut).RecId == 0)
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvOut).AggregationList(fieldList);
+                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingCsvOut);
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvOut).EndFind();
+                if(((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvOut).RecId == 0)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvOut).Find(dstCsvOut.__tablehandle());
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvOut).FirstOnly();
-                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstCsvOut);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvOut).EndFind();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcCsvOut).Clear();
-                    srcCsvOut.data(dstCsvOut);
-                    srcCsvOut.UniqueId = System.Guid.NewGuid();
-                    srcCsvOut.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcCsvOut).Insert();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvOut).Find(existingCsvOut.__tablehandle());
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvOut).FirstOnly();
+                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvOut, Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingCsvOut);
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvOut).EndFind();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newCsvOut).Clear();
+                    newCsvOut.data(existingCsvOut);
+                    newCsvOut.UniqueId = System.Guid.NewGuid();
+                    newCsvOut.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newCsvOut).Insert();
                 }
                 Args _args = null;
                 FormRun formRun = null;
@@ -560,28 +560,28 @@ namespace Dynamics.AX.Application.Forms
                         openCSVInboundConfiguration_BeforePrePostHandler.Invoke(xppPrePostArgs);
                     }
                 }
-                Dynamics.AX.Application.AODXCSVInboundConfiguration dstCsvIn = new Dynamics.AX.Application.AODXCSVInboundConfiguration();
-                Dynamics.AX.Application.AODXCSVInboundConfiguration srcCsvIn = new Dynamics.AX.Application.AODXCSVInboundConfiguration();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvIn).Find(dstCsvIn.__tablehandle());
+                Dynamics.AX.Application.AODXCSVInboundConfiguration existingCsvIn = new Dynamics.AX.Application.AODXCSVInboundConfiguration();
+                Dynamics.AX.Application.AODXCSVInboundConfiguration newCsvIn = new Dynamics.AX.Application.AODXCSVInboundConfiguration();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvIn).Find(existingCsvIn.__tablehandle());
                 FieldList fieldList = new FieldList();
-                int fieldNumRecId = PredefinedFunctions.Fieldname2id(dstCsvIn.__tablehandle(), "RecId");
+                int fieldNumRecId = PredefinedFunctions.Fieldname2id(existingCsvIn.__tablehandle(), "RecId");
                 fieldList.Add(fieldNumRecId, 121);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvIn).AggregationList(fieldList);
-                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstCsvIn);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvIn).EndFind();
-                if(((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvIn).RecId == 0)
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvIn).AggregationList(fieldList);
+                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingCsvIn);
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvIn).EndFind();
+                if(((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvIn).RecId == 0)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvIn).Find(dstCsvIn.__tablehandle());
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvIn).FirstOnly();
-                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstCsvIn);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstCsvIn).EndFind();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcCsvIn).Clear();
-                    srcCsvIn.data(dstCsvIn);
-                    srcCsvIn.UniqueId = System.Guid.NewGuid();
-                    srcCsvIn.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcCsvIn).Insert();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvIn).Find(existingCsvIn.__tablehandle());
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvIn).FirstOnly();
+                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingCsvIn, Dynamics.AX.Application.AODXCSVInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingCsvIn);
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingCsvIn).EndFind();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newCsvIn).Clear();
+                    newCsvIn.data(existingCsvIn);
+                    newCsvIn.UniqueId = System.Guid.NewGuid();
+                    newCsvIn.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newCsvIn).Insert();
                 }
                 Args _args = null;
                 FormRun formRun = null;
@@ -650,28 +650,28 @@ namespace Dynamics.AX.Application.Forms
                         openXMLOutboundConfiguration_BeforePrePostHandler.Invoke(xppPrePostArgs);
                     }
                 }
-                Dynamics.AX.Application.AODXXMLOutboundConfiguration dstXmlOut = new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
-                Dynamics.AX.Application.AODXXMLOutboundConfiguration srcXmlOut = new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlOut).Find(dstXmlOut.__tablehandle());
+                Dynamics.AX.Application.AODXXMLOutboundConfiguration existingXmlOut = new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
+                Dynamics.AX.Application.AODXXMLOutboundConfiguration newXmlOut = new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlOut).Find(existingXmlOut.__tablehandle());
                 FieldList fieldList = new FieldList();
-                int fieldNumRecId = PredefinedFunctions.Fieldname2id(dstXmlOut.__tablehandle(), "RecId");
+                int fieldNumRecId = PredefinedFunctions.Fieldname2id(existingXmlOut.__tablehandle(), "RecId");
                 fieldList.Add(fieldNumRecId, 121);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlOut).AggregationList(fieldList);
-                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstXmlOut);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlOut).EndFind();
-                if(((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlOut).RecId == 0)
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlOut).AggregationList(fieldList);
+                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingXmlOut);
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlOut).EndFind();
+                if(((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlOut).RecId == 0)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlOut).Find(dstXmlOut.__tablehandle());
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlOut).FirstOnly();
-                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstXmlOut);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlOut).EndFind();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcXmlOut).Clear();
-                    srcXmlOut.data(dstXmlOut);
-                    srcXmlOut.UniqueId = System.Guid.NewGuid();
-                    srcXmlOut.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcXmlOut).Insert();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlOut).Find(existingXmlOut.__tablehandle());
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlOut).FirstOnly();
+                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlOut, Dynamics.AX.Application.AODXXMLOutboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingXmlOut);
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlOut).EndFind();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newXmlOut).Clear();
+                    newXmlOut.data(existingXmlOut);
+                    newXmlOut.UniqueId = System.Guid.NewGuid();
+                    newXmlOut.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newXmlOut).Insert();
                 }
                 Args _args = null;
                 FormRun formRun = null;
@@ -740,28 +740,28 @@ namespace Dynamics.AX.Application.Forms
                         openXMLInboundConfiguration_BeforePrePostHandler.Invoke(xppPrePostArgs);
                     }
                 }
-                Dynamics.AX.Application.AODXXMLInboundConfiguration dstXmlIn = new Dynamics.AX.Application.AODXXMLInboundConfiguration();
-                Dynamics.AX.Application.AODXXMLInboundConfiguration srcXmlIn = new Dynamics.AX.Application.AODXXMLInboundConfiguration();
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlIn).Find(dstXmlIn.__tablehandle());
+                Dynamics.AX.Application.AODXXMLInboundConfiguration existingXmlIn = new Dynamics.AX.Application.AODXXMLInboundConfiguration();
+                Dynamics.AX.Application.AODXXMLInboundConfiguration newXmlIn = new Dynamics.AX.Application.AODXXMLInboundConfiguration();
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlIn).Find(existingXmlIn.__tablehandle());
                 FieldList fieldList = new FieldList();
-                int fieldNumRecId = PredefinedFunctions.Fieldname2id(dstXmlIn.__tablehandle(), "RecId");
+                int fieldNumRecId = PredefinedFunctions.Fieldname2id(existingXmlIn.__tablehandle(), "RecId");
                 fieldList.Add(fieldNumRecId, 121);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlIn).AggregationList(fieldList);
-                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
-                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstXmlIn);
-                ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlIn).EndFind();
-                if(((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlIn).RecId == 0)
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlIn).AggregationList(fieldList);
+                binNode bn = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentKey_ID), new valueNode(this.EVVINEXDocumentsRecord.DocumentKey), 18);
+                PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingXmlIn);
+                ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlIn).EndFind();
+                if(((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlIn).RecId == 0)
                 {
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlIn).Find(dstXmlIn.__tablehandle());
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlIn).FirstOnly();
-                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
-                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(dstXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), dstXmlIn);
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)dstXmlIn).EndFind();
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcXmlIn).Clear();
-                    srcXmlIn.data(dstXmlIn);
-                    srcXmlIn.UniqueId = System.Guid.NewGuid();
-                    srcXmlIn.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
-                    ((Microsoft.Dynamics.Ax.Xpp.Common)srcXmlIn).Insert();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlIn).Find(existingXmlIn.__tablehandle());
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlIn).FirstOnly();
+                    binNode bn_1 = PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentKey_ID), new valueNode(""), 18);
+                    PredefinedFunctions.Where(PredefinedFunctions.newBinNode(bn_1, PredefinedFunctions.newBinNode(PredefinedFunctions.newFieldExpr(existingXmlIn, Dynamics.AX.Application.AODXXMLInboundConfiguration.__k_DocumentVersion_ID), new valueNode(""), 18), 13), existingXmlIn);
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)existingXmlIn).EndFind();
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newXmlIn).Clear();
+                    newXmlIn.data(existingXmlIn);
+                    newXmlIn.UniqueId = System.Guid.NewGuid();
+                    newXmlIn.DocumentKey = EdtHelper.GetEdtStringTruncated(this.EVVINEXDocumentsRecord.DocumentKey, "EVVINEXDocumentKey");
+                    ((Microsoft.Dynamics.Ax.Xpp.Common)newXmlIn).Insert();
                 }
                 Args _args = null;
                 FormRun formRun = null;
