@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application.Forms
 		    {
 		        Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_AODXCSVOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXCSVOutboundConfiguration::__InitDataMethods", 0);
 		        _traceInProgress = ManagedSessionState.EnterPublisherScope("form:AODXCSVOutboundConfiguration.__InitDataMethods", 27, "Example Publisher");
-		    base.addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", ((int)1), ((int)0), ((int)0), ((int)0), @"AODXCSVOutboundConfiguration", true);
+		    base.addDisplayMethod(@"MainDataChangeCommon_ApplicationCommon_Extension.changeState_MDCF", 1, 0, 0, 0, @"AODXCSVOutboundConfiguration", true);
 			if (CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions == null)
 			{
 				CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("AODXCSVOutboundConfiguration");
@@ -210,7 +210,7 @@ namespace Dynamics.AX.Application.Forms
 		    {
 		        Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_AODXCSVOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXCSVOutboundConfiguration::__InitializeExtDesign", 63);
 		        _traceInProgress = ManagedSessionState.EnterPublisherScope("form:AODXCSVOutboundConfiguration.__InitializeExtDesign", 27, "Example Publisher");
-			Form _formNotStubbed=((FormRun)formRun).form();
+			Form _form = formRun.form();
 			FormBuildDesign __tmpVar0 = null;
 			FormBuildControl __tmpVar1 = null;
 			FormBuildDataSource __tmpVar2 = null;
@@ -238,9 +238,9 @@ namespace Dynamics.AX.Application.Forms
 			FormBuildGroupControl __tmpVar24 = null;
 			FormBuildStringControl __tmpVar25 = null;
 			FormBuildStringControl __tmpVar26 = null;
-			__tmpVar0 = _formNotStubbed.design();
-			__tmpVar2 = _formNotStubbed.dataSource(@"AODXCSVOutboundConfiguration");
-			return _formNotStubbed;
+			__tmpVar0 = _form.design();
+			__tmpVar2 = _form.dataSource(@"AODXCSVOutboundConfiguration");
+			return _form;
 		    }
 		    finally
 		    {
@@ -302,8 +302,8 @@ namespace Dynamics.AX.Application.Forms
 				Dynamics.AX.Application.EVVINEXArgs args=null;
 
 				args = element.args().parmObject() as EVVINEXArgs;
-	query().dataSourceTable(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_AODXCSVOutboundConfigurationId).addRange(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID).value(((EVVINEXArgs) args).paramDocumentKey());
-				query().dataSourceTable(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_AODXCSVOutboundConfigurationId).addRange(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID).value(((EVVINEXArgs) args).paramDocumentVersion());
+	query().dataSourceTable(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_AODXCSVOutboundConfigurationId).addRange(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentKey_ID).value(args.paramDocumentKey());
+				query().dataSourceTable(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_AODXCSVOutboundConfigurationId).addRange(Dynamics.AX.Application.AODXCSVOutboundConfiguration.__k_DocumentVersion_ID).value(args.paramDocumentVersion());
 				base.executeQuery();
 			    }
 			    finally
