@@ -9,11 +9,11 @@ namespace Dynamics.AX.Application.Forms
 		public static readonly int formRunClassId;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.AODXXMLOutboundConfiguration AODXXMLOutboundConfigurationDS;
+		private Dynamics.AX.Application.AODXXMLOutboundConfiguration _AODXXMLOutboundConfiguration;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Query AODXXMLOutboundConfiguration_Query_DataSource1;
+		private Query _AODXXMLOutboundConfiguration_q;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private QueryRun AODXXMLOutboundConfiguration_QueryRun_DataSource1;
+		private QueryRun _AODXXMLOutboundConfiguration_qr;
 		
 		public Form form;
 		public FormDataSource AODXXMLOutboundConfiguration_ds;
@@ -124,54 +124,54 @@ namespace Dynamics.AX.Application.Forms
 		{
 			get
 			{
-				if (this.AODXXMLOutboundConfigurationDS == null)
+				if (this._AODXXMLOutboundConfiguration == null)
 				{
 					FormObjectSet foTmp = this.dataSource("AODXXMLOutboundConfiguration");
 					
 					if (foTmp == null)
 						return new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
 	
-					this.AODXXMLOutboundConfigurationDS = foTmp.cursor() as Dynamics.AX.Application.AODXXMLOutboundConfiguration;
+					this._AODXXMLOutboundConfiguration = foTmp.cursor() as Dynamics.AX.Application.AODXXMLOutboundConfiguration;
 				}
-				return this.AODXXMLOutboundConfigurationDS;
+				return this._AODXXMLOutboundConfiguration;
 			}
 			set
 			{
-				this.AODXXMLOutboundConfigurationDS = value;
+				this._AODXXMLOutboundConfiguration = value;
 			}
 		}
 		private Query AODXXMLOutboundConfiguration_q
 		{
 			get
 			{
-				if (AODXXMLOutboundConfiguration_Query_DataSource1 == null)
+				if (_AODXXMLOutboundConfiguration_q == null)
 				{
 					FormObjectSet foTmp = (FormDataSource)this.dataSource("AODXXMLOutboundConfiguration");
 	
-					AODXXMLOutboundConfiguration_Query_DataSource1 = ((FormDataSource)foTmp).query() as Query;
+					_AODXXMLOutboundConfiguration_q = ((FormDataSource)foTmp).query() as Query;
 				}
-				return this.AODXXMLOutboundConfiguration_Query_DataSource1;
+				return this._AODXXMLOutboundConfiguration_q;
 			}
 			set
 			{
-				this.AODXXMLOutboundConfiguration_Query_DataSource1 = value;
+				this._AODXXMLOutboundConfiguration_q = value;
 			}
 		}
 		private QueryRun AODXXMLOutboundConfiguration_qr
 		{
 			get
 			{
-				if (this.AODXXMLOutboundConfiguration_QueryRun_DataSource1 == null)
+				if (this._AODXXMLOutboundConfiguration_qr == null)
 				{
 					FormObjectSet foTmp = (FormDataSource)this.dataSource("AODXXMLOutboundConfiguration");
 	
-					AODXXMLOutboundConfiguration_QueryRun_DataSource1 = ((FormDataSource)foTmp).queryRun() as QueryRun;
+					_AODXXMLOutboundConfiguration_qr = ((FormDataSource)foTmp).queryRun() as QueryRun;
 				}
-				return this.AODXXMLOutboundConfiguration_QueryRun_DataSource1;
+				return this._AODXXMLOutboundConfiguration_qr;
 			}
 			set
 			{
-				this.AODXXMLOutboundConfiguration_QueryRun_DataSource1 = value;
+				this._AODXXMLOutboundConfiguration_qr = value;
 			}
 		}
 		private void __SetupArgs(xArgs _Args)
