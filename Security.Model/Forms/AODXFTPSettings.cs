@@ -55,9 +55,9 @@ namespace Dynamics.AX.Application.Forms
                 formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.AODXFTPSettings");
             }
-            catch (Exception xppILInt)
+            catch (Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", xppILInt);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -280,7 +280,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _form = (AODXFTPSettings)value;
+                    _form = value;
                 }
             }
 
@@ -292,7 +292,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _element = (AODXFTPSettings)value;
+                    _element = value;
                 }
             }
 
@@ -301,10 +301,10 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public FTPS_CertificateRemoteHostID(IntPtr _xppThisPtr, object _executionContextId)
+            public FTPS_CertificateRemoteHostID(IntPtr _xppThisPtr, object owner)
                 : base(_xppThisPtr)
             {
-                form = (AODXFTPSettings)_executionContextId;
+                form = (AODXFTPSettings)owner;
                 element = form;
             }
 
@@ -348,7 +348,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _form = (AODXFTPSettings)value;
+                    _form = value;
                 }
             }
 
@@ -360,7 +360,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _element = (AODXFTPSettings)value;
+                    _element = value;
                 }
             }
 
@@ -369,10 +369,10 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public FTPS_CertificateContainer(IntPtr _xppThisPtr, object _executionContextId)
+            public FTPS_CertificateContainer(IntPtr _xppThisPtr, object owner)
                 : base(_xppThisPtr)
             {
-                form = (AODXFTPSettings)_executionContextId;
+                form = (AODXFTPSettings)owner;
                 element = form;
             }
 
@@ -424,7 +424,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _form = (AODXFTPSettings)value;
+                    _form = value;
                 }
             }
 
@@ -436,7 +436,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _element = (AODXFTPSettings)value;
+                    _element = value;
                 }
             }
 
@@ -445,10 +445,10 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public FTPS_CertificateFileName(IntPtr _xppThisPtr, object _executionContextId)
+            public FTPS_CertificateFileName(IntPtr _xppThisPtr, object owner)
                 : base(_xppThisPtr)
             {
-                form = (AODXFTPSettings)_executionContextId;
+                form = (AODXFTPSettings)owner;
                 element = form;
             }
 
