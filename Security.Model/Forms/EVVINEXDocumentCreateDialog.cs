@@ -85,7 +85,7 @@ namespace Dynamics.AX.Application.Forms
                 {
                     CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions = FormExtensionDataMethodResolver.CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions("EVVINEXDocumentCreateDialog");
                 }
-                CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions((xFormRun)(FormRun)this);
+                CreateFunctionForRegisteringExtensionDataMethodsUsedByFormExtensions(this);
             }
             finally
             {
