@@ -69,8 +69,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXFTPSettings.xpp", "Dynamics.AX.Application.Forms.AODXFTPSettings::__InitMember", 0U);
                 enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:AODXFTPSettings.__InitMember", 27, "DrameTo LLC");
-                FormDataSource formDataSource = (FormDataSource)base.dataSource((object)"AODXFTPSettings");
-                AODXFTPSettings_ds = formDataSource;
+                AODXFTPSettings_ds = (FormDataSource)base.dataSource((object)"AODXFTPSettings");
             }
             finally
             {

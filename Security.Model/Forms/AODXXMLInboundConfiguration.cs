@@ -76,8 +76,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxForm_AODXXMLInboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration::__InitMember", 0);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXXMLInboundConfiguration.__InitMember", 27, "DrameTo LLC");
 
-                Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration.cf dataSource = (Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration.cf)this.dataSource(@"AODXXMLInboundConfiguration");
-                AODXXMLInboundConfiguration_ds = dataSource;
+                AODXXMLInboundConfiguration_ds = (Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration.cf)this.dataSource(@"AODXXMLInboundConfiguration");
             }
             finally
             {

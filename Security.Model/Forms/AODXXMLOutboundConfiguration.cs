@@ -57,9 +57,7 @@ namespace Dynamics.AX.Application.Forms
 			try {
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration::__InitMember", 0U);
 				__xpEventsEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXXMLOutboundConfiguration.__InitMember", (System.Int32)27, "DrameTo LLC");
-				AODXXMLOutboundConfigurationDataSource localDataSource;
-				localDataSource = (AODXXMLOutboundConfigurationDataSource)(object)this.dataSource("AODXXMLOutboundConfiguration");
-				this.AODXXMLOutboundConfiguration_ds = localDataSource;
+				this.AODXXMLOutboundConfiguration_ds = (AODXXMLOutboundConfigurationDataSource)(object)this.dataSource("AODXXMLOutboundConfiguration");
 			} finally {
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration::__InitMember", 0U);
 				if (__xpEventsEnabled) {

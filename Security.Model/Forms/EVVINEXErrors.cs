@@ -121,8 +121,7 @@ namespace Dynamics.AX.Application.Forms {
                 enteredScope = ManagedSessionState.EnterPublisherScope(scopeName, PublisherScopeId, Publisher);
                 // This is a direct cast. If the data source is missing or of another type, it
                 // throws here instead of leaving the data source null.
-                DRATENEXErrorLogDataSource errorLogDataSource = (DRATENEXErrorLogDataSource)base.dataSource(ErrorLogDataSourceName);
-                DRATENEXErrorLog_ds = errorLogDataSource;
+                DRATENEXErrorLog_ds = (DRATENEXErrorLogDataSource)base.dataSource(ErrorLogDataSourceName);
             }
             finally
             {

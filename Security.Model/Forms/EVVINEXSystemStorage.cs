@@ -67,8 +67,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxForm_EVVINEXSystemStorage.xpp", "Dynamics.AX.Application.Forms.EVVINEXSystemStorage::__InitMember", 0u);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:EVVINEXSystemStorage.__InitMember", 27, "DrameTo LLC");
-                EVVINEXSystemStorage.EVVINEXRemoteHostsDataSource remoteHostsDataSource = (EVVINEXSystemStorage.EVVINEXRemoteHostsDataSource)(object)this.dataSource((object)"EVVINEXRemoteHosts");
-                EVVINEXRemoteHosts_ds = remoteHostsDataSource;
+                EVVINEXRemoteHosts_ds = (EVVINEXSystemStorage.EVVINEXRemoteHostsDataSource)(object)this.dataSource((object)"EVVINEXRemoteHosts");
             }
             finally
             {
