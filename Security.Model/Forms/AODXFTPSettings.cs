@@ -12,7 +12,7 @@ namespace Dynamics.AX.Application.Forms
     public class AODXFTPSettings : FormRun
     {
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        public static readonly int classId;
+        public static readonly int formRunClassId;
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.AODXFTPSettings _AODXFTPSettings;
         public FormDataSource AODXFTPSettings_ds;
@@ -39,12 +39,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return classId;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return classId;
+            return formRunClassId;
         }
 
         [GeneratedCode("xppc", "7.0.0.0")]
@@ -52,12 +52,12 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                classId = PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = PredefinedFunctions.ClassName2Id("FormRun");
                 ReflectionCallHelper.InitializeXppType("Form.AODXFTPSettings");
             }
-            catch (Exception xppILInt)
+            catch (Exception exception)
             {
-                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", xppILInt);
+                throw new ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", exception);
             }
         }
 
@@ -69,8 +69,7 @@ namespace Dynamics.AX.Application.Forms
             {
                 XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXFTPSettings.xpp", "Dynamics.AX.Application.Forms.AODXFTPSettings::__InitMember", 0U);
                 enteredPublisherScope = ManagedSessionState.EnterPublisherScope("form:AODXFTPSettings.__InitMember", 27, "DrameTo LLC");
-                FormDataSource formDataSource = (FormDataSource)base.dataSource((object)"AODXFTPSettings");
-                AODXFTPSettings_ds = formDataSource;
+                AODXFTPSettings_ds = (FormDataSource)base.dataSource((object)"AODXFTPSettings");
             }
             finally
             {
@@ -280,7 +279,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _form = (AODXFTPSettings)value;
+                    _form = value;
                 }
             }
 
@@ -292,7 +291,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _element = (AODXFTPSettings)value;
+                    _element = value;
                 }
             }
 
@@ -301,10 +300,10 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public FTPS_CertificateRemoteHostID(IntPtr _xppThisPtr, object _executionContextId)
+            public FTPS_CertificateRemoteHostID(IntPtr _xppThisPtr, object owner)
                 : base(_xppThisPtr)
             {
-                form = (AODXFTPSettings)_executionContextId;
+                form = (AODXFTPSettings)owner;
                 element = form;
             }
 
@@ -348,7 +347,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _form = (AODXFTPSettings)value;
+                    _form = value;
                 }
             }
 
@@ -360,7 +359,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _element = (AODXFTPSettings)value;
+                    _element = value;
                 }
             }
 
@@ -369,10 +368,10 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public FTPS_CertificateContainer(IntPtr _xppThisPtr, object _executionContextId)
+            public FTPS_CertificateContainer(IntPtr _xppThisPtr, object owner)
                 : base(_xppThisPtr)
             {
-                form = (AODXFTPSettings)_executionContextId;
+                form = (AODXFTPSettings)owner;
                 element = form;
             }
 
@@ -424,7 +423,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _form = (AODXFTPSettings)value;
+                    _form = value;
                 }
             }
 
@@ -436,7 +435,7 @@ namespace Dynamics.AX.Application.Forms
                 }
                 set
                 {
-                    _element = (AODXFTPSettings)value;
+                    _element = value;
                 }
             }
 
@@ -445,10 +444,10 @@ namespace Dynamics.AX.Application.Forms
             {
             }
 
-            public FTPS_CertificateFileName(IntPtr _xppThisPtr, object _executionContextId)
+            public FTPS_CertificateFileName(IntPtr _xppThisPtr, object owner)
                 : base(_xppThisPtr)
             {
-                form = (AODXFTPSettings)_executionContextId;
+                form = (AODXFTPSettings)owner;
                 element = form;
             }
 

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application.Forms
     public partial class AODXXMLInboundConfiguration : FormRun
     {
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public static readonly int nh;
+        public static readonly int formRunClassId;
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dynamics.AX.Application.AODXXMLInboundConfiguration _AODXXMLInboundConfiguration;
@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application.Forms
         {
             try
             {
-                nh = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+                formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
 
                 Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.AODXXMLInboundConfiguration");
             }
@@ -58,12 +58,12 @@ namespace Dynamics.AX.Application.Forms
 
         public override int handle()
         {
-            return nh;
+            return formRunClassId;
         }
 
         public override int kernelhandle()
         {
-            return nh;
+            return formRunClassId;
         }
 
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
@@ -76,8 +76,7 @@ namespace Dynamics.AX.Application.Forms
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxForm_AODXXMLInboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration::__InitMember", 0);
                 publisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXXMLInboundConfiguration.__InitMember", 27, "DrameTo LLC");
 
-                Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration.cf dataSource = (Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration.cf)this.dataSource(@"AODXXMLInboundConfiguration");
-                AODXXMLInboundConfiguration_ds = dataSource;
+                AODXXMLInboundConfiguration_ds = (Dynamics.AX.Application.Forms.AODXXMLInboundConfiguration.cf)this.dataSource(@"AODXXMLInboundConfiguration");
             }
             finally
             {

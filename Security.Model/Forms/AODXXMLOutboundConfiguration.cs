@@ -6,14 +6,14 @@ namespace Dynamics.AX.Application.Forms
 	public partial class AODXXMLOutboundConfiguration : FormRun
 	{
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		public static readonly int __Form;
+		public static readonly int formRunClassId;
 
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Dynamics.AX.Application.AODXXMLOutboundConfiguration AODXXMLOutboundConfigurationDS;
+		private Dynamics.AX.Application.AODXXMLOutboundConfiguration _AODXXMLOutboundConfiguration;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private Query AODXXMLOutboundConfiguration_Query_DataSource1;
+		private Query _AODXXMLOutboundConfiguration_q;
 		[System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-		private QueryRun AODXXMLOutboundConfiguration_QueryRun_DataSource1;
+		private QueryRun _AODXXMLOutboundConfiguration_qr;
 		
 		public Form form;
 		public FormDataSource AODXXMLOutboundConfiguration_ds;
@@ -34,17 +34,17 @@ namespace Dynamics.AX.Application.Forms
 		}
 		public override int handle()
 		{
-			return __Form;
+			return formRunClassId;
 		}
 		public override int kernelhandle()
 		{
-			return __Form;
+			return formRunClassId;
 		}
 
 		[System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
 		static AODXXMLOutboundConfiguration() {
 			try {
-				__Form = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
+				formRunClassId = Microsoft.Dynamics.Ax.Xpp.PredefinedFunctions.ClassName2Id("FormRun");
 				Microsoft.Dynamics.Ax.Xpp.ReflectionCallHelper.InitializeXppType("Form.AODXXMLOutboundConfiguration");
 			} catch (System.Exception __xppcexception) {
 				throw new System.ApplicationException("InvalidObjectIDAssignment: No ID could be assigned by runtime", __xppcexception);
@@ -57,9 +57,7 @@ namespace Dynamics.AX.Application.Forms
 			try {
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration::__InitMember", 0U);
 				__xpEventsEnabled = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("form:AODXXMLOutboundConfiguration.__InitMember", (System.Int32)27, "DrameTo LLC");
-				AODXXMLOutboundConfigurationDataSource localDataSource;
-				localDataSource = (AODXXMLOutboundConfigurationDataSource)(object)this.dataSource("AODXXMLOutboundConfiguration");
-				this.AODXXMLOutboundConfiguration_ds = localDataSource;
+				this.AODXXMLOutboundConfiguration_ds = (AODXXMLOutboundConfigurationDataSource)(object)this.dataSource("AODXXMLOutboundConfiguration");
 			} finally {
 				Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/ATLODEX\\AxForm_AODXXMLOutboundConfiguration.xpp", "Dynamics.AX.Application.Forms.AODXXMLOutboundConfiguration::__InitMember", 0U);
 				if (__xpEventsEnabled) {
@@ -124,54 +122,54 @@ namespace Dynamics.AX.Application.Forms
 		{
 			get
 			{
-				if (this.AODXXMLOutboundConfigurationDS == null)
+				if (this._AODXXMLOutboundConfiguration == null)
 				{
 					FormObjectSet foTmp = this.dataSource("AODXXMLOutboundConfiguration");
 					
 					if (foTmp == null)
 						return new Dynamics.AX.Application.AODXXMLOutboundConfiguration();
 	
-					this.AODXXMLOutboundConfigurationDS = foTmp.cursor() as Dynamics.AX.Application.AODXXMLOutboundConfiguration;
+					this._AODXXMLOutboundConfiguration = foTmp.cursor() as Dynamics.AX.Application.AODXXMLOutboundConfiguration;
 				}
-				return this.AODXXMLOutboundConfigurationDS;
+				return this._AODXXMLOutboundConfiguration;
 			}
 			set
 			{
-				this.AODXXMLOutboundConfigurationDS = value;
+				this._AODXXMLOutboundConfiguration = value;
 			}
 		}
 		private Query AODXXMLOutboundConfiguration_q
 		{
 			get
 			{
-				if (AODXXMLOutboundConfiguration_Query_DataSource1 == null)
+				if (_AODXXMLOutboundConfiguration_q == null)
 				{
 					FormObjectSet foTmp = (FormDataSource)this.dataSource("AODXXMLOutboundConfiguration");
 	
-					AODXXMLOutboundConfiguration_Query_DataSource1 = ((FormDataSource)foTmp).query() as Query;
+					_AODXXMLOutboundConfiguration_q = ((FormDataSource)foTmp).query() as Query;
 				}
-				return this.AODXXMLOutboundConfiguration_Query_DataSource1;
+				return this._AODXXMLOutboundConfiguration_q;
 			}
 			set
 			{
-				this.AODXXMLOutboundConfiguration_Query_DataSource1 = value;
+				this._AODXXMLOutboundConfiguration_q = value;
 			}
 		}
 		private QueryRun AODXXMLOutboundConfiguration_qr
 		{
 			get
 			{
-				if (this.AODXXMLOutboundConfiguration_QueryRun_DataSource1 == null)
+				if (this._AODXXMLOutboundConfiguration_qr == null)
 				{
 					FormObjectSet foTmp = (FormDataSource)this.dataSource("AODXXMLOutboundConfiguration");
 	
-					AODXXMLOutboundConfiguration_QueryRun_DataSource1 = ((FormDataSource)foTmp).queryRun() as QueryRun;
+					_AODXXMLOutboundConfiguration_qr = ((FormDataSource)foTmp).queryRun() as QueryRun;
 				}
-				return this.AODXXMLOutboundConfiguration_QueryRun_DataSource1;
+				return this._AODXXMLOutboundConfiguration_qr;
 			}
 			set
 			{
-				this.AODXXMLOutboundConfiguration_QueryRun_DataSource1 = value;
+				this._AODXXMLOutboundConfiguration_qr = value;
 			}
 		}
 		private void __SetupArgs(xArgs _Args)
@@ -290,10 +288,10 @@ namespace Dynamics.AX.Application.Forms
 					    Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("executeQuery", args);
 					    return;
 					}
-					this.AODXXMLOutboundConfiguration_executeQuery_8();
+					this.__n995b7d92b48676e535db934e();
 
 				}
-			public virtual void AODXXMLOutboundConfiguration_executeQuery_8()
+			public virtual void __n995b7d92b48676e535db934e()
 			{
 				bool __xpEventsEnabled = false;
 				try {

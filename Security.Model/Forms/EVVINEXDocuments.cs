@@ -140,12 +140,12 @@ namespace Dynamics.AX.Application.Forms
             /// tracker stack tells this call where the previous one stopped.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void updateControls(EVVINEXDocuments instance)
+            public static void updateControlsNext(EVVINEXDocuments instance)
             {
                 // The tracker is keyed by method name, so each extensible method keeps its own
                 // position in its chain. A missing or empty stack means no chain walk is in
                 // progress, and the base body runs directly.
-                var stack = instance.getTracker("updateControls");
+                var stack = instance.getMethodCounters("updateControls");
                 if(stack != null && updateControlsList != null && stack.Count != 0)
                 {
                     int index;
@@ -181,16 +181,16 @@ namespace Dynamics.AX.Application.Forms
                 }
                 // The end of the chain: the form's own body, wrapped with the pre and post event
                 // handlers.
-                instance.updateControls_interceptor();
+                instance.updateControlsBody();
             }
             /// <summary>
             /// Same walk as updateControls. Both string arguments are passed unchanged to the
             /// chosen wrapper or to the base body.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createCSVOutboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createCSVOutboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createCSVOutboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createCSVOutboundInstructionsRootRecord");
                 if(stack != null && createCSVOutboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -209,15 +209,15 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createCSVOutboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createCSVOutboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with the document key and version passed through.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createCSVInboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createCSVInboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createCSVInboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createCSVInboundInstructionsRootRecord");
                 if(stack != null && createCSVInboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -236,15 +236,15 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createCSVInboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createCSVInboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with the document key and version passed through.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createXMLOutboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createXMLOutboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createXMLOutboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createXMLOutboundInstructionsRootRecord");
                 if(stack != null && createXMLOutboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -263,15 +263,15 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createXMLOutboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createXMLOutboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with the document key and version passed through.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void createXMLInboundInstructionsRootRecord(EVVINEXDocuments instance, string arg0, string arg1)
+            public static void createXMLInboundInstructionsRootRecordNext(EVVINEXDocuments instance, string arg0, string arg1)
             {
-                var stack = instance.getTracker("createXMLInboundInstructionsRootRecord");
+                var stack = instance.getMethodCounters("createXMLInboundInstructionsRootRecord");
                 if(stack != null && createXMLInboundInstructionsRootRecordList != null && stack.Count != 0)
                 {
                     int index;
@@ -290,15 +290,15 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.createXMLInboundInstructionsRootRecord_interceptor(arg0, arg1);
+                instance.createXMLInboundInstructionsRootRecordBody(arg0, arg1);
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openCSVOutboundConfiguration(EVVINEXDocuments instance)
+            public static void openCSVOutboundConfigurationNext(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openCSVOutboundConfiguration");
+                var stack = instance.getMethodCounters("openCSVOutboundConfiguration");
                 if(stack != null && openCSVOutboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
@@ -317,15 +317,15 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openCSVOutboundConfiguration_interceptor();
+                instance.openCSVOutboundConfigurationBody();
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openCSVInboundConfiguration(EVVINEXDocuments instance)
+            public static void openCSVInboundConfigurationNext(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openCSVInboundConfiguration");
+                var stack = instance.getMethodCounters("openCSVInboundConfiguration");
                 if(stack != null && openCSVInboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
@@ -344,15 +344,15 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openCSVInboundConfiguration_interceptor();
+                instance.openCSVInboundConfigurationBody();
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openXMLOutboundConfiguration(EVVINEXDocuments instance)
+            public static void openXMLOutboundConfigurationNext(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openXMLOutboundConfiguration");
+                var stack = instance.getMethodCounters("openXMLOutboundConfiguration");
                 if(stack != null && openXMLOutboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
@@ -371,15 +371,15 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openXMLOutboundConfiguration_interceptor();
+                instance.openXMLOutboundConfigurationBody();
             }
             /// <summary>
             /// Same walk as updateControls, with no arguments beyond the instance.
             /// </summary>
             [System.Diagnostics.DebuggerHidden()]
-            public static void openXMLInboundConfiguration(EVVINEXDocuments instance)
+            public static void openXMLInboundConfigurationNext(EVVINEXDocuments instance)
             {
-                var stack = instance.getTracker("openXMLInboundConfiguration");
+                var stack = instance.getMethodCounters("openXMLInboundConfiguration");
                 if(stack != null && openXMLInboundConfigurationList != null && stack.Count != 0)
                 {
                     int index;
@@ -398,7 +398,7 @@ namespace Dynamics.AX.Application.Forms
                         stack.Pop(); stack.Push(index);
                     }
                 }
-                instance.openXMLInboundConfiguration_interceptor();
+                instance.openXMLInboundConfigurationBody();
             }
         }
     }
