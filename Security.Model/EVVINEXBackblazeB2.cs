@@ -142,7 +142,7 @@ namespace Dynamics.AX.Application
                 __k_recursionCounter.Push(0);
                 try
                 {
-                    return EVVINEXBackblazeB2CoCHelper.Construct((EVVINEXBackblazeB2)null, _keyId, _applicationKey);
+                    return EVVINEXBackblazeB2CoCHelper.ConstructNext(null, _keyId, _applicationKey);
                 }
                 finally
                 {
@@ -153,10 +153,10 @@ namespace Dynamics.AX.Application
                     }
                 }
             }
-            return ConstructCore(_keyId, _applicationKey);
+            return ConstructBody(_keyId, _applicationKey);
         }
 
-        public static EVVINEXBackblazeB2 ConstructCore([In] string _keyId, [In] string _applicationKey)
+        public static EVVINEXBackblazeB2 ConstructBody([In] string _keyId, [In] string _applicationKey)
         {
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
             bool _isManagedSessionScopeOpened = false;
@@ -237,11 +237,11 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXBackblazeB2CoCHelper.SetContainerBucketFSList.Count > 0)
             {
-                Stack<int> _recursionCounter = __k_RecursionCounters("SetContainerBucketFS");
+                Stack<int> _recursionCounter = getMethodCounters("SetContainerBucketFS");
                 _recursionCounter.Push(0);
                 try
                 {
-                    EVVINEXBackblazeB2CoCHelper.SetContainerBucketFS(this, _name);
+                    EVVINEXBackblazeB2CoCHelper.SetContainerBucketFSNext(this, _name);
                     return;
                 }
                 finally
@@ -249,14 +249,14 @@ namespace Dynamics.AX.Application
                     _recursionCounter.Pop();
                     if (_recursionCounter.Count <= 0)
                     {
-                        __k_RecursionCounters_Clear("SetContainerBucketFS");
+                        removeMethodCounters("SetContainerBucketFS");
                     }
                 }
             }
-            SetContainerBucketFSCore(_name);
+            SetContainerBucketFSBody(_name);
         }
 
-        public void SetContainerBucketFSCore([In] string _name)
+        public void SetContainerBucketFSBody([In] string _name)
         {
             bool _isManagedSessionScopeOpened = false;
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
@@ -298,25 +298,25 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXBackblazeB2CoCHelper.GetBucketIdFromNameList.Count > 0)
             {
-                Stack<int> _recursionCounter = __k_RecursionCounters("GetBucketIdFromName");
+                Stack<int> _recursionCounter = getMethodCounters("GetBucketIdFromName");
                 _recursionCounter.Push(0);
                 try
                 {
-                    return EVVINEXBackblazeB2CoCHelper.GetBucketIdFromName(this, _name);
+                    return EVVINEXBackblazeB2CoCHelper.GetBucketIdFromNameNext(this, _name);
                 }
                 finally
                 {
                     _recursionCounter.Pop();
                     if (_recursionCounter.Count <= 0)
                     {
-                        __k_RecursionCounters_Clear("GetBucketIdFromName");
+                        removeMethodCounters("GetBucketIdFromName");
                     }
                 }
             }
-            return GetBucketIdFromNameCore(_name);
+            return GetBucketIdFromNameBody(_name);
         }
 
-        public string GetBucketIdFromNameCore([In] string _name)
+        public string GetBucketIdFromNameBody([In] string _name)
         {
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
             bool _isManagedSessionScopeOpened = false;
@@ -373,11 +373,11 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXBackblazeB2CoCHelper.SetPathList.Count > 0)
             {
-                Stack<int> _recursionCounter = __k_RecursionCounters("SetPath");
+                Stack<int> _recursionCounter = getMethodCounters("SetPath");
                 _recursionCounter.Push(0);
                 try
                 {
-                    EVVINEXBackblazeB2CoCHelper.SetPath(this, _path);
+                    EVVINEXBackblazeB2CoCHelper.SetPathNext(this, _path);
                     return;
                 }
                 finally
@@ -385,14 +385,14 @@ namespace Dynamics.AX.Application
                     _recursionCounter.Pop();
                     if (_recursionCounter.Count <= 0)
                     {
-                        __k_RecursionCounters_Clear("SetPath");
+                        removeMethodCounters("SetPath");
                     }
                 }
             }
-            SetPathCore(_path);
+            SetPathBody(_path);
         }
 
-        public void SetPathCore([In] string _path)
+        public void SetPathBody([In] string _path)
         {
             bool _isManagedSessionScopeOpened = false;
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
@@ -433,25 +433,25 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXBackblazeB2CoCHelper.GetPathList.Count > 0)
             {
-                Stack<int> _recursionCounter = __k_RecursionCounters("GetPath");
+                Stack<int> _recursionCounter = getMethodCounters("GetPath");
                 _recursionCounter.Push(0);
                 try
                 {
-                    return EVVINEXBackblazeB2CoCHelper.GetPath(this);
+                    return EVVINEXBackblazeB2CoCHelper.GetPathNext(this);
                 }
                 finally
                 {
                     _recursionCounter.Pop();
                     if (_recursionCounter.Count <= 0)
                     {
-                        __k_RecursionCounters_Clear("GetPath");
+                        removeMethodCounters("GetPath");
                     }
                 }
             }
-            return GetPathCore();
+            return GetPathBody();
         }
 
-        public string GetPathCore()
+        public string GetPathBody()
         {
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
             bool _isManagedSessionScopeOpened = false;
@@ -493,11 +493,11 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXBackblazeB2CoCHelper.UploadFileList.Count > 0)
             {
-                Stack<int> _recursionCounter = __k_RecursionCounters("UploadFile");
+                Stack<int> _recursionCounter = getMethodCounters("UploadFile");
                 _recursionCounter.Push(0);
                 try
                 {
-                    EVVINEXBackblazeB2CoCHelper.UploadFile(this, _stream, _fileName);
+                    EVVINEXBackblazeB2CoCHelper.UploadFileNext(this, _stream, _fileName);
                     return;
                 }
                 finally
@@ -505,14 +505,14 @@ namespace Dynamics.AX.Application
                     _recursionCounter.Pop();
                     if (_recursionCounter.Count <= 0)
                     {
-                        __k_RecursionCounters_Clear("UploadFile");
+                        removeMethodCounters("UploadFile");
                     }
                 }
             }
-            UploadFileCore(_stream, _fileName);
+            UploadFileBody(_stream, _fileName);
         }
 
-        public void UploadFileCore([In] Stream _stream, [In] string _fileName)
+        public void UploadFileBody([In] Stream _stream, [In] string _fileName)
         {
             bool _isManagedSessionScopeOpened = false;
             XppPrePostArgs _xppPrePostArgs = default(XppPrePostArgs);
@@ -556,11 +556,11 @@ namespace Dynamics.AX.Application
         {
             if (EVVINEXBackblazeB2CoCHelper.intUploadFileList.Count > 0)
             {
-                Stack<int> _recursionCounter = __k_RecursionCounters("intUploadFile");
+                Stack<int> _recursionCounter = getMethodCounters("intUploadFile");
                 _recursionCounter.Push(0);
                 try
                 {
-                    EVVINEXBackblazeB2CoCHelper.intUploadFile(this, _stream, _fileName, _path);
+                    EVVINEXBackblazeB2CoCHelper.intUploadFileNext(this, _stream, _fileName, _path);
                     return;
                 }
                 finally
@@ -568,11 +568,11 @@ namespace Dynamics.AX.Application
                     _recursionCounter.Pop();
                     if (_recursionCounter.Count <= 0)
                     {
-                        __k_RecursionCounters_Clear("intUploadFile");
+                        removeMethodCounters("intUploadFile");
                     }
                 }
             }
-            intUploadFileCore(_stream, _fileName, _path);
+            intUploadFileBody(_stream, _fileName, _path);
         }
     }
 }

@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
         /// then the bytes to the address it gives, with their length and SHA-1. A refused call is logged and
         /// shown.
         /// </summary>
-        public void intUploadFileCore([In] Stream _stream, [In] string _fileName, [In] string _path)
+        public void intUploadFileBody([In] Stream _stream, [In] string _fileName, [In] string _path)
         {
             bool _isManagedSessionScopeOpened = false;
             try
@@ -155,7 +155,7 @@ namespace Dynamics.AX.Application
                 DRATENEXLogger.logError(DRATENEXApplication.EVVINEX, _source, EVVINEXUtility.getStatusCodeStr(_response), "", ExtensibleEnumValues.DRATENEXLogType_Values.LogAndScreen, NoYes.Yes);
         }
 
-        private Stack<int> __k_RecursionCounters(string _method)
+        private Stack<int> getMethodCounters(string _method)
         {
             if (recursionCounters == null)
             {
@@ -170,7 +170,7 @@ namespace Dynamics.AX.Application
             return stack;
         }
 
-        private void __k_RecursionCounters_Clear(string _method)
+        private void removeMethodCounters(string _method)
         {
             if (recursionCounters != null)
             {
@@ -180,22 +180,22 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// The chain-of-command extensions of each wrapped method (with the class each applies to), and the
-        /// walkers that call the next one that applies, ending in the method's Core body.
+        /// walkers that call the next one that applies, ending in the method's body.
         /// </summary>
         public class EVVINEXBackblazeB2CoCHelper
         {
-            public static List<EVVINEXBackblazeB2.ConstructHandler> ConstructList = new List<EVVINEXBackblazeB2.ConstructHandler>(4);
-            public static List<EVVINEXBackblazeB2.SetContainerBucketFSHandler> SetContainerBucketFSList = new List<EVVINEXBackblazeB2.SetContainerBucketFSHandler>(4);
+            public static List<EVVINEXBackblazeB2.ConstructDelegate> ConstructList = new List<EVVINEXBackblazeB2.ConstructDelegate>(4);
+            public static List<EVVINEXBackblazeB2.SetContainerBucketFSDelegate> SetContainerBucketFSList = new List<EVVINEXBackblazeB2.SetContainerBucketFSDelegate>(4);
             public static List<Type> SetContainerBucketFSTypeList = new List<Type>(4);
-            public static List<EVVINEXBackblazeB2.GetBucketIdFromNameHandler> GetBucketIdFromNameList = new List<EVVINEXBackblazeB2.GetBucketIdFromNameHandler>(4);
+            public static List<EVVINEXBackblazeB2.GetBucketIdFromNameDelegate> GetBucketIdFromNameList = new List<EVVINEXBackblazeB2.GetBucketIdFromNameDelegate>(4);
             public static List<Type> GetBucketIdFromNameTypeList = new List<Type>(4);
-            public static List<EVVINEXBackblazeB2.SetPathHandler> SetPathList = new List<EVVINEXBackblazeB2.SetPathHandler>(4);
+            public static List<EVVINEXBackblazeB2.SetPathDelegate> SetPathList = new List<EVVINEXBackblazeB2.SetPathDelegate>(4);
             public static List<Type> SetPathTypeList = new List<Type>(4);
-            public static List<EVVINEXBackblazeB2.GetPathHandler> GetPathList = new List<EVVINEXBackblazeB2.GetPathHandler>(4);
+            public static List<EVVINEXBackblazeB2.GetPathDelegate> GetPathList = new List<EVVINEXBackblazeB2.GetPathDelegate>(4);
             public static List<Type> GetPathTypeList = new List<Type>(4);
-            public static List<EVVINEXBackblazeB2.UploadFileHandler> UploadFileList = new List<EVVINEXBackblazeB2.UploadFileHandler>(4);
+            public static List<EVVINEXBackblazeB2.UploadFileDelegate> UploadFileList = new List<EVVINEXBackblazeB2.UploadFileDelegate>(4);
             public static List<Type> UploadFileTypeList = new List<Type>(4);
-            public static List<EVVINEXBackblazeB2.IntUploadFileHandler> intUploadFileList = new List<EVVINEXBackblazeB2.IntUploadFileHandler>(4);
+            public static List<EVVINEXBackblazeB2.IntUploadFileDelegate> intUploadFileList = new List<EVVINEXBackblazeB2.IntUploadFileDelegate>(4);
             public static List<Type> intUploadFileTypeList = new List<Type>(4);
 
             /// <summary>
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
             /// </summary>
             private static int next(EVVINEXBackblazeB2 instance, string method, List<Type> types, int count)
             {
-                Stack<int> stack = instance.__k_RecursionCounters(method);
+                Stack<int> stack = instance.getMethodCounters(method);
                 if (stack.Count == 0)
                 {
                     return -1;
@@ -221,66 +221,66 @@ namespace Dynamics.AX.Application
             /// The static Construct has no instance: its extensions all apply, in turn, on the static stack.
             /// </summary>
             [DebuggerHidden]
-            public static EVVINEXBackblazeB2 Construct(EVVINEXBackblazeB2 _instance, string _keyId, string _applicationKey)
+            public static EVVINEXBackblazeB2 ConstructNext(EVVINEXBackblazeB2 _instance, string _keyId, string _applicationKey)
             {
                 int index = __k_recursionCounter.Pop();
                 __k_recursionCounter.Push(index + 1);
-                return index < ConstructList.Count ? ConstructList[index](_keyId, _applicationKey) : EVVINEXBackblazeB2.ConstructCore(_keyId, _applicationKey);
+                return index < ConstructList.Count ? ConstructList[index](_keyId, _applicationKey) : EVVINEXBackblazeB2.ConstructBody(_keyId, _applicationKey);
             }
 
             [DebuggerHidden]
-            public static void SetContainerBucketFS(EVVINEXBackblazeB2 instance, string _name)
+            public static void SetContainerBucketFSNext(EVVINEXBackblazeB2 instance, string _name)
             {
                 int index = next(instance, "SetContainerBucketFS", SetContainerBucketFSTypeList, SetContainerBucketFSList.Count);
                 if (index >= 0) SetContainerBucketFSList[index](instance, _name);
-                else instance.SetContainerBucketFSCore(_name);
+                else instance.SetContainerBucketFSBody(_name);
             }
 
             [DebuggerHidden]
-            public static string GetBucketIdFromName(EVVINEXBackblazeB2 instance, string _name)
+            public static string GetBucketIdFromNameNext(EVVINEXBackblazeB2 instance, string _name)
             {
                 int index = next(instance, "GetBucketIdFromName", GetBucketIdFromNameTypeList, GetBucketIdFromNameList.Count);
-                return index >= 0 ? GetBucketIdFromNameList[index](instance, _name) : instance.GetBucketIdFromNameCore(_name);
+                return index >= 0 ? GetBucketIdFromNameList[index](instance, _name) : instance.GetBucketIdFromNameBody(_name);
             }
 
             [DebuggerHidden]
-            public static void SetPath(EVVINEXBackblazeB2 instance, string _path)
+            public static void SetPathNext(EVVINEXBackblazeB2 instance, string _path)
             {
                 int index = next(instance, "SetPath", SetPathTypeList, SetPathList.Count);
                 if (index >= 0) SetPathList[index](instance, _path);
-                else instance.SetPathCore(_path);
+                else instance.SetPathBody(_path);
             }
 
             [DebuggerHidden]
-            public static string GetPath(EVVINEXBackblazeB2 instance)
+            public static string GetPathNext(EVVINEXBackblazeB2 instance)
             {
                 int index = next(instance, "GetPath", GetPathTypeList, GetPathList.Count);
-                return index >= 0 ? GetPathList[index](instance) : instance.GetPathCore();
+                return index >= 0 ? GetPathList[index](instance) : instance.GetPathBody();
             }
 
             [DebuggerHidden]
-            public static void UploadFile(EVVINEXBackblazeB2 instance, Stream _stream, string _fileName)
+            public static void UploadFileNext(EVVINEXBackblazeB2 instance, Stream _stream, string _fileName)
             {
                 int index = next(instance, "UploadFile", UploadFileTypeList, UploadFileList.Count);
                 if (index >= 0) UploadFileList[index](instance, _stream, _fileName);
-                else instance.UploadFileCore(_stream, _fileName);
+                else instance.UploadFileBody(_stream, _fileName);
             }
 
             [DebuggerHidden]
-            public static void intUploadFile(EVVINEXBackblazeB2 instance, Stream _stream, string _fileName, string _path)
+            public static void intUploadFileNext(EVVINEXBackblazeB2 instance, Stream _stream, string _fileName, string _path)
             {
                 int index = next(instance, "intUploadFile", intUploadFileTypeList, intUploadFileList.Count);
                 if (index >= 0) intUploadFileList[index](instance, _stream, _fileName, _path);
-                else instance.intUploadFileCore(_stream, _fileName, _path);
+                else instance.intUploadFileBody(_stream, _fileName, _path);
             }
         }
 
-        public delegate EVVINEXBackblazeB2 ConstructHandler(string p0, string p1);
-        public delegate void SetContainerBucketFSHandler(EVVINEXBackblazeB2 p0, string p1);
-        public delegate string GetBucketIdFromNameHandler(EVVINEXBackblazeB2 p0, string p1);
-        public delegate void SetPathHandler(EVVINEXBackblazeB2 p0, string p1);
-        public delegate string GetPathHandler(EVVINEXBackblazeB2 p0);
-        public delegate void UploadFileHandler(EVVINEXBackblazeB2 p0, Stream p1, string p2);
-        public delegate void IntUploadFileHandler(EVVINEXBackblazeB2 p0, Stream p1, string p2, string p3);
+        public delegate EVVINEXBackblazeB2 ConstructDelegate(string p0, string p1);
+        public delegate void SetContainerBucketFSDelegate(EVVINEXBackblazeB2 p0, string p1);
+        public delegate string GetBucketIdFromNameDelegate(EVVINEXBackblazeB2 p0, string p1);
+        public delegate void SetPathDelegate(EVVINEXBackblazeB2 p0, string p1);
+        public delegate string GetPathDelegate(EVVINEXBackblazeB2 p0);
+        public delegate void UploadFileDelegate(EVVINEXBackblazeB2 p0, Stream p1, string p2);
+        public delegate void IntUploadFileDelegate(EVVINEXBackblazeB2 p0, Stream p1, string p2, string p3);
     }
 }
