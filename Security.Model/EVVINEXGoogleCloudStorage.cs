@@ -49,14 +49,14 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 	[DebuggerHidden]
 	public static EVVINEXGoogleCloudStorage Construct([In] string _type, [In] string _projectId, [In] string _privateKeyId, [In] string _clientEmail, [In] string _privateKey) {
 		if (!(EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.ConstructList.Count > 0)) {
-			return Construct_2124541638(_type, _projectId, _privateKeyId, _clientEmail, _privateKey);
+			return ConstructBody(_type, _projectId, _privateKeyId, _clientEmail, _privateKey);
 		}
 		try {
 			if (__cocReentrancyHelper == null) {
 				__cocReentrancyHelper = new Stack<int>();
 			}
 			__cocReentrancyHelper.Push(0);
-			return EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.Construct_2124541638(null, _type, _projectId, _privateKeyId, _clientEmail, _privateKey);
+			return EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.ConstructNext(null, _type, _projectId, _privateKeyId, _clientEmail, _privateKey);
 		} finally {
 			__cocReentrancyHelper.Pop();
 			if (__cocReentrancyHelper.Count <= 0) {
@@ -64,7 +64,7 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 			}
 		}
 	}
-	public static EVVINEXGoogleCloudStorage Construct_2124541638([In] string _type, [In] string _projectId, [In] string _privateKeyId, [In] string _clientEmail, [In] string _privateKey) {
+	public static EVVINEXGoogleCloudStorage ConstructBody([In] string _type, [In] string _projectId, [In] string _privateKeyId, [In] string _clientEmail, [In] string _privateKey) {
 		XppPrePostArgs mcrLocalVar1_eventArgs = default;
 		bool publisherScopeEntered = default;
 		try {
@@ -86,7 +86,7 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 					_privateKey = CastHelper.ObjectToString(mcrLocalVar1_eventArgs.getArg(@"_privateKey"));
 				}
 			}
-			EVVINEXGoogleCloudStorage return_construct_614512940 = new EVVINEXGoogleCloudStorage(_type, _projectId, _privateKeyId, _clientEmail, _privateKey);
+			EVVINEXGoogleCloudStorage returnValue = new EVVINEXGoogleCloudStorage(_type, _projectId, _privateKeyId, _clientEmail, _privateKey);
 			if (EVVINEXGoogleCloudStorage.PostEventHandler_Construct != null) {
 				mcrLocalVar1_eventArgs.setArg(@"_type", _type);
 				mcrLocalVar1_eventArgs.setArg(@"_projectId", _projectId);
@@ -94,11 +94,11 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 				mcrLocalVar1_eventArgs.setArg(@"_clientEmail", _clientEmail);
 				mcrLocalVar1_eventArgs.setArg(@"_privateKey", _privateKey);
 				mcrLocalVar1_eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-				mcrLocalVar1_eventArgs.setReturnValue(return_construct_614512940);
+				mcrLocalVar1_eventArgs.setReturnValue(returnValue);
 				EVVINEXGoogleCloudStorage.PostEventHandler_Construct(mcrLocalVar1_eventArgs);
-				return_construct_614512940 = (EVVINEXGoogleCloudStorage)mcrLocalVar1_eventArgs.getReturnValue();
+				returnValue = (EVVINEXGoogleCloudStorage)mcrLocalVar1_eventArgs.getReturnValue();
 			}
-			return return_construct_614512940;
+			return returnValue;
 		} finally {
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\AxClass_EVVINEXGoogleCloudStorage.xpp", @"Dynamics.AX.Application.EVVINEXGoogleCloudStorage::Construct", 28U);
 			if (publisherScopeEntered) {
@@ -134,22 +134,22 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 	[DebuggerHidden]
 	public override void SetContainerBucketFS([In] string _name) {
 		if (!(EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.SetContainerBucketFSList.Count > 0)) {
-			SetContainerBucketFS_2232264573(_name);
+			SetContainerBucketFSBody(_name);
 			return;
 		}
 		Stack<int> __reentrancyCounterStack = default;
 		try {
-			__reentrancyCounterStack = __getReentrancyCounterStack(@"SetContainerBucketFS");
+			__reentrancyCounterStack = getMethodCounters(@"SetContainerBucketFS");
 			__reentrancyCounterStack.Push(0);
-			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.SetContainerBucketFS_2232264573(this, _name);
+			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.SetContainerBucketFSNext(this, _name);
 		} finally {
 			__reentrancyCounterStack.Pop();
 			if (__reentrancyCounterStack.Count <= 0) {
-				__clearReentrancyCounterStack(@"SetContainerBucketFS");
+				removeMethodCounters(@"SetContainerBucketFS");
 			}
 		}
 	}
-	public void SetContainerBucketFS_2232264573([In] string _name) {
+	public void SetContainerBucketFSBody([In] string _name) {
 		bool publisherScopeEntered = default;
 		XppPrePostArgs mcrLocalVar2_eventArgs = default;
 		try {
@@ -179,22 +179,22 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 	[DebuggerHidden]
 	public override void SetPath([In] string _path) {
 		if (!(EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.SetPathList.Count > 0)) {
-			SetPath_2232264573(_path);
+			SetPathBody(_path);
 			return;
 		}
 		Stack<int> __reentrancyCounterStack = default;
 		try {
-			__reentrancyCounterStack = __getReentrancyCounterStack(@"SetPath");
+			__reentrancyCounterStack = getMethodCounters(@"SetPath");
 			__reentrancyCounterStack.Push(0);
-			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.SetPath_2232264573(this, _path);
+			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.SetPathNext(this, _path);
 		} finally {
 			__reentrancyCounterStack.Pop();
 			if (__reentrancyCounterStack.Count <= 0) {
-				__clearReentrancyCounterStack(@"SetPath");
+				removeMethodCounters(@"SetPath");
 			}
 		}
 	}
-	public void SetPath_2232264573([In] string _path) {
+	public void SetPathBody([In] string _path) {
 		bool publisherScopeEntered = default;
 		XppPrePostArgs mcrLocalVar3_eventArgs = default;
 		try {
@@ -224,21 +224,21 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 	[DebuggerHidden]
 	public override string GetPath() {
 		if (!(EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.GetPathList.Count > 0)) {
-			return GetPath_2840296369();
+			return GetPathBody();
 		}
 		Stack<int> __reentrancyCounterStack = default;
 		try {
-			__reentrancyCounterStack = __getReentrancyCounterStack(@"GetPath");
+			__reentrancyCounterStack = getMethodCounters(@"GetPath");
 			__reentrancyCounterStack.Push(0);
-			return EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.GetPath_2840296369(this);
+			return EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.GetPathNext(this);
 		} finally {
 			__reentrancyCounterStack.Pop();
 			if (__reentrancyCounterStack.Count <= 0) {
-				__clearReentrancyCounterStack(@"GetPath");
+				removeMethodCounters(@"GetPath");
 			}
 		}
 	}
-	public string GetPath_2840296369() {
+	public string GetPathBody() {
 		XppPrePostArgs mcrLocalVar4_eventArgs = default;
 		bool publisherScopeEntered = default;
 		try {
@@ -250,14 +250,14 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 					EVVINEXGoogleCloudStorage.PreEventHandler_GetPath(mcrLocalVar4_eventArgs);
 				}
 			}
-			string return_GetPath_2840296369 = path;
+			string returnValue = path;
 			if (EVVINEXGoogleCloudStorage.PostEventHandler_GetPath != null) {
 				mcrLocalVar4_eventArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
-				mcrLocalVar4_eventArgs.setReturnValue(return_GetPath_2840296369);
+				mcrLocalVar4_eventArgs.setReturnValue(returnValue);
 				EVVINEXGoogleCloudStorage.PostEventHandler_GetPath(mcrLocalVar4_eventArgs);
-				return_GetPath_2840296369 = CastHelper.ObjectToString(mcrLocalVar4_eventArgs.getReturnValue());
+				returnValue = CastHelper.ObjectToString(mcrLocalVar4_eventArgs.getReturnValue());
 			}
-			return return_GetPath_2840296369;
+			return returnValue;
 		} finally {
 			Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/NORRIVO\AxClass_EVVINEXGoogleCloudStorage.xpp", @"Dynamics.AX.Application.EVVINEXGoogleCloudStorage::GetPath", 74U);
 			if (publisherScopeEntered) {
@@ -268,22 +268,22 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 	[DebuggerHidden]
 	public override void UploadFile([In] System.IO.Stream _stream, [In] string _fileName) {
 		if (!(EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.UploadFileList.Count > 0)) {
-			UploadFile_4153316495(_stream, _fileName);
+			UploadFileBody(_stream, _fileName);
 			return;
 		}
 		Stack<int> __reentrancyCounterStack = default;
 		try {
-			__reentrancyCounterStack = __getReentrancyCounterStack(@"UploadFile");
+			__reentrancyCounterStack = getMethodCounters(@"UploadFile");
 			__reentrancyCounterStack.Push(0);
-			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.UploadFile_4153316495(this, _stream, _fileName);
+			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.UploadFileNext(this, _stream, _fileName);
 		} finally {
 			__reentrancyCounterStack.Pop();
 			if (__reentrancyCounterStack.Count <= 0) {
-				__clearReentrancyCounterStack(@"UploadFile");
+				removeMethodCounters(@"UploadFile");
 			}
 		}
 	}
-	public void UploadFile_4153316495([In] System.IO.Stream _stream, [In] string _fileName) {
+	public void UploadFileBody([In] System.IO.Stream _stream, [In] string _fileName) {
 		XppPrePostArgs mcrLocalVar5_eventArgs = default;
 		bool publisherScopeEntered = default;
 		try {
@@ -316,18 +316,18 @@ public partial class EVVINEXGoogleCloudStorage : EVVINEXFileServerBase {
 	[DebuggerHidden]
 	public virtual void intUploadFile([In] System.IO.Stream _stream, [In] string _fileName, [In] string _path) {
 		if (!(EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.intUploadFileList.Count > 0)) {
-			intUploadFile_1560987638(_stream, _fileName, _path);
+			intUploadFileBody(_stream, _fileName, _path);
 			return;
 		}
 		Stack<int> __reentrancyCounterStack = default;
 		try {
-			__reentrancyCounterStack = __getReentrancyCounterStack(@"intUploadFile");
+			__reentrancyCounterStack = getMethodCounters(@"intUploadFile");
 			__reentrancyCounterStack.Push(0);
-			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.intUploadFile_1560987638(this, _stream, _fileName, _path);
+			EVVINEXGoogleCloudStorage.EVVINEXGoogleCloudStorageCoCHelper.intUploadFileNext(this, _stream, _fileName, _path);
 		} finally {
 			__reentrancyCounterStack.Pop();
 			if (__reentrancyCounterStack.Count <= 0) {
-				__clearReentrancyCounterStack(@"intUploadFile");
+				removeMethodCounters(@"intUploadFile");
 			}
 		}
 	}

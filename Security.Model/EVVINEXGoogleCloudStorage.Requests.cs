@@ -117,7 +117,7 @@ public partial class EVVINEXGoogleCloudStorage {
 	/// Uploads the stream's bytes into the bucket as the object _path + _fileName (a media upload with the
 	/// access token). A refused upload is logged and shown.
 	/// </summary>
-	public void intUploadFile_1560987638([In] System.IO.Stream _stream, [In] string _fileName, [In] string _path) {
+	public void intUploadFileBody([In] System.IO.Stream _stream, [In] string _fileName, [In] string _path) {
 		XppPrePostArgs mcrLocalVar7_eventArgs = default;
 		bool publisherScopeEntered = default;
 		try {
@@ -168,7 +168,7 @@ public partial class EVVINEXGoogleCloudStorage {
 		}
 	}
 
-	private Stack<int> __getReentrancyCounterStack(string _method) {
+	private Stack<int> getMethodCounters(string _method) {
 		if (__reentrancyCounterStackDict == null) {
 			__reentrancyCounterStackDict = new Dictionary<string, Stack<int>>();
 		}
@@ -180,7 +180,7 @@ public partial class EVVINEXGoogleCloudStorage {
 		return stack;
 	}
 
-	private void __clearReentrancyCounterStack(string _method) {
+	private void removeMethodCounters(string _method) {
 		if (__reentrancyCounterStackDict != null) {
 			__reentrancyCounterStackDict.Remove(_method);
 		}
@@ -191,17 +191,17 @@ public partial class EVVINEXGoogleCloudStorage {
 	/// walkers that call the next one that applies, ending in the method's body.
 	/// </summary>
 	public class EVVINEXGoogleCloudStorageCoCHelper {
-		public static List<ConstructHandler> ConstructList = new List<ConstructHandler>(4);
+		public static List<ConstructDelegate> ConstructList = new List<ConstructDelegate>(4);
 		public static List<Type> ConstructTypeList = new List<Type>(4);
-		public static List<SetContainerBucketFSHandler> SetContainerBucketFSList = new List<SetContainerBucketFSHandler>(4);
+		public static List<SetContainerBucketFSDelegate> SetContainerBucketFSList = new List<SetContainerBucketFSDelegate>(4);
 		public static List<Type> SetContainerBucketFSTypeList = new List<Type>(4);
-		public static List<SetPathHandler> SetPathList = new List<SetPathHandler>(4);
+		public static List<SetPathDelegate> SetPathList = new List<SetPathDelegate>(4);
 		public static List<Type> SetPathTypeList = new List<Type>(4);
-		public static List<GetPathHandler> GetPathList = new List<GetPathHandler>(4);
+		public static List<GetPathDelegate> GetPathList = new List<GetPathDelegate>(4);
 		public static List<Type> GetPathTypeList = new List<Type>(4);
-		public static List<UploadFileHandler> UploadFileList = new List<UploadFileHandler>(4);
+		public static List<UploadFileDelegate> UploadFileList = new List<UploadFileDelegate>(4);
 		public static List<Type> UploadFileTypeList = new List<Type>(4);
-		public static List<IntUploadFileHandler> intUploadFileList = new List<IntUploadFileHandler>(4);
+		public static List<IntUploadFileDelegate> intUploadFileList = new List<IntUploadFileDelegate>(4);
 		public static List<Type> intUploadFileTypeList = new List<Type>(4);
 
 		/// <summary>
@@ -220,51 +220,51 @@ public partial class EVVINEXGoogleCloudStorage {
 		}
 
 		[DebuggerHidden]
-		public static EVVINEXGoogleCloudStorage Construct_2124541638(EVVINEXGoogleCloudStorage instance, string _type, string _projectId, string _privateKeyId, string _clientEmail, string _privateKey) {
+		public static EVVINEXGoogleCloudStorage ConstructNext(EVVINEXGoogleCloudStorage instance, string _type, string _projectId, string _privateKeyId, string _clientEmail, string _privateKey) {
 			int index = next(__cocReentrancyHelper, typeof(EVVINEXGoogleCloudStorage), ConstructTypeList, ConstructList.Count);
-			return index >= 0 ? ConstructList[index](instance, _type, _projectId, _privateKeyId, _clientEmail, _privateKey) : EVVINEXGoogleCloudStorage.Construct_2124541638(_type, _projectId, _privateKeyId, _clientEmail, _privateKey);
+			return index >= 0 ? ConstructList[index](instance, _type, _projectId, _privateKeyId, _clientEmail, _privateKey) : EVVINEXGoogleCloudStorage.ConstructBody(_type, _projectId, _privateKeyId, _clientEmail, _privateKey);
 		}
 
 		[DebuggerHidden]
-		public static void SetContainerBucketFS_2232264573(EVVINEXGoogleCloudStorage instance, string _name) {
-			int index = next(instance.__getReentrancyCounterStack("SetContainerBucketFS"), instance.GetType(), SetContainerBucketFSTypeList, SetContainerBucketFSList.Count);
+		public static void SetContainerBucketFSNext(EVVINEXGoogleCloudStorage instance, string _name) {
+			int index = next(instance.getMethodCounters("SetContainerBucketFS"), instance.GetType(), SetContainerBucketFSTypeList, SetContainerBucketFSList.Count);
 			if (index >= 0) SetContainerBucketFSList[index](instance, _name);
-			else instance.SetContainerBucketFS_2232264573(_name);
+			else instance.SetContainerBucketFSBody(_name);
 		}
 
 		[DebuggerHidden]
-		public static void SetPath_2232264573(EVVINEXGoogleCloudStorage instance, string _path) {
-			int index = next(instance.__getReentrancyCounterStack("SetPath"), instance.GetType(), SetPathTypeList, SetPathList.Count);
+		public static void SetPathNext(EVVINEXGoogleCloudStorage instance, string _path) {
+			int index = next(instance.getMethodCounters("SetPath"), instance.GetType(), SetPathTypeList, SetPathList.Count);
 			if (index >= 0) SetPathList[index](instance, _path);
-			else instance.SetPath_2232264573(_path);
+			else instance.SetPathBody(_path);
 		}
 
 		[DebuggerHidden]
-		public static string GetPath_2840296369(EVVINEXGoogleCloudStorage instance) {
-			int index = next(instance.__getReentrancyCounterStack("GetPath"), instance.GetType(), GetPathTypeList, GetPathList.Count);
-			return index >= 0 ? GetPathList[index](instance) : instance.GetPath_2840296369();
+		public static string GetPathNext(EVVINEXGoogleCloudStorage instance) {
+			int index = next(instance.getMethodCounters("GetPath"), instance.GetType(), GetPathTypeList, GetPathList.Count);
+			return index >= 0 ? GetPathList[index](instance) : instance.GetPathBody();
 		}
 
 		[DebuggerHidden]
-		public static void UploadFile_4153316495(EVVINEXGoogleCloudStorage instance, Stream _stream, string _fileName) {
-			int index = next(instance.__getReentrancyCounterStack("UploadFile"), instance.GetType(), UploadFileTypeList, UploadFileList.Count);
+		public static void UploadFileNext(EVVINEXGoogleCloudStorage instance, Stream _stream, string _fileName) {
+			int index = next(instance.getMethodCounters("UploadFile"), instance.GetType(), UploadFileTypeList, UploadFileList.Count);
 			if (index >= 0) UploadFileList[index](instance, _stream, _fileName);
-			else instance.UploadFile_4153316495(_stream, _fileName);
+			else instance.UploadFileBody(_stream, _fileName);
 		}
 
 		[DebuggerHidden]
-		public static void intUploadFile_1560987638(EVVINEXGoogleCloudStorage instance, Stream _stream, string _fileName, string _path) {
-			int index = next(instance.__getReentrancyCounterStack("intUploadFile"), instance.GetType(), intUploadFileTypeList, intUploadFileList.Count);
+		public static void intUploadFileNext(EVVINEXGoogleCloudStorage instance, Stream _stream, string _fileName, string _path) {
+			int index = next(instance.getMethodCounters("intUploadFile"), instance.GetType(), intUploadFileTypeList, intUploadFileList.Count);
 			if (index >= 0) intUploadFileList[index](instance, _stream, _fileName, _path);
-			else instance.intUploadFile_1560987638(_stream, _fileName, _path);
+			else instance.intUploadFileBody(_stream, _fileName, _path);
 		}
 	}
 
-	public delegate EVVINEXGoogleCloudStorage ConstructHandler(EVVINEXGoogleCloudStorage p0, string p1, string p2, string p3, string p4, string p5);
-	public delegate void SetContainerBucketFSHandler(EVVINEXGoogleCloudStorage p0, string p1);
-	public delegate void SetPathHandler(EVVINEXGoogleCloudStorage p0, string p1);
-	public delegate string GetPathHandler(EVVINEXGoogleCloudStorage p0);
-	public delegate void UploadFileHandler(EVVINEXGoogleCloudStorage p0, Stream p1, string p2);
-	public delegate void IntUploadFileHandler(EVVINEXGoogleCloudStorage p0, Stream p1, string p2, string p3);
+	public delegate EVVINEXGoogleCloudStorage ConstructDelegate(EVVINEXGoogleCloudStorage p0, string p1, string p2, string p3, string p4, string p5);
+	public delegate void SetContainerBucketFSDelegate(EVVINEXGoogleCloudStorage p0, string p1);
+	public delegate void SetPathDelegate(EVVINEXGoogleCloudStorage p0, string p1);
+	public delegate string GetPathDelegate(EVVINEXGoogleCloudStorage p0);
+	public delegate void UploadFileDelegate(EVVINEXGoogleCloudStorage p0, Stream p1, string p2);
+	public delegate void IntUploadFileDelegate(EVVINEXGoogleCloudStorage p0, Stream p1, string p2, string p3);
 }
 }
