@@ -98,39 +98,39 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
             Stack<int> __coc_extension_stack__ = null;
 
             try {
-                __coc_extension_stack__ = __coc_extension_stack("bucketId");
+                __coc_extension_stack__ = getMethodCounters("bucketId");
                 __coc_extension_stack__.Push(0);
-                return EVVINEXBackblazeB2BucketInfoCoCHelper.bucketId((global::Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo) this, _newValue, __parm_use_default);
+                return EVVINEXBackblazeB2BucketInfoCoCHelper.bucketIdNext(this, _newValue, __parm_use_default);
             }
             finally
             {
                 __coc_extension_stack__.Pop();
                 if (__coc_extension_stack__.Count <= 0)                
                 {
-                    __coc_extension_stack_cleanup("bucketId");
+                    removeMethodCounters("bucketId");
                 }
             }
         }
 
-        return this.__base_bucketId(_newValue, __parm_use_default);
+        return this.bucketIdBody(_newValue, __parm_use_default);
     }
 
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string __base_bucketId([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
+    public string bucketIdBody([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
     {
         XppPrePostArgs _estdcol_pre_args = null;
         bool __publisher_scope_entered = false;
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2BucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo::bucketId", 32);
             __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2BucketInfo.bucketId", 27, @"Fabrikam Inc");
-            if (null != _estdcol_bucketIdPreDelegate || null != _estdcol_bucketIdPostDelegate)
+            if (null != bucketIdPreHandler || null != bucketIdPostHandler)
             {
                 _estdcol_pre_args = new XppPrePostArgs(this);
-                if (null != _estdcol_bucketIdPreDelegate)
+                if (null != bucketIdPreHandler)
                 {
                     _estdcol_pre_args.addArg("_newValue", _newValue);
-                    _estdcol_bucketIdPreDelegate(_estdcol_pre_args);
+                    bucketIdPreHandler(_estdcol_pre_args);
                     _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getArg("_newValue"));
                 }
             }
@@ -141,12 +141,12 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
 
 
             var __result = _newValue;
-            if (null != _estdcol_bucketIdPostDelegate)
+            if (null != bucketIdPostHandler)
             {
                 _estdcol_pre_args.setArg("_newValue", _newValue);
                 _estdcol_pre_args.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 _estdcol_pre_args.setReturnValue(__result);
-                _estdcol_bucketIdPostDelegate(_estdcol_pre_args);
+                bucketIdPostHandler(_estdcol_pre_args);
                 __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getReturnValue());
             }
             return __result;
@@ -160,13 +160,13 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
         }
     }
     
-    public static XppPrePostDelegate _estdcol_bucketIdPreDelegate;
-    public static XppPrePostDelegate _estdcol_bucketIdPostDelegate;
+    public static XppPrePostDelegate bucketIdPreHandler;
+    public static XppPrePostDelegate bucketIdPostHandler;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Dictionary<string, Stack<int>> __coc_extension_stack_table;
 
-    private Stack<int> __coc_extension_stack (string _systemname)
+    private Stack<int> getMethodCounters(string _systemname)
     {
         if (__coc_extension_stack_table == null)
         {
@@ -185,13 +185,13 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
         return __coc_extension_stack;
     }
 
-    private void __coc_extension_stack_cleanup (string _systemname)
+    private void removeMethodCounters(string _systemname)
     {
         __coc_extension_stack_table.Remove(_systemname);
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
-    internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(EVVINEXBackblazeB2BucketInfo), (object) this);
+    internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(EVVINEXBackblazeB2BucketInfo), this);
 
     [OnDeserializing]
     private void __OnDeserializing(global::System.Runtime.Serialization.StreamingContext _context_name)
@@ -213,13 +213,13 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
     }
     public class EVVINEXBackblazeB2BucketInfoCoCHelper
     {
-        public static List<bucketIdExtensionDelegate> bucketIdList = new List<bucketIdExtensionDelegate>(4);
+        public static List<BucketIdDelegate> bucketIdList = new List<BucketIdDelegate>(4);
         public static List<global::System.Type> bucketIdTypeList = new List<global::System.Type>(4);
 
         [DebuggerHiddenAttribute]
-        public static string bucketId(EVVINEXBackblazeB2BucketInfo _instance, string _arg_0, bool __parm_use_default)
+        public static string bucketIdNext(EVVINEXBackblazeB2BucketInfo _instance, string _arg_0, bool __parm_use_default)
         {
-            Stack<int> __coc_extension_stack = _instance.__coc_extension_stack("bucketId");
+            Stack<int> __coc_extension_stack = _instance.getMethodCounters("bucketId");
 
             if (__coc_extension_stack != null && bucketIdList != null && __coc_extension_stack.Count != 0)
             {
@@ -230,7 +230,7 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
 
                     if (i < bucketIdList.Count)
                     {
-                        bucketIdExtensionDelegate lcTarget = bucketIdList[i];
+                        BucketIdDelegate lcTarget = bucketIdList[i];
                         EVVINEXBackblazeB2BucketInfo pTarget = _instance;
                         string pArg0 = _arg_0;
                         Stack<int> lStack = __coc_extension_stack;
@@ -245,10 +245,10 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
                 }
             }
 
-            return _instance.__base_bucketId(_arg_0, __parm_use_default);
+            return _instance.bucketIdBody(_arg_0, __parm_use_default);
         }
     }
 
-    public delegate string bucketIdExtensionDelegate(EVVINEXBackblazeB2BucketInfo _instance_name, string _arg_0);
+    public delegate string BucketIdDelegate(EVVINEXBackblazeB2BucketInfo _instance_name, string _arg_0);
 }
 }

@@ -100,39 +100,39 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
             Stack<int> __coc_extension_stack__ = null;
 
             try {
-                __coc_extension_stack__ = __coc_extension_stack("fileId");
+                __coc_extension_stack__ = getMethodCounters("fileId");
                 __coc_extension_stack__.Push(0);
-                return EVVINEXBackblazeB2DeleteInfoCoCHelper.fileId((global::Dynamics.AX.Application.EVVINEXBackblazeB2DeleteInfo) this, _newValue, __parm_use_default);
+                return EVVINEXBackblazeB2DeleteInfoCoCHelper.fileIdNext(this, _newValue, __parm_use_default);
             }
             finally
             {
                 __coc_extension_stack__.Pop();
                 if (__coc_extension_stack__.Count <= 0)                
                 {
-                    __coc_extension_stack_cleanup("fileId");
+                    removeMethodCounters("fileId");
                 }
             }
         }
 
-        return this.__base_fileId(_newValue, __parm_use_default);
+        return this.fileIdBody(_newValue, __parm_use_default);
     }
 
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string __base_fileId([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
+    public string fileIdBody([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
     {
         XppPrePostArgs _estdcol_pre_args = null;
         bool __publisher_scope_entered = false;
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2DeleteInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2DeleteInfo::fileId", 35);
             __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2DeleteInfo.fileId", 27, @"Fabrikam Inc");
-            if (null != _estdcol_fileIdPreDelegate || null != _estdcol_fileIdPostDelegate)
+            if (null != fileIdPreHandler || null != fileIdPostHandler)
             {
                 _estdcol_pre_args = new XppPrePostArgs(this);
-                if (null != _estdcol_fileIdPreDelegate)
+                if (null != fileIdPreHandler)
                 {
                     _estdcol_pre_args.addArg("_newValue", _newValue);
-                    _estdcol_fileIdPreDelegate(_estdcol_pre_args);
+                    fileIdPreHandler(_estdcol_pre_args);
                     _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getArg("_newValue"));
                 }
             }
@@ -143,12 +143,12 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
 
 
             var __result = _newValue;
-            if (null != _estdcol_fileIdPostDelegate)
+            if (null != fileIdPostHandler)
             {
                 _estdcol_pre_args.setArg("_newValue", _newValue);
                 _estdcol_pre_args.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 _estdcol_pre_args.setReturnValue(__result);
-                _estdcol_fileIdPostDelegate(_estdcol_pre_args);
+                fileIdPostHandler(_estdcol_pre_args);
                 __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getReturnValue());
             }
             return __result;
@@ -162,8 +162,8 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
         }
     }
     
-    public static XppPrePostDelegate _estdcol_fileIdPreDelegate;
-    public static XppPrePostDelegate _estdcol_fileIdPostDelegate;
+    public static XppPrePostDelegate fileIdPreHandler;
+    public static XppPrePostDelegate fileIdPostHandler;
 
     [DebuggerHiddenAttribute]
     [global::Dynamics.AX.Application.Attributes.DataMemberAttribute(@"fileName")]
@@ -182,39 +182,39 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
             Stack<int> __coc_extension_stack__ = null;
 
             try {
-                __coc_extension_stack__ = __coc_extension_stack("fileName");
+                __coc_extension_stack__ = getMethodCounters("fileName");
                 __coc_extension_stack__.Push(0);
-                return EVVINEXBackblazeB2DeleteInfoCoCHelper.fileName((global::Dynamics.AX.Application.EVVINEXBackblazeB2DeleteInfo) this, _newValue, __parm_use_default);
+                return EVVINEXBackblazeB2DeleteInfoCoCHelper.fileNameNext(this, _newValue, __parm_use_default);
             }
             finally
             {
                 __coc_extension_stack__.Pop();
                 if (__coc_extension_stack__.Count <= 0)                
                 {
-                    __coc_extension_stack_cleanup("fileName");
+                    removeMethodCounters("fileName");
                 }
             }
         }
 
-        return this.__base_fileName(_newValue, __parm_use_default);
+        return this.fileNameBody(_newValue, __parm_use_default);
     }
 
     [EditorBrowsableAttribute(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string __base_fileName([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
+    public string fileNameBody([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
     {
         XppPrePostArgs _estdcol_pre_args = null;
         bool __publisher_scope_entered = false;
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2DeleteInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2DeleteInfo::fileName", 50);
             __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2DeleteInfo.fileName", 27, @"Fabrikam Inc");
-            if (null != _estdcol_fileNamePreDelegate || null != _estdcol_fileNamePostDelegate)
+            if (null != fileNamePreHandler || null != fileNamePostHandler)
             {
                 _estdcol_pre_args = new XppPrePostArgs(this);
-                if (null != _estdcol_fileNamePreDelegate)
+                if (null != fileNamePreHandler)
                 {
                     _estdcol_pre_args.addArg("_newValue", _newValue);
-                    _estdcol_fileNamePreDelegate(_estdcol_pre_args);
+                    fileNamePreHandler(_estdcol_pre_args);
                     _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getArg("_newValue"));
                 }
             }
@@ -225,12 +225,12 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
 
 
             var __result = _newValue;
-            if (null != _estdcol_fileNamePostDelegate)
+            if (null != fileNamePostHandler)
             {
                 _estdcol_pre_args.setArg("_newValue", _newValue);
                 _estdcol_pre_args.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                 _estdcol_pre_args.setReturnValue(__result);
-                _estdcol_fileNamePostDelegate(_estdcol_pre_args);
+                fileNamePostHandler(_estdcol_pre_args);
                 __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getReturnValue());
             }
             return __result;
@@ -244,13 +244,13 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
         }
     }
     
-    public static XppPrePostDelegate _estdcol_fileNamePreDelegate;
-    public static XppPrePostDelegate _estdcol_fileNamePostDelegate;
+    public static XppPrePostDelegate fileNamePreHandler;
+    public static XppPrePostDelegate fileNamePostHandler;
 
     [DebuggerBrowsable(DebuggerBrowsableState.Never)]
     private Dictionary<string, Stack<int>> __coc_extension_stack_table;
 
-    private Stack<int> __coc_extension_stack (string _systemname)
+    private Stack<int> getMethodCounters(string _systemname)
     {
         if (__coc_extension_stack_table == null)
         {
@@ -269,13 +269,13 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
         return __coc_extension_stack;
     }
 
-    private void __coc_extension_stack_cleanup (string _systemname)
+    private void removeMethodCounters(string _systemname)
     {
         __coc_extension_stack_table.Remove(_systemname);
     }
 
     [DebuggerBrowsable(DebuggerBrowsableState.RootHidden)]
-    internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(EVVINEXBackblazeB2DeleteInfo), (object) this);
+    internal object __Extensions => ExtensionClassDebugSupport.GetExtensionsOnObject(typeof(EVVINEXBackblazeB2DeleteInfo), this);
 
     [OnDeserializing]
     private void __OnDeserializing(global::System.Runtime.Serialization.StreamingContext _context_name)
@@ -310,15 +310,15 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
     }
     public class EVVINEXBackblazeB2DeleteInfoCoCHelper
     {
-        public static List<fileIdExtensionDelegate> fileIdList = new List<fileIdExtensionDelegate>(4);
+        public static List<FileIdDelegate> fileIdList = new List<FileIdDelegate>(4);
         public static List<global::System.Type> fileIdTypeList = new List<global::System.Type>(4);
-        public static List<fileNameExtensionDelegate> fileNameList = new List<fileNameExtensionDelegate>(4);
+        public static List<FileNameDelegate> fileNameList = new List<FileNameDelegate>(4);
         public static List<global::System.Type> fileNameTypeList = new List<global::System.Type>(4);
 
         [DebuggerHiddenAttribute]
-        public static string fileId(EVVINEXBackblazeB2DeleteInfo _instance, string _arg_0, bool __parm_use_default)
+        public static string fileIdNext(EVVINEXBackblazeB2DeleteInfo _instance, string _arg_0, bool __parm_use_default)
         {
-            Stack<int> __coc_extension_stack = _instance.__coc_extension_stack("fileId");
+            Stack<int> __coc_extension_stack = _instance.getMethodCounters("fileId");
 
             if (__coc_extension_stack != null && fileIdList != null && __coc_extension_stack.Count != 0)
             {
@@ -329,7 +329,7 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
 
                     if (i < fileIdList.Count)
                     {
-                        fileIdExtensionDelegate lcTarget = fileIdList[i];
+                        FileIdDelegate lcTarget = fileIdList[i];
                         EVVINEXBackblazeB2DeleteInfo pTarget = _instance;
                         string pArg0 = _arg_0;
                         Stack<int> lStack = __coc_extension_stack;
@@ -344,13 +344,13 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
                 }
             }
 
-            return _instance.__base_fileId(_arg_0, __parm_use_default);
+            return _instance.fileIdBody(_arg_0, __parm_use_default);
         }
     
         [DebuggerHiddenAttribute]
-        public static string fileName(EVVINEXBackblazeB2DeleteInfo _instance, string _arg_0, bool __parm_use_default)
+        public static string fileNameNext(EVVINEXBackblazeB2DeleteInfo _instance, string _arg_0, bool __parm_use_default)
         {
-            Stack<int> __coc_extension_stack = _instance.__coc_extension_stack("fileName");
+            Stack<int> __coc_extension_stack = _instance.getMethodCounters("fileName");
 
             if (__coc_extension_stack != null && fileNameList != null && __coc_extension_stack.Count != 0)
             {
@@ -361,7 +361,7 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
 
                     if (i < fileNameList.Count)
                     {
-                        fileNameExtensionDelegate lcTarget = fileNameList[i];
+                        FileNameDelegate lcTarget = fileNameList[i];
                         EVVINEXBackblazeB2DeleteInfo pTarget = _instance;
                         string pArg0 = _arg_0;
                         Stack<int> lStack = __coc_extension_stack;
@@ -376,11 +376,11 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
                 }
             }
 
-            return _instance.__base_fileName(_arg_0, __parm_use_default);
+            return _instance.fileNameBody(_arg_0, __parm_use_default);
         }
     }
 
-    public delegate string fileIdExtensionDelegate(EVVINEXBackblazeB2DeleteInfo _instance_name, string _arg_0);
-    public delegate string fileNameExtensionDelegate(EVVINEXBackblazeB2DeleteInfo _instance_name, string _arg_0);
+    public delegate string FileIdDelegate(EVVINEXBackblazeB2DeleteInfo _instance_name, string _arg_0);
+    public delegate string FileNameDelegate(EVVINEXBackblazeB2DeleteInfo _instance_name, string _arg_0);
 }
 }
