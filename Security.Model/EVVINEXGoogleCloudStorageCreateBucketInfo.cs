@@ -105,28 +105,28 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXGoogleCloudStorageCreateBucketInfo.EVVINEXGoogleCloudStorageCreateBucketInfoCoCHelper.nameList.Count == 0)
             {
-                return this.namenc(_newValue, _default);
+                return this.nameBody(_newValue, _default);
             }
             System.Collections.Generic.Stack<int> publisherParameterList = null;
             try
             {
-                publisherParameterList = this.getParameterValueStack("name");
+                publisherParameterList = this.getMethodCounters("name");
                 publisherParameterList.Push(default(int));
-                return EVVINEXGoogleCloudStorageCreateBucketInfo.EVVINEXGoogleCloudStorageCreateBucketInfoCoCHelper.name(this, _newValue, _default);
+                return EVVINEXGoogleCloudStorageCreateBucketInfo.EVVINEXGoogleCloudStorageCreateBucketInfoCoCHelper.nameNext(this, _newValue, _default);
             }
             finally
             {
                 publisherParameterList.Pop();
                 if (publisherParameterList.Count == 0)
                 {
-                    this.removeParameterValueStack("name");
+                    this.removeMethodCounters("name");
                 }
             }
         }
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private System.Collections.Generic.Dictionary<string, System.Collections.Generic.Stack<int>> parameterValueStackDict;
 
-        private System.Collections.Generic.Stack<int> getParameterValueStack(string methodName)
+        private System.Collections.Generic.Stack<int> getMethodCounters(string methodName)
         {
             if (this.parameterValueStackDict == null)
             {
@@ -145,17 +145,17 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private void removeParameterValueStack(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             this.parameterValueStackDict.Remove(methodName);
         }
         
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate namePreEventHandler;
-        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate namePostEventHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate namePreHandler;
+        public static Microsoft.Dynamics.Ax.Xpp.XppPrePostDelegate namePostHandler;
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod()]
-        public string namenc([In] string _newValue, [In] [Optional] [DefaultParameterValue(true)] bool _default)
+        public string nameBody([In] string _newValue, [In] [Optional] [DefaultParameterValue(true)] bool _default)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs preEventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
             bool tracingEnabled = false;
@@ -166,13 +166,13 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXGoogleCloudStorageCreateBucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXGoogleCloudStorageCreateBucketInfo::name", 31u);
                 tracingEnabled = ManagedSessionState.EnterPublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.name", 27, "DrameTo LLC");
                 
-                if (namePreEventHandler != null || namePostEventHandler != null)
+                if (namePreHandler != null || namePostHandler != null)
                 {
                     preEventArgs = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (namePreEventHandler != null)
+                    if (namePreHandler != null)
                     {
                         preEventArgs.addArg("_newValue", _newValue);
-                        namePreEventHandler(preEventArgs);
+                        namePreHandler(preEventArgs);
                         _newValue = CastHelper.ObjectToString(preEventArgs.getArg("_newValue"));
                     }
                 }
@@ -181,12 +181,12 @@ namespace Dynamics.AX.Application
                     this.@nameProperty.parmValue(_newValue);
                 }
                 returnValue_ = _newValue;
-                if (namePostEventHandler != null)
+                if (namePostHandler != null)
                 {
                     preEventArgs.setArg("_newValue", _newValue);
                     preEventArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     preEventArgs.setReturnValue(returnValue_);
-                    namePostEventHandler(preEventArgs);
+                    namePostHandler(preEventArgs);
                     returnValue_ = CastHelper.ObjectToString(preEventArgs.getReturnValue());
                 }
             }
@@ -203,13 +203,13 @@ namespace Dynamics.AX.Application
         /// </summary>
         public class EVVINEXGoogleCloudStorageCreateBucketInfoCoCHelper
         {
-            public static System.Collections.Generic.List<EVVINEXGoogleCloudStorageCreateBucketInfo.nameClassDelegate> nameList = new System.Collections.Generic.List<EVVINEXGoogleCloudStorageCreateBucketInfo.nameClassDelegate>(4);
+            public static System.Collections.Generic.List<EVVINEXGoogleCloudStorageCreateBucketInfo.NameDelegate> nameList = new System.Collections.Generic.List<EVVINEXGoogleCloudStorageCreateBucketInfo.NameDelegate>(4);
             public static System.Collections.Generic.List<Type> nameTypeList = new System.Collections.Generic.List<Type>(4);
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string name(@EVVINEXGoogleCloudStorageCreateBucketInfo _instance, string arg0, bool _default)
+            public static string nameNext(@EVVINEXGoogleCloudStorageCreateBucketInfo _instance, string arg0, bool _default)
             {
-                System.Collections.Generic.Stack<int> publisherLevel = _instance.getParameterValueStack("name");
+                System.Collections.Generic.Stack<int> publisherLevel = _instance.getMethodCounters("name");
 
                 if (publisherLevel != null && nameList != null && publisherLevel.Count != 0)
                 {
@@ -232,7 +232,7 @@ namespace Dynamics.AX.Application
                         // We haven't reached the end of the chain of CoC nodes.
                         // Get the next node type from the collection and execute it.
                         // Increment publisherLevel to continue the chain.
-                        EVVINEXGoogleCloudStorageCreateBucketInfo.nameClassDelegate method = nameList[i];
+                        EVVINEXGoogleCloudStorageCreateBucketInfo.NameDelegate method = nameList[i];
                         EVVINEXGoogleCloudStorageCreateBucketInfo p0 = _instance;
                         string p1 = arg0;
                         System.Collections.Generic.Stack<int> cocPublisherCounter1 = publisherLevel;
@@ -241,11 +241,11 @@ namespace Dynamics.AX.Application
                         return method(p0, p1);
                     }
                 }
-                return _instance.namenc(arg0, _default);
+                return _instance.nameBody(arg0, _default);
             }
         }
         
-        public delegate string nameClassDelegate(EVVINEXGoogleCloudStorageCreateBucketInfo _instance, string _cocInstance);
+        public delegate string NameDelegate(EVVINEXGoogleCloudStorageCreateBucketInfo _instance, string _cocInstance);
 
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.RootHidden)]
         internal object __Extensions
