@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.gcTypeList.Count > 0)
             {
                 string handlerName = "gcType";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -149,19 +149,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_gcType(_newValue, getProperty_);
+                return this.gcTypeBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_gcType([In] string _newValue, [In] bool getProperty_ = true)
+        public string gcTypeBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -223,7 +223,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.project_idList.Count > 0)
             {
                 string handlerName = "project_id";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -234,19 +234,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_project_id(_newValue, getProperty_);
+                return this.project_idBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_project_id([In] string _newValue, [In] bool getProperty_ = true)
+        public string project_idBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -308,7 +308,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.private_key_idList.Count > 0)
             {
                 string handlerName = "private_key_id";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -319,19 +319,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_private_key_id(_newValue, getProperty_);
+                return this.private_key_idBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_private_key_id([In] string _newValue, [In] bool getProperty_ = true)
+        public string private_key_idBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -393,7 +393,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.private_keyList.Count > 0)
             {
                 string handlerName = "private_key";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -404,19 +404,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_private_key(_newValue, getProperty_);
+                return this.private_keyBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_private_key([In] string _newValue, [In] bool getProperty_ = true)
+        public string private_keyBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -478,7 +478,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.client_emailList.Count > 0)
             {
                 string handlerName = "client_email";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -489,19 +489,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_client_email(_newValue, getProperty_);
+                return this.client_emailBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_client_email([In] string _newValue, [In] bool getProperty_ = true)
+        public string client_emailBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -563,7 +563,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.client_idList.Count > 0)
             {
                 string handlerName = "client_id";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -574,19 +574,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_client_id(_newValue, getProperty_);
+                return this.client_idBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_client_id([In] string _newValue, [In] bool getProperty_ = true)
+        public string client_idBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -648,7 +648,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.auth_uriList.Count > 0)
             {
                 string handlerName = "auth_uri";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -659,19 +659,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_auth_uri(_newValue, getProperty_);
+                return this.auth_uriBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_auth_uri([In] string _newValue, [In] bool getProperty_ = true)
+        public string auth_uriBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -733,7 +733,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.token_uriList.Count > 0)
             {
                 string handlerName = "token_uri";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -744,19 +744,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_token_uri(_newValue, getProperty_);
+                return this.token_uriBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_token_uri([In] string _newValue, [In] bool getProperty_ = true)
+        public string token_uriBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -818,7 +818,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.auth_provider_x509_cert_urlList.Count > 0)
             {
                 string handlerName = "auth_provider_x509_cert_url";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -829,19 +829,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_auth_provider_x509_cert_url(_newValue, getProperty_);
+                return this.auth_provider_x509_cert_urlBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_auth_provider_x509_cert_url([In] string _newValue, [In] bool getProperty_ = true)
+        public string auth_provider_x509_cert_urlBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -903,7 +903,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.client_x509_cert_urlList.Count > 0)
             {
                 string handlerName = "client_x509_cert_url";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -914,19 +914,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_client_x509_cert_url(_newValue, getProperty_);
+                return this.client_x509_cert_urlBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_client_x509_cert_url([In] string _newValue, [In] bool getProperty_ = true)
+        public string client_x509_cert_urlBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -988,7 +988,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXGoogleCloudStorageCredentialsCoCHelper.universe_domainList.Count > 0)
             {
                 string handlerName = "universe_domain";
-                Stack<int> handlerStack = this.__GetHandler(handlerName);
+                Stack<int> handlerStack = this.getMethodCounters(handlerName);
                 handlerStack.Push(0);
                 try
                 {
@@ -999,19 +999,19 @@ namespace Dynamics.AX.Application
                     handlerStack.Pop();
                     if (handlerStack.Count <= 0)
                     {
-                        this.__RemoveHandler(handlerName);
+                        this.removeMethodCounters(handlerName);
                     }
                 }
             }
             else
             {
-                return this.add_universe_domain(_newValue, getProperty_);
+                return this.universe_domainBody(_newValue, getProperty_);
             }
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string add_universe_domain([In] string _newValue, [In] bool getProperty_ = true)
+        public string universe_domainBody([In] string _newValue, [In] bool getProperty_ = true)
         {
             XppPrePostArgs args = null;
             bool publisherScopeEntered = false;
@@ -1059,7 +1059,7 @@ namespace Dynamics.AX.Application
             return retVal;
         }
 
-        private Stack<int> __GetHandler(string handlerName)
+        private Stack<int> getMethodCounters(string handlerName)
         {
             if (this.__Handlers == null)
             {
@@ -1079,7 +1079,7 @@ namespace Dynamics.AX.Application
             }
         }
 
-        private void __RemoveHandler(string handlerName)
+        private void removeMethodCounters(string handlerName)
         {
             this.__Handlers.Remove(handlerName);
         }
@@ -1303,7 +1303,7 @@ namespace Dynamics.AX.Application
             [DebuggerHidden]
             public static string gcTypeNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("gcType");
+                Stack<int> handlerStack = instance.getMethodCounters("gcType");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.gcTypeList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1325,13 +1325,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_gcType(_newValue, getProperty_);
+                return instance.gcTypeBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string project_idNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("project_id");
+                Stack<int> handlerStack = instance.getMethodCounters("project_id");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.project_idList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1353,13 +1353,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_project_id(_newValue, getProperty_);
+                return instance.project_idBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string private_key_idNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("private_key_id");
+                Stack<int> handlerStack = instance.getMethodCounters("private_key_id");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.private_key_idList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1381,13 +1381,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_private_key_id(_newValue, getProperty_);
+                return instance.private_key_idBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string private_keyNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("private_key");
+                Stack<int> handlerStack = instance.getMethodCounters("private_key");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.private_keyList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1409,13 +1409,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_private_key(_newValue, getProperty_);
+                return instance.private_keyBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string client_emailNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("client_email");
+                Stack<int> handlerStack = instance.getMethodCounters("client_email");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.client_emailList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1437,13 +1437,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_client_email(_newValue, getProperty_);
+                return instance.client_emailBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string client_idNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("client_id");
+                Stack<int> handlerStack = instance.getMethodCounters("client_id");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.client_idList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1465,13 +1465,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_client_id(_newValue, getProperty_);
+                return instance.client_idBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string auth_uriNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("auth_uri");
+                Stack<int> handlerStack = instance.getMethodCounters("auth_uri");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.auth_uriList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1493,13 +1493,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_auth_uri(_newValue, getProperty_);
+                return instance.auth_uriBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string token_uriNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("token_uri");
+                Stack<int> handlerStack = instance.getMethodCounters("token_uri");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.token_uriList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1521,13 +1521,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_token_uri(_newValue, getProperty_);
+                return instance.token_uriBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string auth_provider_x509_cert_urlNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("auth_provider_x509_cert_url");
+                Stack<int> handlerStack = instance.getMethodCounters("auth_provider_x509_cert_url");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.auth_provider_x509_cert_urlList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1549,13 +1549,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_auth_provider_x509_cert_url(_newValue, getProperty_);
+                return instance.auth_provider_x509_cert_urlBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string client_x509_cert_urlNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("client_x509_cert_url");
+                Stack<int> handlerStack = instance.getMethodCounters("client_x509_cert_url");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.client_x509_cert_urlList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1577,13 +1577,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_client_x509_cert_url(_newValue, getProperty_);
+                return instance.client_x509_cert_urlBody(_newValue, getProperty_);
             }
 
             [DebuggerHidden]
             public static string universe_domainNext(EVVINEXGoogleCloudStorageCredentials instance, string _newValue, bool getProperty_)
             {
-                Stack<int> handlerStack = instance.__GetHandler("universe_domain");
+                Stack<int> handlerStack = instance.getMethodCounters("universe_domain");
                 if (handlerStack != null && EVVINEXGoogleCloudStorageCredentialsCoCHelper.universe_domainList != null && handlerStack.Count != 0)
                 {
                     int index = handlerStack.Peek();
@@ -1605,7 +1605,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.add_universe_domain(_newValue, getProperty_);
+                return instance.universe_domainBody(_newValue, getProperty_);
             }
         }
 
