@@ -19,59 +19,59 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"takenDateTime")]
-        public  virtual  string takenDateTime(string
-                                                 _newValue, bool _useDefault)
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"cameraModel")]
+        public  virtual  string cameraModel(string
+                                               _newValue, bool _useDefault)
         {
             if (_useDefault)
             {
-                _newValue = CastHelper.ObjectToString(takenDateTimeProperty.parmValue());
+                _newValue = CastHelper.ObjectToString(cameraModelProperty.parmValue());
             }
 
-            if (EVVINEXOneDrivePhotoCoCHelper.takenDateTimeList.Count > 0)
+            if (EVVINEXOneDrivePhotoCoCHelper.cameraModelList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __localCacheList4 = null;
                 try
                 {
-                    __localCacheList4 = UCCThreadStaticHelper("takenDateTime");
+                    __localCacheList4 = getMethodCounters("cameraModel");
                     __localCacheList4.Push(0);
-                    return EVVINEXOneDrivePhotoCoCHelper.takenDateTimeNext(((EVVINEXOneDrivePhoto)(this)), _newValue, _useDefault);
+                    return EVVINEXOneDrivePhotoCoCHelper.cameraModelNext(this, _newValue, _useDefault);
                 }
                 finally
                 {
                     __localCacheList4.Pop();
                     if (__localCacheList4.Count <= 0)
                     {
-                        RemoveUCCThreadStaticKey("takenDateTime");
+                        removeMethodCounters("cameraModel");
                     }
                 }
             }
             else
             {
-                return takenDateTime_Base(_newValue, _useDefault);
+                return cameraModelBody(_newValue, _useDefault);
             }
 
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public string takenDateTime_Base(string
-                                            _newValue, bool _useDefault)
+        public string cameraModelBody(string
+                                          _newValue, bool _useDefault)
         {
             XppPrePostArgs attr = null;
             bool __publisherScopeCompleted = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::takenDateTime", 168U);
-                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.takenDateTime", 27, "Fernhill Systems Inc");
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraModel", 63U);
+                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.cameraModel", 27, "Fernhill Systems Inc");
 
-                if (EVVINEXOneDrivePhoto.takenDateTimePreHandler != null || EVVINEXOneDrivePhoto.takenDateTimePostHandler != null)
+                if (EVVINEXOneDrivePhoto.cameraModelPreHandler != null || EVVINEXOneDrivePhoto.cameraModelPostHandler != null)
                 {
                     attr = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((EVVINEXOneDrivePhoto.takenDateTimePreHandler != null))
+                    if ((EVVINEXOneDrivePhoto.cameraModelPreHandler != null))
                     {
                         attr.addArg("_newValue", _newValue);
-                        EVVINEXOneDrivePhoto.takenDateTimePreHandler(attr);
+                        EVVINEXOneDrivePhoto.cameraModelPreHandler(attr);
                         _newValue = CastHelper.ObjectToString(attr.getArg("_newValue"));
                     }
 
@@ -79,17 +79,17 @@ namespace Dynamics.AX.Application
 
                 if (!_useDefault)
                 {
-                    takenDateTimeProperty.parmValue(_newValue);
+                    cameraModelProperty.parmValue(_newValue);
                 }
 
                 string ret;
                 ret = _newValue;
-                if (EVVINEXOneDrivePhoto.takenDateTimePostHandler != null)
+                if (EVVINEXOneDrivePhoto.cameraModelPostHandler != null)
                 {
                     attr.setArg("_newValue", _newValue);
                     attr.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     attr.setReturnValue(ret);
-                    EVVINEXOneDrivePhoto.takenDateTimePostHandler(attr);
+                    EVVINEXOneDrivePhoto.cameraModelPostHandler(attr);
                     ret = CastHelper.ObjectToString(attr.getReturnValue());
                 }
 
@@ -97,20 +97,20 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::takenDateTime", 168U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraModel", 63U);
                 if (__publisherScopeCompleted)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.takenDateTime", 27, "Fernhill Systems Inc");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.cameraModel", 27, "Fernhill Systems Inc");
                 }
             }
         }
 
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "takenDateTime")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "cameraModel")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual string __k_takenDateTime
+        public virtual string __k_cameraModel
         {
-            get { return takenDateTime(default(string), true); }
-            set { takenDateTime(value, false); }
+            get { return cameraModel(default(string), true); }
+            set { cameraModel(value, false); }
         }
     }
 

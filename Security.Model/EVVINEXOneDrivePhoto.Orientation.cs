@@ -19,98 +19,98 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"cameraModel")]
-        public  virtual  string cameraModel(string
-                                               _newValue, bool _useDefault)
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"orientation")]
+        public  virtual  int orientation(int
+                                            _newValue, bool _useDefault)
         {
             if (_useDefault)
             {
-                _newValue = CastHelper.ObjectToString(cameraModelProperty.parmValue());
+                _newValue = CastHelper.ObjectToInt(orientationProperty.parmValue());
             }
 
-            if (EVVINEXOneDrivePhotoCoCHelper.cameraModelList.Count > 0)
+            if (EVVINEXOneDrivePhotoCoCHelper.orientationList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __localCacheList4 = null;
                 try
                 {
-                    __localCacheList4 = UCCThreadStaticHelper("cameraModel");
+                    __localCacheList4 = getMethodCounters("orientation");
                     __localCacheList4.Push(0);
-                    return EVVINEXOneDrivePhotoCoCHelper.cameraModelNext(((EVVINEXOneDrivePhoto)(this)), _newValue, _useDefault);
+                    return EVVINEXOneDrivePhotoCoCHelper.orientationNext(this, _newValue, _useDefault);
                 }
                 finally
                 {
                     __localCacheList4.Pop();
                     if (__localCacheList4.Count <= 0)
                     {
-                        RemoveUCCThreadStaticKey("cameraModel");
+                        removeMethodCounters("orientation");
                     }
                 }
             }
             else
             {
-                return cameraModel_Base(_newValue, _useDefault);
+                return orientationBody(_newValue, _useDefault);
             }
 
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public string cameraModel_Base(string
-                                          _newValue, bool _useDefault)
+        public int orientationBody(int
+                                       _newValue, bool _useDefault)
         {
             XppPrePostArgs attr = null;
             bool __publisherScopeCompleted = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraModel", 63U);
-                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.cameraModel", 27, "Fernhill Systems Inc");
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::orientation", 153U);
+                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.orientation", 27, "Fernhill Systems Inc");
 
-                if (EVVINEXOneDrivePhoto.cameraModelPreHandler != null || EVVINEXOneDrivePhoto.cameraModelPostHandler != null)
+                if (EVVINEXOneDrivePhoto.orientationPreHandler != null || EVVINEXOneDrivePhoto.orientationPostHandler != null)
                 {
                     attr = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((EVVINEXOneDrivePhoto.cameraModelPreHandler != null))
+                    if ((EVVINEXOneDrivePhoto.orientationPreHandler != null))
                     {
                         attr.addArg("_newValue", _newValue);
-                        EVVINEXOneDrivePhoto.cameraModelPreHandler(attr);
-                        _newValue = CastHelper.ObjectToString(attr.getArg("_newValue"));
+                        EVVINEXOneDrivePhoto.orientationPreHandler(attr);
+                        _newValue = CastHelper.ObjectToInt(attr.getArg("_newValue"));
                     }
 
                 }
 
                 if (!_useDefault)
                 {
-                    cameraModelProperty.parmValue(_newValue);
+                    orientationProperty.parmValue(_newValue);
                 }
 
-                string ret;
+                int ret;
                 ret = _newValue;
-                if (EVVINEXOneDrivePhoto.cameraModelPostHandler != null)
+                if (EVVINEXOneDrivePhoto.orientationPostHandler != null)
                 {
                     attr.setArg("_newValue", _newValue);
                     attr.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     attr.setReturnValue(ret);
-                    EVVINEXOneDrivePhoto.cameraModelPostHandler(attr);
-                    ret = CastHelper.ObjectToString(attr.getReturnValue());
+                    EVVINEXOneDrivePhoto.orientationPostHandler(attr);
+                    ret = CastHelper.ObjectToInt(attr.getReturnValue());
                 }
 
                 return ret;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraModel", 63U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::orientation", 153U);
                 if (__publisherScopeCompleted)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.cameraModel", 27, "Fernhill Systems Inc");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.orientation", 27, "Fernhill Systems Inc");
                 }
             }
         }
 
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "cameraModel")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "orientation")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual string __k_cameraModel
+        public virtual int __k_orientation
         {
-            get { return cameraModel(default(string), true); }
-            set { cameraModel(value, false); }
+            get { return orientation(default(int), true); }
+            set { orientation(value, false); }
         }
     }
 

@@ -19,98 +19,98 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"orientation")]
-        public  virtual  int orientation(int
-                                            _newValue, bool _useDefault)
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"cameraMake")]
+        public  virtual  string cameraMake(string
+                                              _newValue, bool _useDefault)
         {
             if (_useDefault)
             {
-                _newValue = CastHelper.ObjectToInt(orientationProperty.parmValue());
+                _newValue = CastHelper.ObjectToString(cameraMakeProperty.parmValue());
             }
 
-            if (EVVINEXOneDrivePhotoCoCHelper.orientationList.Count > 0)
+            if (EVVINEXOneDrivePhotoCoCHelper.cameraMakeList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __localCacheList4 = null;
                 try
                 {
-                    __localCacheList4 = UCCThreadStaticHelper("orientation");
+                    __localCacheList4 = getMethodCounters("cameraMake");
                     __localCacheList4.Push(0);
-                    return EVVINEXOneDrivePhotoCoCHelper.orientationNext(((EVVINEXOneDrivePhoto)(this)), _newValue, _useDefault);
+                    return EVVINEXOneDrivePhotoCoCHelper.cameraMakeNext(this, _newValue, _useDefault);
                 }
                 finally
                 {
                     __localCacheList4.Pop();
                     if (__localCacheList4.Count <= 0)
                     {
-                        RemoveUCCThreadStaticKey("orientation");
+                        removeMethodCounters("cameraMake");
                     }
                 }
             }
             else
             {
-                return orientation_Base(_newValue, _useDefault);
+                return cameraMakeBody(_newValue, _useDefault);
             }
 
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public int orientation_Base(int
-                                       _newValue, bool _useDefault)
+        public string cameraMakeBody(string
+                                         _newValue, bool _useDefault)
         {
             XppPrePostArgs attr = null;
             bool __publisherScopeCompleted = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::orientation", 153U);
-                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.orientation", 27, "Fernhill Systems Inc");
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraMake", 48U);
+                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.cameraMake", 27, "Fernhill Systems Inc");
 
-                if (EVVINEXOneDrivePhoto.orientationPreHandler != null || EVVINEXOneDrivePhoto.orientationPostHandler != null)
+                if (EVVINEXOneDrivePhoto.cameraMakePreHandler != null || EVVINEXOneDrivePhoto.cameraMakePostHandler != null)
                 {
                     attr = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((EVVINEXOneDrivePhoto.orientationPreHandler != null))
+                    if ((EVVINEXOneDrivePhoto.cameraMakePreHandler != null))
                     {
                         attr.addArg("_newValue", _newValue);
-                        EVVINEXOneDrivePhoto.orientationPreHandler(attr);
-                        _newValue = CastHelper.ObjectToInt(attr.getArg("_newValue"));
+                        EVVINEXOneDrivePhoto.cameraMakePreHandler(attr);
+                        _newValue = CastHelper.ObjectToString(attr.getArg("_newValue"));
                     }
 
                 }
 
                 if (!_useDefault)
                 {
-                    orientationProperty.parmValue(_newValue);
+                    cameraMakeProperty.parmValue(_newValue);
                 }
 
-                int ret;
+                string ret;
                 ret = _newValue;
-                if (EVVINEXOneDrivePhoto.orientationPostHandler != null)
+                if (EVVINEXOneDrivePhoto.cameraMakePostHandler != null)
                 {
                     attr.setArg("_newValue", _newValue);
                     attr.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     attr.setReturnValue(ret);
-                    EVVINEXOneDrivePhoto.orientationPostHandler(attr);
-                    ret = CastHelper.ObjectToInt(attr.getReturnValue());
+                    EVVINEXOneDrivePhoto.cameraMakePostHandler(attr);
+                    ret = CastHelper.ObjectToString(attr.getReturnValue());
                 }
 
                 return ret;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::orientation", 153U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraMake", 48U);
                 if (__publisherScopeCompleted)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.orientation", 27, "Fernhill Systems Inc");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.cameraMake", 27, "Fernhill Systems Inc");
                 }
             }
         }
 
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "orientation")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "cameraMake")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual int __k_orientation
+        public virtual string __k_cameraMake
         {
-            get { return orientation(default(int), true); }
-            set { orientation(value, false); }
+            get { return cameraMake(default(string), true); }
+            set { cameraMake(value, false); }
         }
     }
 

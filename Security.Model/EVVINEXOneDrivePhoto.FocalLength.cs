@@ -19,59 +19,59 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"exposureDenominator")]
-        public  virtual  decimal exposureDenominator(decimal
-                                                        _newValue, bool _useDefault)
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"focalLength")]
+        public  virtual  decimal focalLength(decimal
+                                                _newValue, bool _useDefault)
         {
             if (_useDefault)
             {
-                _newValue = CastHelper.ObjectToReal(exposureDenominatorProperty.parmValue());
+                _newValue = CastHelper.ObjectToReal(focalLengthProperty.parmValue());
             }
 
-            if (EVVINEXOneDrivePhotoCoCHelper.exposureDenominatorList.Count > 0)
+            if (EVVINEXOneDrivePhotoCoCHelper.focalLengthList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __localCacheList4 = null;
                 try
                 {
-                    __localCacheList4 = UCCThreadStaticHelper("exposureDenominator");
+                    __localCacheList4 = getMethodCounters("focalLength");
                     __localCacheList4.Push(0);
-                    return EVVINEXOneDrivePhotoCoCHelper.exposureDenominatorNext(((EVVINEXOneDrivePhoto)(this)), _newValue, _useDefault);
+                    return EVVINEXOneDrivePhotoCoCHelper.focalLengthNext(this, _newValue, _useDefault);
                 }
                 finally
                 {
                     __localCacheList4.Pop();
                     if (__localCacheList4.Count <= 0)
                     {
-                        RemoveUCCThreadStaticKey("exposureDenominator");
+                        removeMethodCounters("focalLength");
                     }
                 }
             }
             else
             {
-                return exposureDenominator_Base(_newValue, _useDefault);
+                return focalLengthBody(_newValue, _useDefault);
             }
 
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public decimal exposureDenominator_Base(decimal
-                                                   _newValue, bool _useDefault)
+        public decimal focalLengthBody(decimal
+                                           _newValue, bool _useDefault)
         {
             XppPrePostArgs attr = null;
             bool __publisherScopeCompleted = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::exposureDenominator", 78U);
-                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.exposureDenominator", 27, "Fernhill Systems Inc");
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::focalLength", 123U);
+                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.focalLength", 27, "Fernhill Systems Inc");
 
-                if (EVVINEXOneDrivePhoto.exposureDenominatorPreHandler != null || EVVINEXOneDrivePhoto.exposureDenominatorPostHandler != null)
+                if (EVVINEXOneDrivePhoto.focalLengthPreHandler != null || EVVINEXOneDrivePhoto.focalLengthPostHandler != null)
                 {
                     attr = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((EVVINEXOneDrivePhoto.exposureDenominatorPreHandler != null))
+                    if ((EVVINEXOneDrivePhoto.focalLengthPreHandler != null))
                     {
                         attr.addArg("_newValue", _newValue);
-                        EVVINEXOneDrivePhoto.exposureDenominatorPreHandler(attr);
+                        EVVINEXOneDrivePhoto.focalLengthPreHandler(attr);
                         _newValue = CastHelper.ObjectToReal(attr.getArg("_newValue"));
                     }
 
@@ -79,17 +79,17 @@ namespace Dynamics.AX.Application
 
                 if (!_useDefault)
                 {
-                    exposureDenominatorProperty.parmValue(_newValue);
+                    focalLengthProperty.parmValue(_newValue);
                 }
 
                 decimal ret;
                 ret = _newValue;
-                if (EVVINEXOneDrivePhoto.exposureDenominatorPostHandler != null)
+                if (EVVINEXOneDrivePhoto.focalLengthPostHandler != null)
                 {
                     attr.setArg("_newValue", _newValue);
                     attr.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     attr.setReturnValue(ret);
-                    EVVINEXOneDrivePhoto.exposureDenominatorPostHandler(attr);
+                    EVVINEXOneDrivePhoto.focalLengthPostHandler(attr);
                     ret = CastHelper.ObjectToReal(attr.getReturnValue());
                 }
 
@@ -97,20 +97,20 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::exposureDenominator", 78U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::focalLength", 123U);
                 if (__publisherScopeCompleted)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.exposureDenominator", 27, "Fernhill Systems Inc");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.focalLength", 27, "Fernhill Systems Inc");
                 }
             }
         }
 
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "exposureDenominator")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "focalLength")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual decimal __k_exposureDenominator
+        public virtual decimal __k_focalLength
         {
-            get { return exposureDenominator(default(decimal), true); }
-            set { exposureDenominator(value, false); }
+            get { return focalLength(default(decimal), true); }
+            set { focalLength(value, false); }
         }
     }
 

@@ -19,59 +19,59 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"exposureNumerator")]
-        public  virtual  decimal exposureNumerator(decimal
-                                                      _newValue, bool _useDefault)
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"fNumber")]
+        public  virtual  decimal fNumber(decimal
+                                            _newValue, bool _useDefault)
         {
             if (_useDefault)
             {
-                _newValue = CastHelper.ObjectToReal(exposureNumeratorProperty.parmValue());
+                _newValue = CastHelper.ObjectToReal(fNumberProperty.parmValue());
             }
 
-            if (EVVINEXOneDrivePhotoCoCHelper.exposureNumeratorList.Count > 0)
+            if (EVVINEXOneDrivePhotoCoCHelper.fNumberList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __localCacheList4 = null;
                 try
                 {
-                    __localCacheList4 = UCCThreadStaticHelper("exposureNumerator");
+                    __localCacheList4 = getMethodCounters("fNumber");
                     __localCacheList4.Push(0);
-                    return EVVINEXOneDrivePhotoCoCHelper.exposureNumeratorNext(((EVVINEXOneDrivePhoto)(this)), _newValue, _useDefault);
+                    return EVVINEXOneDrivePhotoCoCHelper.fNumberNext(this, _newValue, _useDefault);
                 }
                 finally
                 {
                     __localCacheList4.Pop();
                     if (__localCacheList4.Count <= 0)
                     {
-                        RemoveUCCThreadStaticKey("exposureNumerator");
+                        removeMethodCounters("fNumber");
                     }
                 }
             }
             else
             {
-                return exposureNumerator_Base(_newValue, _useDefault);
+                return fNumberBody(_newValue, _useDefault);
             }
 
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public decimal exposureNumerator_Base(decimal
-                                                 _newValue, bool _useDefault)
+        public decimal fNumberBody(decimal
+                                       _newValue, bool _useDefault)
         {
             XppPrePostArgs attr = null;
             bool __publisherScopeCompleted = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::exposureNumerator", 93U);
-                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.exposureNumerator", 27, "Fernhill Systems Inc");
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::fNumber", 108U);
+                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.fNumber", 27, "Fernhill Systems Inc");
 
-                if (EVVINEXOneDrivePhoto.exposureNumeratorPreHandler != null || EVVINEXOneDrivePhoto.exposureNumeratorPostHandler != null)
+                if (EVVINEXOneDrivePhoto.fNumberPreHandler != null || EVVINEXOneDrivePhoto.fNumberPostHandler != null)
                 {
                     attr = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((EVVINEXOneDrivePhoto.exposureNumeratorPreHandler != null))
+                    if ((EVVINEXOneDrivePhoto.fNumberPreHandler != null))
                     {
                         attr.addArg("_newValue", _newValue);
-                        EVVINEXOneDrivePhoto.exposureNumeratorPreHandler(attr);
+                        EVVINEXOneDrivePhoto.fNumberPreHandler(attr);
                         _newValue = CastHelper.ObjectToReal(attr.getArg("_newValue"));
                     }
 
@@ -79,17 +79,17 @@ namespace Dynamics.AX.Application
 
                 if (!_useDefault)
                 {
-                    exposureNumeratorProperty.parmValue(_newValue);
+                    fNumberProperty.parmValue(_newValue);
                 }
 
                 decimal ret;
                 ret = _newValue;
-                if (EVVINEXOneDrivePhoto.exposureNumeratorPostHandler != null)
+                if (EVVINEXOneDrivePhoto.fNumberPostHandler != null)
                 {
                     attr.setArg("_newValue", _newValue);
                     attr.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     attr.setReturnValue(ret);
-                    EVVINEXOneDrivePhoto.exposureNumeratorPostHandler(attr);
+                    EVVINEXOneDrivePhoto.fNumberPostHandler(attr);
                     ret = CastHelper.ObjectToReal(attr.getReturnValue());
                 }
 
@@ -97,20 +97,20 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::exposureNumerator", 93U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::fNumber", 108U);
                 if (__publisherScopeCompleted)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.exposureNumerator", 27, "Fernhill Systems Inc");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.fNumber", 27, "Fernhill Systems Inc");
                 }
             }
         }
 
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "exposureNumerator")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "fNumber")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual decimal __k_exposureNumerator
+        public virtual decimal __k_fNumber
         {
-            get { return exposureNumerator(default(decimal), true); }
-            set { exposureNumerator(value, false); }
+            get { return fNumber(default(decimal), true); }
+            set { fNumber(value, false); }
         }
     }
 

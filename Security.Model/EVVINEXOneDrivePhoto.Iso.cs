@@ -19,98 +19,98 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"focalLength")]
-        public  virtual  decimal focalLength(decimal
-                                                _newValue, bool _useDefault)
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"iso")]
+        public  virtual  int iso(int
+                                    _newValue, bool _useDefault)
         {
             if (_useDefault)
             {
-                _newValue = CastHelper.ObjectToReal(focalLengthProperty.parmValue());
+                _newValue = CastHelper.ObjectToInt(isoProperty.parmValue());
             }
 
-            if (EVVINEXOneDrivePhotoCoCHelper.focalLengthList.Count > 0)
+            if (EVVINEXOneDrivePhotoCoCHelper.isoList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __localCacheList4 = null;
                 try
                 {
-                    __localCacheList4 = UCCThreadStaticHelper("focalLength");
+                    __localCacheList4 = getMethodCounters("iso");
                     __localCacheList4.Push(0);
-                    return EVVINEXOneDrivePhotoCoCHelper.focalLengthNext(((EVVINEXOneDrivePhoto)(this)), _newValue, _useDefault);
+                    return EVVINEXOneDrivePhotoCoCHelper.isoNext(this, _newValue, _useDefault);
                 }
                 finally
                 {
                     __localCacheList4.Pop();
                     if (__localCacheList4.Count <= 0)
                     {
-                        RemoveUCCThreadStaticKey("focalLength");
+                        removeMethodCounters("iso");
                     }
                 }
             }
             else
             {
-                return focalLength_Base(_newValue, _useDefault);
+                return isoBody(_newValue, _useDefault);
             }
 
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public decimal focalLength_Base(decimal
-                                           _newValue, bool _useDefault)
+        public int isoBody(int
+                               _newValue, bool _useDefault)
         {
             XppPrePostArgs attr = null;
             bool __publisherScopeCompleted = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::focalLength", 123U);
-                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.focalLength", 27, "Fernhill Systems Inc");
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::iso", 138U);
+                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.iso", 27, "Fernhill Systems Inc");
 
-                if (EVVINEXOneDrivePhoto.focalLengthPreHandler != null || EVVINEXOneDrivePhoto.focalLengthPostHandler != null)
+                if (EVVINEXOneDrivePhoto.isoPreHandler != null || EVVINEXOneDrivePhoto.isoPostHandler != null)
                 {
                     attr = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((EVVINEXOneDrivePhoto.focalLengthPreHandler != null))
+                    if ((EVVINEXOneDrivePhoto.isoPreHandler != null))
                     {
                         attr.addArg("_newValue", _newValue);
-                        EVVINEXOneDrivePhoto.focalLengthPreHandler(attr);
-                        _newValue = CastHelper.ObjectToReal(attr.getArg("_newValue"));
+                        EVVINEXOneDrivePhoto.isoPreHandler(attr);
+                        _newValue = CastHelper.ObjectToInt(attr.getArg("_newValue"));
                     }
 
                 }
 
                 if (!_useDefault)
                 {
-                    focalLengthProperty.parmValue(_newValue);
+                    isoProperty.parmValue(_newValue);
                 }
 
-                decimal ret;
+                int ret;
                 ret = _newValue;
-                if (EVVINEXOneDrivePhoto.focalLengthPostHandler != null)
+                if (EVVINEXOneDrivePhoto.isoPostHandler != null)
                 {
                     attr.setArg("_newValue", _newValue);
                     attr.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     attr.setReturnValue(ret);
-                    EVVINEXOneDrivePhoto.focalLengthPostHandler(attr);
-                    ret = CastHelper.ObjectToReal(attr.getReturnValue());
+                    EVVINEXOneDrivePhoto.isoPostHandler(attr);
+                    ret = CastHelper.ObjectToInt(attr.getReturnValue());
                 }
 
                 return ret;
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::focalLength", 123U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::iso", 138U);
                 if (__publisherScopeCompleted)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.focalLength", 27, "Fernhill Systems Inc");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.iso", 27, "Fernhill Systems Inc");
                 }
             }
         }
 
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "focalLength")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "iso")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual decimal __k_focalLength
+        public virtual int __k_iso
         {
-            get { return focalLength(default(decimal), true); }
-            set { focalLength(value, false); }
+            get { return iso(default(int), true); }
+            set { iso(value, false); }
         }
     }
 

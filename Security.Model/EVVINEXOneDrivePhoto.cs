@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             [System.Diagnostics.DebuggerHidden()]
             public static string cameraMakeNext(EVVINEXOneDrivePhoto instance, string arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("cameraMake");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("cameraMake");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && cameraMakeList != null && cacheList5.Count != 0)
                 {
@@ -119,13 +119,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cameraMake_Base(arg0, _useDefault);
+                return instance.cameraMakeBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string cameraModelNext(EVVINEXOneDrivePhoto instance, string arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("cameraModel");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("cameraModel");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && cameraModelList != null && cacheList5.Count != 0)
                 {
@@ -153,13 +153,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.cameraModel_Base(arg0, _useDefault);
+                return instance.cameraModelBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal exposureDenominatorNext(EVVINEXOneDrivePhoto instance, decimal arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("exposureDenominator");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("exposureDenominator");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && exposureDenominatorList != null && cacheList5.Count != 0)
                 {
@@ -187,13 +187,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exposureDenominator_Base(arg0, _useDefault);
+                return instance.exposureDenominatorBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal exposureNumeratorNext(EVVINEXOneDrivePhoto instance, decimal arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("exposureNumerator");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("exposureNumerator");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && exposureNumeratorList != null && cacheList5.Count != 0)
                 {
@@ -221,13 +221,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.exposureNumerator_Base(arg0, _useDefault);
+                return instance.exposureNumeratorBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal fNumberNext(EVVINEXOneDrivePhoto instance, decimal arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("fNumber");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("fNumber");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && fNumberList != null && cacheList5.Count != 0)
                 {
@@ -255,13 +255,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.fNumber_Base(arg0, _useDefault);
+                return instance.fNumberBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static decimal focalLengthNext(EVVINEXOneDrivePhoto instance, decimal arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("focalLength");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("focalLength");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && focalLengthList != null && cacheList5.Count != 0)
                 {
@@ -289,13 +289,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.focalLength_Base(arg0, _useDefault);
+                return instance.focalLengthBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static int isoNext(EVVINEXOneDrivePhoto instance, int arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("iso");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("iso");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && isoList != null && cacheList5.Count != 0)
                 {
@@ -323,13 +323,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.iso_Base(arg0, _useDefault);
+                return instance.isoBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static int orientationNext(EVVINEXOneDrivePhoto instance, int arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("orientation");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("orientation");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && orientationList != null && cacheList5.Count != 0)
                 {
@@ -357,13 +357,13 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.orientation_Base(arg0, _useDefault);
+                return instance.orientationBody(arg0, _useDefault);
             }
 
             [System.Diagnostics.DebuggerHidden()]
             public static string takenDateTimeNext(EVVINEXOneDrivePhoto instance, string arg0, bool _useDefault)
             {
-                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.UCCThreadStaticHelper("takenDateTime");
+                System.Collections.Generic.Stack<int> uCCThreadStaticTemp01 = instance.getMethodCounters("takenDateTime");
                 System.Collections.Generic.Stack<int> cacheList5 = uCCThreadStaticTemp01;
                 if (uCCThreadStaticTemp01 != null && takenDateTimeList != null && cacheList5.Count != 0)
                 {
@@ -391,7 +391,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                return instance.takenDateTime_Base(arg0, _useDefault);
+                return instance.takenDateTimeBody(arg0, _useDefault);
             }
         }
 
@@ -447,7 +447,7 @@ namespace Dynamics.AX.Application
             return __k_EVVINEXOneDrivePhotoId;
         }
 
-        private System.Collections.Generic.Stack<int> UCCThreadStaticHelper(string str)
+        private System.Collections.Generic.Stack<int> getMethodCounters(string str)
         {
             if (uccThreadStaticStacks is null)
             {
@@ -465,7 +465,7 @@ namespace Dynamics.AX.Application
             return ret;
         }
 
-        private void RemoveUCCThreadStaticKey(string str)
+        private void removeMethodCounters(string str)
         {
             uccThreadStaticStacks.Remove(str);
         }

@@ -19,59 +19,59 @@ namespace Dynamics.AX.Application
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
         [System.Diagnostics.DebuggerHidden]
-        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"cameraMake")]
-        public  virtual  string cameraMake(string
-                                              _newValue, bool _useDefault)
+        [Dynamics.AX.Application.Attributes.DataMemberAttribute(@"takenDateTime")]
+        public  virtual  string takenDateTime(string
+                                                 _newValue, bool _useDefault)
         {
             if (_useDefault)
             {
-                _newValue = CastHelper.ObjectToString(cameraMakeProperty.parmValue());
+                _newValue = CastHelper.ObjectToString(takenDateTimeProperty.parmValue());
             }
 
-            if (EVVINEXOneDrivePhotoCoCHelper.cameraMakeList.Count > 0)
+            if (EVVINEXOneDrivePhotoCoCHelper.takenDateTimeList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> __localCacheList4 = null;
                 try
                 {
-                    __localCacheList4 = UCCThreadStaticHelper("cameraMake");
+                    __localCacheList4 = getMethodCounters("takenDateTime");
                     __localCacheList4.Push(0);
-                    return EVVINEXOneDrivePhotoCoCHelper.cameraMakeNext(((EVVINEXOneDrivePhoto)(this)), _newValue, _useDefault);
+                    return EVVINEXOneDrivePhotoCoCHelper.takenDateTimeNext(this, _newValue, _useDefault);
                 }
                 finally
                 {
                     __localCacheList4.Pop();
                     if (__localCacheList4.Count <= 0)
                     {
-                        RemoveUCCThreadStaticKey("cameraMake");
+                        removeMethodCounters("takenDateTime");
                     }
                 }
             }
             else
             {
-                return cameraMake_Base(_newValue, _useDefault);
+                return takenDateTimeBody(_newValue, _useDefault);
             }
 
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute]
-        public string cameraMake_Base(string
-                                         _newValue, bool _useDefault)
+        public string takenDateTimeBody(string
+                                            _newValue, bool _useDefault)
         {
             XppPrePostArgs attr = null;
             bool __publisherScopeCompleted = false;
             try
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraMake", 48U);
-                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.cameraMake", 27, "Fernhill Systems Inc");
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::takenDateTime", 168U);
+                __publisherScopeCompleted = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXOneDrivePhoto.takenDateTime", 27, "Fernhill Systems Inc");
 
-                if (EVVINEXOneDrivePhoto.cameraMakePreHandler != null || EVVINEXOneDrivePhoto.cameraMakePostHandler != null)
+                if (EVVINEXOneDrivePhoto.takenDateTimePreHandler != null || EVVINEXOneDrivePhoto.takenDateTimePostHandler != null)
                 {
                     attr = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if ((EVVINEXOneDrivePhoto.cameraMakePreHandler != null))
+                    if ((EVVINEXOneDrivePhoto.takenDateTimePreHandler != null))
                     {
                         attr.addArg("_newValue", _newValue);
-                        EVVINEXOneDrivePhoto.cameraMakePreHandler(attr);
+                        EVVINEXOneDrivePhoto.takenDateTimePreHandler(attr);
                         _newValue = CastHelper.ObjectToString(attr.getArg("_newValue"));
                     }
 
@@ -79,17 +79,17 @@ namespace Dynamics.AX.Application
 
                 if (!_useDefault)
                 {
-                    cameraMakeProperty.parmValue(_newValue);
+                    takenDateTimeProperty.parmValue(_newValue);
                 }
 
                 string ret;
                 ret = _newValue;
-                if (EVVINEXOneDrivePhoto.cameraMakePostHandler != null)
+                if (EVVINEXOneDrivePhoto.takenDateTimePostHandler != null)
                 {
                     attr.setArg("_newValue", _newValue);
                     attr.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     attr.setReturnValue(ret);
-                    EVVINEXOneDrivePhoto.cameraMakePostHandler(attr);
+                    EVVINEXOneDrivePhoto.takenDateTimePostHandler(attr);
                     ret = CastHelper.ObjectToString(attr.getReturnValue());
                 }
 
@@ -97,20 +97,20 @@ namespace Dynamics.AX.Application
             }
             finally
             {
-                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::cameraMake", 48U);
+                Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit("xppSource://Source/NORRIVO\\AxClass_EVVINEXOneDrivePhoto.xpp", "Dynamics.AX.Application.EVVINEXOneDrivePhoto::takenDateTime", 168U);
                 if (__publisherScopeCompleted)
                 {
-                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.cameraMake", 27, "Fernhill Systems Inc");
+                    Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.LeavePublisherScope("class:EVVINEXOneDrivePhoto.takenDateTime", 27, "Fernhill Systems Inc");
                 }
             }
         }
 
-        [System.Runtime.Serialization.DataMemberAttribute(Name = "cameraMake")]
+        [System.Runtime.Serialization.DataMemberAttribute(Name = "takenDateTime")]
         [System.Diagnostics.DebuggerBrowsable(System.Diagnostics.DebuggerBrowsableState.Never)]
-        public virtual string __k_cameraMake
+        public virtual string __k_takenDateTime
         {
-            get { return cameraMake(default(string), true); }
-            set { cameraMake(value, false); }
+            get { return takenDateTime(default(string), true); }
+            set { takenDateTime(value, false); }
         }
     }
 
