@@ -117,28 +117,28 @@ namespace Dynamics.AX.Application
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.objectTypeList.Count <= 0)
             {
-                return this.objectType_Body(_newValue, _isSet);
+                return this.objectTypeBody(_newValue, _isSet);
             }
 
             Stack<int> __firstProbableOverload = null;
             try
             {
-                __firstProbableOverload = this.getOverloadStack("objectType");
+                __firstProbableOverload = this.getMethodCounters("objectType");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.invokeObjectType(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.objectTypeNext(this, _newValue, _isSet);
             }
             finally
             {
                 __firstProbableOverload.Pop();
                 if (__firstProbableOverload.Count <= 0)
                 {
-                    this.removeOverloadStack("objectType");
+                    this.removeMethodCounters("objectType");
                 }
             }
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string objectType_Body(string _newValue = "", bool _isSet = true)
+        public string objectTypeBody(string _newValue = "", bool _isSet = true)
         {
             XppPrePostArgs objectType_Pre_Args = null;
             bool inPublisherScope = false;
@@ -198,28 +198,28 @@ namespace Dynamics.AX.Application
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.idList.Count <= 0)
             {
-                return this.id_Body(_newValue, _isSet);
+                return this.idBody(_newValue, _isSet);
             }
 
             Stack<int> __firstProbableOverload = null;
             try
             {
-                __firstProbableOverload = this.getOverloadStack("id");
+                __firstProbableOverload = this.getMethodCounters("id");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.invokeId(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.idNext(this, _newValue, _isSet);
             }
             finally
             {
                 __firstProbableOverload.Pop();
                 if (__firstProbableOverload.Count <= 0)
                 {
-                    this.removeOverloadStack("id");
+                    this.removeMethodCounters("id");
                 }
             }
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string id_Body(string _newValue = "", bool _isSet = true)
+        public string idBody(string _newValue = "", bool _isSet = true)
         {
             XppPrePostArgs id_Pre_Args = null;
             bool inPublisherScope = false;
@@ -279,28 +279,28 @@ namespace Dynamics.AX.Application
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.etagList.Count <= 0)
             {
-                return this.etag_Body(_newValue, _isSet);
+                return this.etagBody(_newValue, _isSet);
             }
 
             Stack<int> __firstProbableOverload = null;
             try
             {
-                __firstProbableOverload = this.getOverloadStack("etag");
+                __firstProbableOverload = this.getMethodCounters("etag");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.invokeEtag(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.etagNext(this, _newValue, _isSet);
             }
             finally
             {
                 __firstProbableOverload.Pop();
                 if (__firstProbableOverload.Count <= 0)
                 {
-                    this.removeOverloadStack("etag");
+                    this.removeMethodCounters("etag");
                 }
             }
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string etag_Body(string _newValue = "", bool _isSet = true)
+        public string etagBody(string _newValue = "", bool _isSet = true)
         {
             XppPrePostArgs etag_Pre_Args = null;
             bool inPublisherScope = false;
@@ -360,28 +360,28 @@ namespace Dynamics.AX.Application
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.nameList.Count <= 0)
             {
-                return this.name_Body(_newValue, _isSet);
+                return this.nameBody(_newValue, _isSet);
             }
 
             Stack<int> __firstProbableOverload = null;
             try
             {
-                __firstProbableOverload = this.getOverloadStack("name");
+                __firstProbableOverload = this.getMethodCounters("name");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.invokeName(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.nameNext(this, _newValue, _isSet);
             }
             finally
             {
                 __firstProbableOverload.Pop();
                 if (__firstProbableOverload.Count <= 0)
                 {
-                    this.removeOverloadStack("name");
+                    this.removeMethodCounters("name");
                 }
             }
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string name_Body(string _newValue = "", bool _isSet = true)
+        public string nameBody(string _newValue = "", bool _isSet = true)
         {
             XppPrePostArgs name_Pre_Args = null;
             bool inPublisherScope = false;
@@ -441,28 +441,28 @@ namespace Dynamics.AX.Application
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.descriptionList.Count <= 0)
             {
-                return this.description_Body(_newValue, _isSet);
+                return this.descriptionBody(_newValue, _isSet);
             }
 
             Stack<int> __firstProbableOverload = null;
             try
             {
-                __firstProbableOverload = this.getOverloadStack("description");
+                __firstProbableOverload = this.getMethodCounters("description");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.invokeDescription(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.descriptionNext(this, _newValue, _isSet);
             }
             finally
             {
                 __firstProbableOverload.Pop();
                 if (__firstProbableOverload.Count <= 0)
                 {
-                    this.removeOverloadStack("description");
+                    this.removeMethodCounters("description");
                 }
             }
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string description_Body(string _newValue = "", bool _isSet = true)
+        public string descriptionBody(string _newValue = "", bool _isSet = true)
         {
             XppPrePostArgs description_Pre_Args = null;
             bool inPublisherScope = false;
@@ -522,28 +522,28 @@ namespace Dynamics.AX.Application
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.parentList.Count <= 0)
             {
-                return this.parent_Body(_newValue, _isSet);
+                return this.parentBody(_newValue, _isSet);
             }
 
             Stack<int> __firstProbableOverload = null;
             try
             {
-                __firstProbableOverload = this.getOverloadStack("parent");
+                __firstProbableOverload = this.getMethodCounters("parent");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.invokeParent(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.parentNext(this, _newValue, _isSet);
             }
             finally
             {
                 __firstProbableOverload.Pop();
                 if (__firstProbableOverload.Count <= 0)
                 {
-                    this.removeOverloadStack("parent");
+                    this.removeMethodCounters("parent");
                 }
             }
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public EVVINEXBoxFolderItemParent parent_Body(EVVINEXBoxFolderItemParent _newValue = null, bool _isSet = true)
+        public EVVINEXBoxFolderItemParent parentBody(EVVINEXBoxFolderItemParent _newValue = null, bool _isSet = true)
         {
             XppPrePostArgs parent_Pre_Args = null;
             bool inPublisherScope = false;
@@ -593,7 +593,7 @@ namespace Dynamics.AX.Application
             return result;
         }
 
-        private Stack<int> getOverloadStack(string methodName)
+        private Stack<int> getMethodCounters(string methodName)
         {
             if (this.overloadData == null)
             {
@@ -609,7 +609,7 @@ namespace Dynamics.AX.Application
             return stack;
         }
 
-        private void removeOverloadStack(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             this.overloadData.Remove(methodName);
         }
@@ -728,9 +728,9 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static string invokeObjectType(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string objectTypeNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
             {
-                Stack<int> overloads = instance.getOverloadStack("objectType");
+                Stack<int> overloads = instance.getMethodCounters("objectType");
                 if (overloads != null && objectTypeList != null && overloads.Count != 0)
                 {
                     int index = overloads.Peek();
@@ -749,13 +749,13 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.objectType_Body(arg0, _isSet);
+                return instance.objectTypeBody(arg0, _isSet);
             }
 
             [DebuggerHidden]
-            public static string invokeId(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string idNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
             {
-                Stack<int> overloads = instance.getOverloadStack("id");
+                Stack<int> overloads = instance.getMethodCounters("id");
                 if (overloads != null && idList != null && overloads.Count != 0)
                 {
                     int index = overloads.Peek();
@@ -774,13 +774,13 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.id_Body(arg0, _isSet);
+                return instance.idBody(arg0, _isSet);
             }
 
             [DebuggerHidden]
-            public static string invokeEtag(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string etagNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
             {
-                Stack<int> overloads = instance.getOverloadStack("etag");
+                Stack<int> overloads = instance.getMethodCounters("etag");
                 if (overloads != null && etagList != null && overloads.Count != 0)
                 {
                     int index = overloads.Peek();
@@ -799,13 +799,13 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.etag_Body(arg0, _isSet);
+                return instance.etagBody(arg0, _isSet);
             }
 
             [DebuggerHidden]
-            public static string invokeName(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string nameNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
             {
-                Stack<int> overloads = instance.getOverloadStack("name");
+                Stack<int> overloads = instance.getMethodCounters("name");
                 if (overloads != null && nameList != null && overloads.Count != 0)
                 {
                     int index = overloads.Peek();
@@ -824,13 +824,13 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.name_Body(arg0, _isSet);
+                return instance.nameBody(arg0, _isSet);
             }
 
             [DebuggerHidden]
-            public static string invokeDescription(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string descriptionNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
             {
-                Stack<int> overloads = instance.getOverloadStack("description");
+                Stack<int> overloads = instance.getMethodCounters("description");
                 if (overloads != null && descriptionList != null && overloads.Count != 0)
                 {
                     int index = overloads.Peek();
@@ -849,13 +849,13 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.description_Body(arg0, _isSet);
+                return instance.descriptionBody(arg0, _isSet);
             }
 
             [DebuggerHidden]
-            public static EVVINEXBoxFolderItemParent invokeParent(EVVINEXBoxFolderItem instance, EVVINEXBoxFolderItemParent arg0, bool _isSet)
+            public static EVVINEXBoxFolderItemParent parentNext(EVVINEXBoxFolderItem instance, EVVINEXBoxFolderItemParent arg0, bool _isSet)
             {
-                Stack<int> overloads = instance.getOverloadStack("parent");
+                Stack<int> overloads = instance.getMethodCounters("parent");
                 if (overloads != null && parentList != null && overloads.Count != 0)
                 {
                     int index = overloads.Peek();
@@ -874,7 +874,7 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.parent_Body(arg0, _isSet);
+                return instance.parentBody(arg0, _isSet);
             }
         }
 
