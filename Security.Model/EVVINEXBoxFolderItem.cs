@@ -108,16 +108,16 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("type")]
-        public virtual string objectType(string _newValue = "", bool _isSet = true)
+        public virtual string objectType(string _newValue = "", bool _useDefault = true)
         {
-            if (_isSet)
+            if (_useDefault)
             {
                 _newValue = CastHelper.ObjectToString(this.objectTypeProperty.parmValue());
             }
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.objectTypeList.Count <= 0)
             {
-                return this.objectTypeBody(_newValue, _isSet);
+                return this.objectTypeBody(_newValue, _useDefault);
             }
 
             Stack<int> __firstProbableOverload = null;
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
             {
                 __firstProbableOverload = this.getMethodCounters("objectType");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.objectTypeNext(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.objectTypeNext(this, _newValue, _useDefault);
             }
             finally
             {
@@ -138,7 +138,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string objectTypeBody(string _newValue = "", bool _isSet = true)
+        public string objectTypeBody(string _newValue = "", bool _useDefault = true)
         {
             XppPrePostArgs objectType_Pre_Args = null;
             bool inPublisherScope = false;
@@ -160,7 +160,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!_isSet)
+                if (!_useDefault)
                 {
                     this.objectTypeProperty.parmValue(_newValue);
                 }
@@ -189,16 +189,16 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("id")]
-        public virtual string id(string _newValue = "", bool _isSet = true)
+        public virtual string id(string _newValue = "", bool _useDefault = true)
         {
-            if (_isSet)
+            if (_useDefault)
             {
                 _newValue = CastHelper.ObjectToString(this.idProperty.parmValue());
             }
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.idList.Count <= 0)
             {
-                return this.idBody(_newValue, _isSet);
+                return this.idBody(_newValue, _useDefault);
             }
 
             Stack<int> __firstProbableOverload = null;
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
             {
                 __firstProbableOverload = this.getMethodCounters("id");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.idNext(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.idNext(this, _newValue, _useDefault);
             }
             finally
             {
@@ -219,7 +219,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string idBody(string _newValue = "", bool _isSet = true)
+        public string idBody(string _newValue = "", bool _useDefault = true)
         {
             XppPrePostArgs id_Pre_Args = null;
             bool inPublisherScope = false;
@@ -241,7 +241,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!_isSet)
+                if (!_useDefault)
                 {
                     this.idProperty.parmValue(_newValue);
                 }
@@ -270,16 +270,16 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("etag")]
-        public virtual string etag(string _newValue = "", bool _isSet = true)
+        public virtual string etag(string _newValue = "", bool _useDefault = true)
         {
-            if (_isSet)
+            if (_useDefault)
             {
                 _newValue = CastHelper.ObjectToString(this.etagProperty.parmValue());
             }
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.etagList.Count <= 0)
             {
-                return this.etagBody(_newValue, _isSet);
+                return this.etagBody(_newValue, _useDefault);
             }
 
             Stack<int> __firstProbableOverload = null;
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
             {
                 __firstProbableOverload = this.getMethodCounters("etag");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.etagNext(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.etagNext(this, _newValue, _useDefault);
             }
             finally
             {
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string etagBody(string _newValue = "", bool _isSet = true)
+        public string etagBody(string _newValue = "", bool _useDefault = true)
         {
             XppPrePostArgs etag_Pre_Args = null;
             bool inPublisherScope = false;
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!_isSet)
+                if (!_useDefault)
                 {
                     this.etagProperty.parmValue(_newValue);
                 }
@@ -351,16 +351,16 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("name")]
-        public virtual string name(string _newValue = "", bool _isSet = true)
+        public virtual string name(string _newValue = "", bool _useDefault = true)
         {
-            if (_isSet)
+            if (_useDefault)
             {
                 _newValue = CastHelper.ObjectToString(this.nameProperty.parmValue());
             }
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.nameList.Count <= 0)
             {
-                return this.nameBody(_newValue, _isSet);
+                return this.nameBody(_newValue, _useDefault);
             }
 
             Stack<int> __firstProbableOverload = null;
@@ -368,7 +368,7 @@ namespace Dynamics.AX.Application
             {
                 __firstProbableOverload = this.getMethodCounters("name");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.nameNext(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.nameNext(this, _newValue, _useDefault);
             }
             finally
             {
@@ -381,7 +381,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string nameBody(string _newValue = "", bool _isSet = true)
+        public string nameBody(string _newValue = "", bool _useDefault = true)
         {
             XppPrePostArgs name_Pre_Args = null;
             bool inPublisherScope = false;
@@ -403,7 +403,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!_isSet)
+                if (!_useDefault)
                 {
                     this.nameProperty.parmValue(_newValue);
                 }
@@ -432,16 +432,16 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("description")]
-        public virtual string description(string _newValue = "", bool _isSet = true)
+        public virtual string description(string _newValue = "", bool _useDefault = true)
         {
-            if (_isSet)
+            if (_useDefault)
             {
                 _newValue = CastHelper.ObjectToString(this.descriptionProperty.parmValue());
             }
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.descriptionList.Count <= 0)
             {
-                return this.descriptionBody(_newValue, _isSet);
+                return this.descriptionBody(_newValue, _useDefault);
             }
 
             Stack<int> __firstProbableOverload = null;
@@ -449,7 +449,7 @@ namespace Dynamics.AX.Application
             {
                 __firstProbableOverload = this.getMethodCounters("description");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.descriptionNext(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.descriptionNext(this, _newValue, _useDefault);
             }
             finally
             {
@@ -462,7 +462,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public string descriptionBody(string _newValue = "", bool _isSet = true)
+        public string descriptionBody(string _newValue = "", bool _useDefault = true)
         {
             XppPrePostArgs description_Pre_Args = null;
             bool inPublisherScope = false;
@@ -484,7 +484,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!_isSet)
+                if (!_useDefault)
                 {
                     this.descriptionProperty.parmValue(_newValue);
                 }
@@ -513,16 +513,16 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute, DebuggerHidden, Dynamics.AX.Application.Attributes.DataMemberAttribute("parent")]
-        public virtual EVVINEXBoxFolderItemParent parent(EVVINEXBoxFolderItemParent _newValue = null, bool _isSet = true)
+        public virtual EVVINEXBoxFolderItemParent parent(EVVINEXBoxFolderItemParent _newValue = null, bool _useDefault = true)
         {
-            if (_isSet)
+            if (_useDefault)
             {
                 _newValue = (EVVINEXBoxFolderItemParent)this.parentProperty.parmValue();
             }
 
             if (EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.parentList.Count <= 0)
             {
-                return this.parentBody(_newValue, _isSet);
+                return this.parentBody(_newValue, _useDefault);
             }
 
             Stack<int> __firstProbableOverload = null;
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
             {
                 __firstProbableOverload = this.getMethodCounters("parent");
                 __firstProbableOverload.Push(0);
-                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.parentNext(this, _newValue, _isSet);
+                return EVVINEXBoxFolderItem.EVVINEXBoxFolderItemCoCHelper.parentNext(this, _newValue, _useDefault);
             }
             finally
             {
@@ -543,7 +543,7 @@ namespace Dynamics.AX.Application
         }
 
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public EVVINEXBoxFolderItemParent parentBody(EVVINEXBoxFolderItemParent _newValue = null, bool _isSet = true)
+        public EVVINEXBoxFolderItemParent parentBody(EVVINEXBoxFolderItemParent _newValue = null, bool _useDefault = true)
         {
             XppPrePostArgs parent_Pre_Args = null;
             bool inPublisherScope = false;
@@ -565,7 +565,7 @@ namespace Dynamics.AX.Application
                     }
                 }
 
-                if (!_isSet)
+                if (!_useDefault)
                 {
                     this.parentProperty.parmValue(_newValue);
                 }
@@ -728,7 +728,7 @@ namespace Dynamics.AX.Application
             }
 
             [DebuggerHidden]
-            public static string objectTypeNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string objectTypeNext(EVVINEXBoxFolderItem instance, string arg0, bool _useDefault)
             {
                 Stack<int> overloads = instance.getMethodCounters("objectType");
                 if (overloads != null && objectTypeList != null && overloads.Count != 0)
@@ -749,11 +749,11 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.objectTypeBody(arg0, _isSet);
+                return instance.objectTypeBody(arg0, _useDefault);
             }
 
             [DebuggerHidden]
-            public static string idNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string idNext(EVVINEXBoxFolderItem instance, string arg0, bool _useDefault)
             {
                 Stack<int> overloads = instance.getMethodCounters("id");
                 if (overloads != null && idList != null && overloads.Count != 0)
@@ -774,11 +774,11 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.idBody(arg0, _isSet);
+                return instance.idBody(arg0, _useDefault);
             }
 
             [DebuggerHidden]
-            public static string etagNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string etagNext(EVVINEXBoxFolderItem instance, string arg0, bool _useDefault)
             {
                 Stack<int> overloads = instance.getMethodCounters("etag");
                 if (overloads != null && etagList != null && overloads.Count != 0)
@@ -799,11 +799,11 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.etagBody(arg0, _isSet);
+                return instance.etagBody(arg0, _useDefault);
             }
 
             [DebuggerHidden]
-            public static string nameNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string nameNext(EVVINEXBoxFolderItem instance, string arg0, bool _useDefault)
             {
                 Stack<int> overloads = instance.getMethodCounters("name");
                 if (overloads != null && nameList != null && overloads.Count != 0)
@@ -824,11 +824,11 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.nameBody(arg0, _isSet);
+                return instance.nameBody(arg0, _useDefault);
             }
 
             [DebuggerHidden]
-            public static string descriptionNext(EVVINEXBoxFolderItem instance, string arg0, bool _isSet)
+            public static string descriptionNext(EVVINEXBoxFolderItem instance, string arg0, bool _useDefault)
             {
                 Stack<int> overloads = instance.getMethodCounters("description");
                 if (overloads != null && descriptionList != null && overloads.Count != 0)
@@ -849,11 +849,11 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.descriptionBody(arg0, _isSet);
+                return instance.descriptionBody(arg0, _useDefault);
             }
 
             [DebuggerHidden]
-            public static EVVINEXBoxFolderItemParent parentNext(EVVINEXBoxFolderItem instance, EVVINEXBoxFolderItemParent arg0, bool _isSet)
+            public static EVVINEXBoxFolderItemParent parentNext(EVVINEXBoxFolderItem instance, EVVINEXBoxFolderItemParent arg0, bool _useDefault)
             {
                 Stack<int> overloads = instance.getMethodCounters("parent");
                 if (overloads != null && parentList != null && overloads.Count != 0)
@@ -874,7 +874,7 @@ namespace Dynamics.AX.Application
                         overloads.Push(index);
                     }
                 }
-                return instance.parentBody(arg0, _isSet);
+                return instance.parentBody(arg0, _useDefault);
             }
         }
 
