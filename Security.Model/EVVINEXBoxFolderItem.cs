@@ -709,17 +709,17 @@ namespace Dynamics.AX.Application
 
         public class EVVINEXBoxFolderItemCoCHelper
         {
-            public static List<EVVINEXBoxFolderItem.ObjectTypeHandler> objectTypeList = new List<EVVINEXBoxFolderItem.ObjectTypeHandler>(4);
+            public static List<EVVINEXBoxFolderItem.ObjectTypeDelegate> objectTypeList = new List<EVVINEXBoxFolderItem.ObjectTypeDelegate>(4);
             public static List<System.Type> objectTypeTypeList = new List<System.Type>(4);
-            public static List<EVVINEXBoxFolderItem.IdHandler> idList = new List<EVVINEXBoxFolderItem.IdHandler>(4);
+            public static List<EVVINEXBoxFolderItem.IdDelegate> idList = new List<EVVINEXBoxFolderItem.IdDelegate>(4);
             public static List<System.Type> idTypeList = new List<System.Type>(4);
-            public static List<EVVINEXBoxFolderItem.EtagHandler> etagList = new List<EVVINEXBoxFolderItem.EtagHandler>(4);
+            public static List<EVVINEXBoxFolderItem.EtagDelegate> etagList = new List<EVVINEXBoxFolderItem.EtagDelegate>(4);
             public static List<System.Type> etagTypeList = new List<System.Type>(4);
-            public static List<EVVINEXBoxFolderItem.NameHandler> nameList = new List<EVVINEXBoxFolderItem.NameHandler>(4);
+            public static List<EVVINEXBoxFolderItem.NameDelegate> nameList = new List<EVVINEXBoxFolderItem.NameDelegate>(4);
             public static List<System.Type> nameTypeList = new List<System.Type>(4);
-            public static List<EVVINEXBoxFolderItem.DescriptionHandler> descriptionList = new List<EVVINEXBoxFolderItem.DescriptionHandler>(4);
+            public static List<EVVINEXBoxFolderItem.DescriptionDelegate> descriptionList = new List<EVVINEXBoxFolderItem.DescriptionDelegate>(4);
             public static List<System.Type> descriptionTypeList = new List<System.Type>(4);
-            public static List<EVVINEXBoxFolderItem.ParentHandler> parentList = new List<EVVINEXBoxFolderItem.ParentHandler>(4);
+            public static List<EVVINEXBoxFolderItem.ParentDelegate> parentList = new List<EVVINEXBoxFolderItem.ParentDelegate>(4);
             public static List<System.Type> parentTypeList = new List<System.Type>(4);
 
             private static bool appliesTo(EVVINEXBoxFolderItem instance, System.Type type)
@@ -878,11 +878,11 @@ namespace Dynamics.AX.Application
             }
         }
 
-        public delegate string DescriptionHandler(EVVINEXBoxFolderItem p0, string p1);
-        public delegate string EtagHandler(EVVINEXBoxFolderItem p0, string p1);
-        public delegate string IdHandler(EVVINEXBoxFolderItem p0, string p1);
-        public delegate string NameHandler(EVVINEXBoxFolderItem p0, string p1);
-        public delegate string ObjectTypeHandler(EVVINEXBoxFolderItem p0, string p1);
-        public delegate EVVINEXBoxFolderItemParent ParentHandler(EVVINEXBoxFolderItem p0, EVVINEXBoxFolderItemParent p1);
+        public delegate string DescriptionDelegate(EVVINEXBoxFolderItem p0, string p1);
+        public delegate string EtagDelegate(EVVINEXBoxFolderItem p0, string p1);
+        public delegate string IdDelegate(EVVINEXBoxFolderItem p0, string p1);
+        public delegate string NameDelegate(EVVINEXBoxFolderItem p0, string p1);
+        public delegate string ObjectTypeDelegate(EVVINEXBoxFolderItem p0, string p1);
+        public delegate EVVINEXBoxFolderItemParent ParentDelegate(EVVINEXBoxFolderItem p0, EVVINEXBoxFolderItemParent p1);
     }
 }
