@@ -75,11 +75,11 @@ namespace Dynamics.AX.Application
         [System.CodeDom.Compiler.GeneratedCodeAttribute("xppc", "7.0.0.0")]
         public void @new()
         {
-            bool tracingEnabled = false;
+            bool publisherScopeEntered = false;
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXGoogleCloudStorageCreateBucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXGoogleCloudStorageCreateBucketInfo::new", 16u);
-                tracingEnabled = ManagedSessionState.EnterPublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.new", 27, "DrameTo LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.new", 27, "DrameTo LLC");
                 
                 
                 base.@new();
@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_EVVINEXGoogleCloudStorageCreateBucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXGoogleCloudStorageCreateBucketInfo::new", 16u);
-                if (tracingEnabled) ManagedSessionState.LeavePublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.new", 27, "DrameTo LLC");
+                if (publisherScopeEntered) ManagedSessionState.LeavePublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.new", 27, "DrameTo LLC");
             }
         }
 
@@ -158,13 +158,13 @@ namespace Dynamics.AX.Application
         public string nameBody([In] string _newValue, [In] [Optional] [DefaultParameterValue(true)] bool _default)
         {
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs preEventArgs = default(Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs);
-            bool tracingEnabled = false;
+            bool publisherScopeEntered = false;
             string returnValue_ = default(string);
             
             try
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_EVVINEXGoogleCloudStorageCreateBucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXGoogleCloudStorageCreateBucketInfo::name", 31u);
-                tracingEnabled = ManagedSessionState.EnterPublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.name", 27, "DrameTo LLC");
+                publisherScopeEntered = ManagedSessionState.EnterPublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.name", 27, "DrameTo LLC");
                 
                 if (namePreHandler != null || namePostHandler != null)
                 {
@@ -193,7 +193,7 @@ namespace Dynamics.AX.Application
             finally
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodExit(@"xppSource://Source/ATLODEX\AxClass_EVVINEXGoogleCloudStorageCreateBucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXGoogleCloudStorageCreateBucketInfo::name", 31u);
-                if (tracingEnabled) ManagedSessionState.LeavePublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.name", 27, "DrameTo LLC");
+                if (publisherScopeEntered) ManagedSessionState.LeavePublisherScope("class:EVVINEXGoogleCloudStorageCreateBucketInfo.name", 27, "DrameTo LLC");
             }
             return returnValue_;
         }
