@@ -119,19 +119,19 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
     [OptionalParameterGeneratedMethodAttribute]
     public string bucketIdBody([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
     {
-        XppPrePostArgs _estdcol_pre_args = null;
+        XppPrePostArgs _xppPrePostArgs = null;
         bool __publisher_scope_entered = false;
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2BucketInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2BucketInfo::bucketId", 32);
             __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2BucketInfo.bucketId", 27, @"Fabrikam Inc");
             if (null != bucketIdPreHandler || null != bucketIdPostHandler)
             {
-                _estdcol_pre_args = new XppPrePostArgs(this);
+                _xppPrePostArgs = new XppPrePostArgs(this);
                 if (null != bucketIdPreHandler)
                 {
-                    _estdcol_pre_args.addArg("_newValue", _newValue);
-                    bucketIdPreHandler(_estdcol_pre_args);
-                    _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getArg("_newValue"));
+                    _xppPrePostArgs.addArg("_newValue", _newValue);
+                    bucketIdPreHandler(_xppPrePostArgs);
+                    _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.getArg("_newValue"));
                 }
             }
             if (!__parm_use_default)
@@ -143,11 +143,11 @@ public partial class EVVINEXBackblazeB2BucketInfo : global::Dynamics.AX.Applicat
             var __result = _newValue;
             if (null != bucketIdPostHandler)
             {
-                _estdcol_pre_args.setArg("_newValue", _newValue);
-                _estdcol_pre_args.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                _estdcol_pre_args.setReturnValue(__result);
-                bucketIdPostHandler(_estdcol_pre_args);
-                __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getReturnValue());
+                _xppPrePostArgs.setArg("_newValue", _newValue);
+                _xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                _xppPrePostArgs.setReturnValue(__result);
+                bucketIdPostHandler(_xppPrePostArgs);
+                __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.getReturnValue());
             }
             return __result;
         }

@@ -121,19 +121,19 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
     [OptionalParameterGeneratedMethodAttribute]
     public string fileIdBody([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
     {
-        XppPrePostArgs _estdcol_pre_args = null;
+        XppPrePostArgs _xppPrePostArgs = null;
         bool __publisher_scope_entered = false;
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2DeleteInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2DeleteInfo::fileId", 35);
             __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2DeleteInfo.fileId", 27, @"Fabrikam Inc");
             if (null != fileIdPreHandler || null != fileIdPostHandler)
             {
-                _estdcol_pre_args = new XppPrePostArgs(this);
+                _xppPrePostArgs = new XppPrePostArgs(this);
                 if (null != fileIdPreHandler)
                 {
-                    _estdcol_pre_args.addArg("_newValue", _newValue);
-                    fileIdPreHandler(_estdcol_pre_args);
-                    _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getArg("_newValue"));
+                    _xppPrePostArgs.addArg("_newValue", _newValue);
+                    fileIdPreHandler(_xppPrePostArgs);
+                    _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.getArg("_newValue"));
                 }
             }
             if (!__parm_use_default)
@@ -145,11 +145,11 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
             var __result = _newValue;
             if (null != fileIdPostHandler)
             {
-                _estdcol_pre_args.setArg("_newValue", _newValue);
-                _estdcol_pre_args.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                _estdcol_pre_args.setReturnValue(__result);
-                fileIdPostHandler(_estdcol_pre_args);
-                __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getReturnValue());
+                _xppPrePostArgs.setArg("_newValue", _newValue);
+                _xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                _xppPrePostArgs.setReturnValue(__result);
+                fileIdPostHandler(_xppPrePostArgs);
+                __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.getReturnValue());
             }
             return __result;
         }
@@ -203,19 +203,19 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
     [OptionalParameterGeneratedMethodAttribute]
     public string fileNameBody([In]string _newValue, [In][global::System.Runtime.InteropServices.DefaultParameterValueAttribute(true)]bool __parm_use_default)
     {
-        XppPrePostArgs _estdcol_pre_args = null;
+        XppPrePostArgs _xppPrePostArgs = null;
         bool __publisher_scope_entered = false;
         try {
             Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/NORRIVO\\AxClass_EVVINEXBackblazeB2DeleteInfo.xpp", @"Dynamics.AX.Application.EVVINEXBackblazeB2DeleteInfo::fileName", 50);
             __publisher_scope_entered = ManagedSessionState.EnterPublisherScope(@"class:EVVINEXBackblazeB2DeleteInfo.fileName", 27, @"Fabrikam Inc");
             if (null != fileNamePreHandler || null != fileNamePostHandler)
             {
-                _estdcol_pre_args = new XppPrePostArgs(this);
+                _xppPrePostArgs = new XppPrePostArgs(this);
                 if (null != fileNamePreHandler)
                 {
-                    _estdcol_pre_args.addArg("_newValue", _newValue);
-                    fileNamePreHandler(_estdcol_pre_args);
-                    _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getArg("_newValue"));
+                    _xppPrePostArgs.addArg("_newValue", _newValue);
+                    fileNamePreHandler(_xppPrePostArgs);
+                    _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.getArg("_newValue"));
                 }
             }
             if (!__parm_use_default)
@@ -227,11 +227,11 @@ public partial class EVVINEXBackblazeB2DeleteInfo : global::Dynamics.AX.Applicat
             var __result = _newValue;
             if (null != fileNamePostHandler)
             {
-                _estdcol_pre_args.setArg("_newValue", _newValue);
-                _estdcol_pre_args.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
-                _estdcol_pre_args.setReturnValue(__result);
-                fileNamePostHandler(_estdcol_pre_args);
-                __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_estdcol_pre_args.getReturnValue());
+                _xppPrePostArgs.setArg("_newValue", _newValue);
+                _xppPrePostArgs.setCalledWhen(global::Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
+                _xppPrePostArgs.setReturnValue(__result);
+                fileNamePostHandler(_xppPrePostArgs);
+                __result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(_xppPrePostArgs.getReturnValue());
             }
             return __result;
         }
