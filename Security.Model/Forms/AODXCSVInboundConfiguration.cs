@@ -310,10 +310,10 @@ namespace Dynamics.AX.Application.Forms
                 return;
             }
             
-            __n995b7d92b48676e535db934e();
+            executeQueryBody();
         }
         
-        public virtual void __n995b7d92b48676e535db934e()
+        public virtual void executeQueryBody()
         {
             bool _ETW_isEnabled = false;
             try

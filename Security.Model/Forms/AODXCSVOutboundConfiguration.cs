@@ -288,11 +288,11 @@ namespace Dynamics.AX.Application.Forms
 				}
 				else
                 {
-				    __n995b7d92b48676e535db934e();
+				    executeQueryBody();
                 }
             }
 
-			public void __n995b7d92b48676e535db934e()
+			public void executeQueryBody()
 			{
 			    bool _traceInProgress = false;
 			    try

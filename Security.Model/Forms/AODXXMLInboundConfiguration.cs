@@ -329,11 +329,11 @@ namespace Dynamics.AX.Application.Forms
                 }
                 else
                 {
-                    this.__n995b7d92b48676e535db934e();
+                    this.executeQueryBody();
                 }
             }
 
-            public void __n995b7d92b48676e535db934e()
+            public void executeQueryBody()
             {
                 bool publisherScopeEntered = false;
                 try

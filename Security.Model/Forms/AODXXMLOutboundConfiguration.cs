@@ -288,10 +288,10 @@ namespace Dynamics.AX.Application.Forms
 					    Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("executeQuery", args);
 					    return;
 					}
-					this.__n995b7d92b48676e535db934e();
+					this.executeQueryBody();
 
 				}
-			public virtual void __n995b7d92b48676e535db934e()
+			public virtual void executeQueryBody()
 			{
 				bool __xpEventsEnabled = false;
 				try {

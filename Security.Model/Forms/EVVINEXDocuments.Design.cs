@@ -1146,9 +1146,9 @@ namespace Dynamics.AX.Application.Forms
                     FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("create", callArgs);
                     return;
                 }
-                this.__nc1a40b49b5813a6d145d2510(_append, _preTableInsert);
+                this.createBody(_append, _preTableInsert);
             }
-            public void __nc1a40b49b5813a6d145d2510(bool _append, bool _preTableInsert = true)
+            public void createBody(bool _append, bool _preTableInsert = true)
             {
                 bool managedScopeEntered = false;
                 try
@@ -1178,9 +1178,9 @@ namespace Dynamics.AX.Application.Forms
                     callArgs[0] = this;
                     return CastHelper.ObjectToInt(FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("active", callArgs));
                 }
-                return this.__nc17c2e91d92137fa308bd418();
+                return this.activeBody();
             }
-            public int __nc17c2e91d92137fa308bd418()
+            public int activeBody()
             {
                 bool managedScopeEntered = false;
                 try
@@ -1240,9 +1240,9 @@ namespace Dynamics.AX.Application.Forms
                     FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("executeQuery", callArgs);
                     return;
                 }
-                this.__n995b7d92b48676e535db934e();
+                this.executeQueryBody();
             }
-            public void __n995b7d92b48676e535db934e()
+            public void executeQueryBody()
             {
                 bool managedScopeEntered = false;
                 try
@@ -1274,9 +1274,9 @@ namespace Dynamics.AX.Application.Forms
                     FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("initValue", callArgs);
                     return;
                 }
-                this.__n94c64f38c8cd41aaf067bcc7();
+                this.initValueBody();
             }
-            public void __n94c64f38c8cd41aaf067bcc7()
+            public void initValueBody()
             {
                 bool managedScopeEntered = false;
                 try

@@ -370,13 +370,13 @@ namespace Dynamics.AX.Application.Forms {
                     // the chain has already run them.
                     return;
                 }
-                __n995b7d92b48676e535db934e();
+                executeQueryBody();
             }
 
             /// <summary>
             /// This is the body of executeQuery that the chain of command call reaches.
             /// </summary>
-            public void __n995b7d92b48676e535db934e()
+            public void executeQueryBody()
             {
                 bool enteredScope = false;
                 try

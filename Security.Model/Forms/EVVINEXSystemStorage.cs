@@ -314,10 +314,10 @@ namespace Dynamics.AX.Application.Forms
                     Microsoft.Dynamics.Ax.Xpp.FormNestedElementsCoCSubscriptionsManager.MakeCoCNextCallOnNonOverridenMethod("executeQuery", nextCallArguments);
                     return ;
                 }
-                this.__n995b7d92b48676e535db934e();
+                this.executeQueryBody();
             }
         
-            public void __n995b7d92b48676e535db934e()
+            public void executeQueryBody()
             {
                 bool publisherScopeEntered = false;
                 try
