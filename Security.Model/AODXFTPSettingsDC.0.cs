@@ -8,8 +8,8 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     /// <summary>
-    /// The header of the <c>AODXFTPSettingsDC</c> data contract (FTP and FTPS client settings): its properties,
-    /// handlers, chain-of-command helper and the bodies the other pieces call; the pieces hold the data members.
+    /// The <c>AODXFTPSettingsDC</c> data contract (FTP and FTPS client settings): its properties, handlers,
+    /// chain-of-command helper and the data-connection connect timeout body; the other files hold the data members.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
@@ -134,37 +134,36 @@ namespace Dynamics.AX.Application
         public FormProperty readTimeoutProperty;
         public FormProperty dataConnectionConnectTimeoutProperty;
 
-        // Pre and post event handlers, under the names the pieces call them.
-        public static XppPrePostDelegate cfk, cfl;
-        public static XppPrePostDelegate cfm, cfn;
-        public static XppPrePostDelegate cfo, cfp;
-        public static XppPrePostDelegate cfq, cfr;
-        public static XppPrePostDelegate cfs, cft;
-        public static XppPrePostDelegate cfu, cfv;
-        public static XppPrePostDelegate cfw, cfx;
-        public static XppPrePostDelegate cgo, cgp;
-        public static XppPrePostDelegate cgq, cgr;
-        public static XppPrePostDelegate cgs, cgt;
-        public static XppPrePostDelegate cgu, cgv;
-        public static XppPrePostDelegate cgw, cgx;
-        public static XppPrePostDelegate cgy, cgz;
-        public static XppPrePostDelegate cha, chb;
-        public static XppPrePostDelegate chc, chd;
-        public static XppPrePostDelegate che, chf;
-        public static XppPrePostDelegate chg, chh;
-        public static XppPrePostDelegate chi, chj;
-        public static XppPrePostDelegate chk, chl;
-        public static XppPrePostDelegate chm, chn;
-        public static XppPrePostDelegate cho, chp;
-        public static XppPrePostDelegate chq, chr;
-        public static XppPrePostDelegate chs, cht;
+        // Pre and post event handlers of the data members.
+        public static XppPrePostDelegate certificateFileNamePreHandler, certificateFileNamePostHandler;
+        public static XppPrePostDelegate certificateRemoteHostIDPreHandler, certificateRemoteHostIDPostHandler;
+        public static XppPrePostDelegate certificateContainerPreHandler, certificateContainerPostHandler;
+        public static XppPrePostDelegate encryptionModePreHandler, encryptionModePostHandler;
+        public static XppPrePostDelegate dataConnectionEncryptionPreHandler, dataConnectionEncryptionPostHandler;
+        public static XppPrePostDelegate sslProtocolsPreHandler, sslProtocolsPostHandler;
+        public static XppPrePostDelegate plainTextEncryptionPreHandler, plainTextEncryptionPostHandler;
+        public static XppPrePostDelegate downloadDataTypePreHandler, downloadDataTypePostHandler;
+        public static XppPrePostDelegate socketKeepAlivePreHandler, socketKeepAlivePostHandler;
+        public static XppPrePostDelegate staleDataCheckPreHandler, staleDataCheckPostHandler;
+        public static XppPrePostDelegate enableThreadSafeDataConnectionsPreHandler, enableThreadSafeDataConnectionsPostHandler;
+        public static XppPrePostDelegate certificateValidationPreHandler, certificateValidationPostHandler;
+        public static XppPrePostDelegate portPreHandler, portPostHandler;
+        public static XppPrePostDelegate maximumDereferenceCountPreHandler, maximumDereferenceCountPostHandler;
+        public static XppPrePostDelegate retryAttemptsPreHandler, retryAttemptsPostHandler;
+        public static XppPrePostDelegate timeOffsetPreHandler, timeOffsetPostHandler;
+        public static XppPrePostDelegate bulkListingLengthPreHandler, bulkListingLengthPostHandler;
+        public static XppPrePostDelegate transferChunkSizePreHandler, transferChunkSizePostHandler;
+        public static XppPrePostDelegate uploadRateLimitPreHandler, uploadRateLimitPostHandler;
+        public static XppPrePostDelegate downloadRateLimitPreHandler, downloadRateLimitPostHandler;
+        public static XppPrePostDelegate connectTimeoutPreHandler, connectTimeoutPostHandler;
+        public static XppPrePostDelegate readTimeoutPreHandler, readTimeoutPostHandler;
+        public static XppPrePostDelegate dataConnectionConnectTimeoutPreHandler, dataConnectionConnectTimeoutPostHandler;
 
-        // Per-instance stacks of the chain-of-command walk, one per member name. Each piece calls
-        // them under its own names; all of them share this one store, which the helper walks too.
+        // Per-instance stacks of the chain-of-command walk, one per member name, which the helper walks too.
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
 
-        private Stack<int> cjj(string methodName)
+        private Stack<int> getMethodCounters(string methodName)
         {
             if (this.cocStacks == null)
             {
@@ -178,21 +177,17 @@ namespace Dynamics.AX.Application
             return stack;
         }
 
-        private void cjk(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             this.cocStacks.Remove(methodName);
         }
 
-        private Stack<int> pushHandlerRecursionLevel(string methodName) => this.cjj(methodName);
-
-        private void popHandlerRecursionLevel(string methodName) => this.cjk(methodName);
-
         /// <summary>
-        /// The base path of the data-connection connect timeout: pre handler, store on a write, post
-        /// handler, as the other base methods.
+        /// The body of the data-connection connect timeout: pre handler, store on a write, post
+        /// handler, as the other bodies.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int cjg([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int dataConnectionConnectTimeoutBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             bool isManagedScoped = false;
@@ -200,13 +195,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXFTPSettingsDC.xpp", @"Dynamics.AX.Application.AODXFTPSettingsDC::dataConnectionConnectTimeout", 652u);
                 isManagedScoped = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.dataConnectionConnectTimeout", 27, "Fabrikam Software");
-                if (chs != null || cht != null)
+                if (dataConnectionConnectTimeoutPreHandler != null || dataConnectionConnectTimeoutPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (chs != null)
+                    if (dataConnectionConnectTimeoutPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        chs(args);
+                        dataConnectionConnectTimeoutPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -215,12 +210,12 @@ namespace Dynamics.AX.Application
                     this.dataConnectionConnectTimeoutProperty.parmValue(_newValue);
                 }
                 int returnValue_ = _newValue;
-                if (cht != null)
+                if (dataConnectionConnectTimeoutPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    cht(args);
+                    dataConnectionConnectTimeoutPostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -240,57 +235,57 @@ namespace Dynamics.AX.Application
         /// </summary>
         public class AODXFTPSettingsDCCoCHelper
         {
-            public static List<AODXFTPSettingsDC.certificateFileNameDelegate> certificateFileNameList = new List<AODXFTPSettingsDC.certificateFileNameDelegate>(4);
+            public static List<AODXFTPSettingsDC.CertificateFileNameDelegate> certificateFileNameList = new List<AODXFTPSettingsDC.CertificateFileNameDelegate>(4);
             public static List<Type> certificateFileNameTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.certificateRemoteHostIDDelegate> certificateRemoteHostIDList = new List<AODXFTPSettingsDC.certificateRemoteHostIDDelegate>(4);
+            public static List<AODXFTPSettingsDC.CertificateRemoteHostIDDelegate> certificateRemoteHostIDList = new List<AODXFTPSettingsDC.CertificateRemoteHostIDDelegate>(4);
             public static List<Type> certificateRemoteHostIDTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.certificateContainerDelegate> certificateContainerList = new List<AODXFTPSettingsDC.certificateContainerDelegate>(4);
+            public static List<AODXFTPSettingsDC.CertificateContainerDelegate> certificateContainerList = new List<AODXFTPSettingsDC.CertificateContainerDelegate>(4);
             public static List<Type> certificateContainerTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.encryptionModeDelegate> encryptionModeList = new List<AODXFTPSettingsDC.encryptionModeDelegate>(4);
+            public static List<AODXFTPSettingsDC.EncryptionModeDelegate> encryptionModeList = new List<AODXFTPSettingsDC.EncryptionModeDelegate>(4);
             public static List<Type> encryptionModeTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.dataConnectionEncryptionDelegate> dataConnectionEncryptionList = new List<AODXFTPSettingsDC.dataConnectionEncryptionDelegate>(4);
+            public static List<AODXFTPSettingsDC.DataConnectionEncryptionDelegate> dataConnectionEncryptionList = new List<AODXFTPSettingsDC.DataConnectionEncryptionDelegate>(4);
             public static List<Type> dataConnectionEncryptionTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.sslProtocolsDelegate> sslProtocolsList = new List<AODXFTPSettingsDC.sslProtocolsDelegate>(4);
+            public static List<AODXFTPSettingsDC.SslProtocolsDelegate> sslProtocolsList = new List<AODXFTPSettingsDC.SslProtocolsDelegate>(4);
             public static List<Type> sslProtocolsTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.plainTextEncryptionDelegate> plainTextEncryptionList = new List<AODXFTPSettingsDC.plainTextEncryptionDelegate>(4);
+            public static List<AODXFTPSettingsDC.PlainTextEncryptionDelegate> plainTextEncryptionList = new List<AODXFTPSettingsDC.PlainTextEncryptionDelegate>(4);
             public static List<Type> plainTextEncryptionTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.dataConnectionTypeDelegate> dataConnectionTypeList = new List<AODXFTPSettingsDC.dataConnectionTypeDelegate>(4);
+            public static List<AODXFTPSettingsDC.DataConnectionTypeDelegate> dataConnectionTypeList = new List<AODXFTPSettingsDC.DataConnectionTypeDelegate>(4);
             public static List<Type> dataConnectionTypeTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.socketKeepAliveDelegate> socketKeepAliveList = new List<AODXFTPSettingsDC.socketKeepAliveDelegate>(4);
+            public static List<AODXFTPSettingsDC.SocketKeepAliveDelegate> socketKeepAliveList = new List<AODXFTPSettingsDC.SocketKeepAliveDelegate>(4);
             public static List<Type> socketKeepAliveTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.staleDataCheckDelegate> staleDataCheckList = new List<AODXFTPSettingsDC.staleDataCheckDelegate>(4);
+            public static List<AODXFTPSettingsDC.StaleDataCheckDelegate> staleDataCheckList = new List<AODXFTPSettingsDC.StaleDataCheckDelegate>(4);
             public static List<Type> staleDataCheckTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.enableThreadSafeDataConnectionsDelegate> enableThreadSafeDataConnectionsList = new List<AODXFTPSettingsDC.enableThreadSafeDataConnectionsDelegate>(4);
+            public static List<AODXFTPSettingsDC.EnableThreadSafeDataConnectionsDelegate> enableThreadSafeDataConnectionsList = new List<AODXFTPSettingsDC.EnableThreadSafeDataConnectionsDelegate>(4);
             public static List<Type> enableThreadSafeDataConnectionsTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.certificateValidationDelegate> certificateValidationList = new List<AODXFTPSettingsDC.certificateValidationDelegate>(4);
+            public static List<AODXFTPSettingsDC.CertificateValidationDelegate> certificateValidationList = new List<AODXFTPSettingsDC.CertificateValidationDelegate>(4);
             public static List<Type> certificateValidationTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.portDelegate> portList = new List<AODXFTPSettingsDC.portDelegate>(4);
+            public static List<AODXFTPSettingsDC.PortDelegate> portList = new List<AODXFTPSettingsDC.PortDelegate>(4);
             public static List<Type> portTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.maximumDereferenceCountDelegate> maximumDereferenceCountList = new List<AODXFTPSettingsDC.maximumDereferenceCountDelegate>(4);
+            public static List<AODXFTPSettingsDC.MaximumDereferenceCountDelegate> maximumDereferenceCountList = new List<AODXFTPSettingsDC.MaximumDereferenceCountDelegate>(4);
             public static List<Type> maximumDereferenceCountTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.retryAttemptsDelegate> retryAttemptsList = new List<AODXFTPSettingsDC.retryAttemptsDelegate>(4);
+            public static List<AODXFTPSettingsDC.RetryAttemptsDelegate> retryAttemptsList = new List<AODXFTPSettingsDC.RetryAttemptsDelegate>(4);
             public static List<Type> retryAttemptsTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.timeOffsetDelegate> timeOffsetList = new List<AODXFTPSettingsDC.timeOffsetDelegate>(4);
+            public static List<AODXFTPSettingsDC.TimeOffsetDelegate> timeOffsetList = new List<AODXFTPSettingsDC.TimeOffsetDelegate>(4);
             public static List<Type> timeOffsetTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.bulkListingLengthDelegate> bulkListingLengthList = new List<AODXFTPSettingsDC.bulkListingLengthDelegate>(4);
+            public static List<AODXFTPSettingsDC.BulkListingLengthDelegate> bulkListingLengthList = new List<AODXFTPSettingsDC.BulkListingLengthDelegate>(4);
             public static List<Type> bulkListingLengthTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.transferChunkSizeDelegate> transferChunkSizeList = new List<AODXFTPSettingsDC.transferChunkSizeDelegate>(4);
+            public static List<AODXFTPSettingsDC.TransferChunkSizeDelegate> transferChunkSizeList = new List<AODXFTPSettingsDC.TransferChunkSizeDelegate>(4);
             public static List<Type> transferChunkSizeTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.uploadRateLimitDelegate> uploadRateLimitList = new List<AODXFTPSettingsDC.uploadRateLimitDelegate>(4);
+            public static List<AODXFTPSettingsDC.UploadRateLimitDelegate> uploadRateLimitList = new List<AODXFTPSettingsDC.UploadRateLimitDelegate>(4);
             public static List<Type> uploadRateLimitTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.downloadRateLimitDelegate> downloadRateLimitList = new List<AODXFTPSettingsDC.downloadRateLimitDelegate>(4);
+            public static List<AODXFTPSettingsDC.DownloadRateLimitDelegate> downloadRateLimitList = new List<AODXFTPSettingsDC.DownloadRateLimitDelegate>(4);
             public static List<Type> downloadRateLimitTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.connectTimeoutDelegate> connectTimeoutList = new List<AODXFTPSettingsDC.connectTimeoutDelegate>(4);
+            public static List<AODXFTPSettingsDC.ConnectTimeoutDelegate> connectTimeoutList = new List<AODXFTPSettingsDC.ConnectTimeoutDelegate>(4);
             public static List<Type> connectTimeoutTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.readTimeoutDelegate> readTimeoutList = new List<AODXFTPSettingsDC.readTimeoutDelegate>(4);
+            public static List<AODXFTPSettingsDC.ReadTimeoutDelegate> readTimeoutList = new List<AODXFTPSettingsDC.ReadTimeoutDelegate>(4);
             public static List<Type> readTimeoutTypeList = new List<Type>(4);
-            public static List<AODXFTPSettingsDC.dataConnectionConnectTimeoutDelegate> dataConnectionConnectTimeoutList = new List<AODXFTPSettingsDC.dataConnectionConnectTimeoutDelegate>(4);
+            public static List<AODXFTPSettingsDC.DataConnectionConnectTimeoutDelegate> dataConnectionConnectTimeoutList = new List<AODXFTPSettingsDC.DataConnectionConnectTimeoutDelegate>(4);
             public static List<Type> dataConnectionConnectTimeoutTypeList = new List<Type>(4);
 
             // The next extension for the instance, from the place its stack holds, or null at the end of the chain.
             private static T nextExtension<T>(AODXFTPSettingsDC _instance, string methodName, List<T> list, List<Type> typeList) where T : class
             {
-                Stack<int> publisherLevel = _instance.cjj(methodName);
+                Stack<int> publisherLevel = _instance.getMethodCounters(methodName);
                 if (publisherLevel.Count == 0)
                 {
                     return null;
@@ -311,189 +306,189 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string fva(AODXFTPSettingsDC _instance, string _newValue, bool _default)
+            public static string certificateFileNameNext(AODXFTPSettingsDC _instance, string _newValue, bool _default)
             {
-                AODXFTPSettingsDC.certificateFileNameDelegate method = nextExtension(_instance, "certificateFileName", certificateFileNameList, certificateFileNameTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.certificateFileName_Wrapper(_newValue, _default);
+                AODXFTPSettingsDC.CertificateFileNameDelegate method = nextExtension(_instance, "certificateFileName", certificateFileNameList, certificateFileNameTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.certificateFileNameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string fvb(AODXFTPSettingsDC _instance, string _newValue, bool _default)
+            public static string certificateRemoteHostIDNext(AODXFTPSettingsDC _instance, string _newValue, bool _default)
             {
-                AODXFTPSettingsDC.certificateRemoteHostIDDelegate method = nextExtension(_instance, "certificateRemoteHostID", certificateRemoteHostIDList, certificateRemoteHostIDTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.certificateRemoteHostID_Wrapper(_newValue, _default);
+                AODXFTPSettingsDC.CertificateRemoteHostIDDelegate method = nextExtension(_instance, "certificateRemoteHostID", certificateRemoteHostIDList, certificateRemoteHostIDTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.certificateRemoteHostIDBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string fvc(AODXFTPSettingsDC _instance, string _newValue, bool _default)
+            public static string certificateContainerNext(AODXFTPSettingsDC _instance, string _newValue, bool _default)
             {
-                AODXFTPSettingsDC.certificateContainerDelegate method = nextExtension(_instance, "certificateContainer", certificateContainerList, certificateContainerTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.certificateContainer_Wrapper(_newValue, _default);
+                AODXFTPSettingsDC.CertificateContainerDelegate method = nextExtension(_instance, "certificateContainer", certificateContainerList, certificateContainerTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.certificateContainerBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fvd(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int encryptionModeNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.encryptionModeDelegate method = nextExtension(_instance, "encryptionMode", encryptionModeList, encryptionModeTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.encryptionMode_Wrapper(_newValue, _default);
+                AODXFTPSettingsDC.EncryptionModeDelegate method = nextExtension(_instance, "encryptionMode", encryptionModeList, encryptionModeTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.encryptionModeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fve(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int dataConnectionEncryptionNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.dataConnectionEncryptionDelegate method = nextExtension(_instance, "dataConnectionEncryption", dataConnectionEncryptionList, dataConnectionEncryptionTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dataConnectionEncryption_Wrapper(_newValue, _default);
+                AODXFTPSettingsDC.DataConnectionEncryptionDelegate method = nextExtension(_instance, "dataConnectionEncryption", dataConnectionEncryptionList, dataConnectionEncryptionTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.dataConnectionEncryptionBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fvf(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int sslProtocolsNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.sslProtocolsDelegate method = nextExtension(_instance, "sslProtocols", sslProtocolsList, sslProtocolsTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.sslProtocols_Wrapper(_newValue, _default);
+                AODXFTPSettingsDC.SslProtocolsDelegate method = nextExtension(_instance, "sslProtocols", sslProtocolsList, sslProtocolsTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.sslProtocolsBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fvg(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int plainTextEncryptionNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.plainTextEncryptionDelegate method = nextExtension(_instance, "plainTextEncryption", plainTextEncryptionList, plainTextEncryptionTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.plainTextEncryption_Wrapper(_newValue, _default);
+                AODXFTPSettingsDC.PlainTextEncryptionDelegate method = nextExtension(_instance, "plainTextEncryption", plainTextEncryptionList, plainTextEncryptionTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.plainTextEncryptionBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fvh(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int dataConnectionTypeNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.dataConnectionTypeDelegate method = nextExtension(_instance, "dataConnectionType", dataConnectionTypeList, dataConnectionTypeTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.cij(_newValue, _default);
+                AODXFTPSettingsDC.DataConnectionTypeDelegate method = nextExtension(_instance, "dataConnectionType", dataConnectionTypeList, dataConnectionTypeTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.dataConnectionTypeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int invokeSocketKeepAliveChain(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int socketKeepAliveNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.socketKeepAliveDelegate method = nextExtension(_instance, "socketKeepAlive", socketKeepAliveList, socketKeepAliveTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.socketKeepAliveCore(_newValue, _default);
+                AODXFTPSettingsDC.SocketKeepAliveDelegate method = nextExtension(_instance, "socketKeepAlive", socketKeepAliveList, socketKeepAliveTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.socketKeepAliveBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int invokeStaleDataCheckChain(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int staleDataCheckNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.staleDataCheckDelegate method = nextExtension(_instance, "staleDataCheck", staleDataCheckList, staleDataCheckTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.staleDataCheckCore(_newValue, _default);
+                AODXFTPSettingsDC.StaleDataCheckDelegate method = nextExtension(_instance, "staleDataCheck", staleDataCheckList, staleDataCheckTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.staleDataCheckBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int invokeEnableThreadSafeDataConnectionsChain(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int enableThreadSafeDataConnectionsNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.enableThreadSafeDataConnectionsDelegate method = nextExtension(_instance, "enableThreadSafeDataConnections", enableThreadSafeDataConnectionsList, enableThreadSafeDataConnectionsTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.enableThreadSafeDataConnectionsCore(_newValue, _default);
+                AODXFTPSettingsDC.EnableThreadSafeDataConnectionsDelegate method = nextExtension(_instance, "enableThreadSafeDataConnections", enableThreadSafeDataConnectionsList, enableThreadSafeDataConnectionsTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.enableThreadSafeDataConnectionsBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int invokeCertificateValidationChain(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int certificateValidationNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.certificateValidationDelegate method = nextExtension(_instance, "certificateValidation", certificateValidationList, certificateValidationTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.certificateValidationCore(_newValue, _default);
+                AODXFTPSettingsDC.CertificateValidationDelegate method = nextExtension(_instance, "certificateValidation", certificateValidationList, certificateValidationTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.certificateValidationBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int invokePortChain(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int portNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.portDelegate method = nextExtension(_instance, "port", portList, portTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.portCore(_newValue, _default);
+                AODXFTPSettingsDC.PortDelegate method = nextExtension(_instance, "port", portList, portTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.portBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int invokeMaximumDereferenceCountChain(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int maximumDereferenceCountNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.maximumDereferenceCountDelegate method = nextExtension(_instance, "maximumDereferenceCount", maximumDereferenceCountList, maximumDereferenceCountTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.maximumDereferenceCountCore(_newValue, _default);
+                AODXFTPSettingsDC.MaximumDereferenceCountDelegate method = nextExtension(_instance, "maximumDereferenceCount", maximumDereferenceCountList, maximumDereferenceCountTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.maximumDereferenceCountBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int invokeRetryAttemptsChain(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int retryAttemptsNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.retryAttemptsDelegate method = nextExtension(_instance, "retryAttempts", retryAttemptsList, retryAttemptsTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.retryAttemptsCore(_newValue, _default);
+                AODXFTPSettingsDC.RetryAttemptsDelegate method = nextExtension(_instance, "retryAttempts", retryAttemptsList, retryAttemptsTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.retryAttemptsBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fvx(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int timeOffsetNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.timeOffsetDelegate method = nextExtension(_instance, "timeOffset", timeOffsetList, timeOffsetTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.timeOffsetBase(_newValue, _default);
+                AODXFTPSettingsDC.TimeOffsetDelegate method = nextExtension(_instance, "timeOffset", timeOffsetList, timeOffsetTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.timeOffsetBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fvy(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int bulkListingLengthNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.bulkListingLengthDelegate method = nextExtension(_instance, "bulkListingLength", bulkListingLengthList, bulkListingLengthTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bulkListingLengthBase(_newValue, _default);
+                AODXFTPSettingsDC.BulkListingLengthDelegate method = nextExtension(_instance, "bulkListingLength", bulkListingLengthList, bulkListingLengthTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.bulkListingLengthBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fvz(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int transferChunkSizeNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.transferChunkSizeDelegate method = nextExtension(_instance, "transferChunkSize", transferChunkSizeList, transferChunkSizeTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.transferChunkSizeBase(_newValue, _default);
+                AODXFTPSettingsDC.TransferChunkSizeDelegate method = nextExtension(_instance, "transferChunkSize", transferChunkSizeList, transferChunkSizeTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.transferChunkSizeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fwa(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int uploadRateLimitNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.uploadRateLimitDelegate method = nextExtension(_instance, "uploadRateLimit", uploadRateLimitList, uploadRateLimitTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.uploadRateLimitBase(_newValue, _default);
+                AODXFTPSettingsDC.UploadRateLimitDelegate method = nextExtension(_instance, "uploadRateLimit", uploadRateLimitList, uploadRateLimitTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.uploadRateLimitBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fwb(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int downloadRateLimitNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.downloadRateLimitDelegate method = nextExtension(_instance, "downloadRateLimit", downloadRateLimitList, downloadRateLimitTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.downloadRateLimitBase(_newValue, _default);
+                AODXFTPSettingsDC.DownloadRateLimitDelegate method = nextExtension(_instance, "downloadRateLimit", downloadRateLimitList, downloadRateLimitTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.downloadRateLimitBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fwc(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int connectTimeoutNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.connectTimeoutDelegate method = nextExtension(_instance, "connectTimeout", connectTimeoutList, connectTimeoutTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.connectTimeoutBase(_newValue, _default);
+                AODXFTPSettingsDC.ConnectTimeoutDelegate method = nextExtension(_instance, "connectTimeout", connectTimeoutList, connectTimeoutTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.connectTimeoutBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fwd(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int readTimeoutNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.readTimeoutDelegate method = nextExtension(_instance, "readTimeout", readTimeoutList, readTimeoutTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.readTimeoutBase(_newValue, _default);
+                AODXFTPSettingsDC.ReadTimeoutDelegate method = nextExtension(_instance, "readTimeout", readTimeoutList, readTimeoutTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.readTimeoutBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int fwe(AODXFTPSettingsDC _instance, int _newValue, bool _default)
+            public static int dataConnectionConnectTimeoutNext(AODXFTPSettingsDC _instance, int _newValue, bool _default)
             {
-                AODXFTPSettingsDC.dataConnectionConnectTimeoutDelegate method = nextExtension(_instance, "dataConnectionConnectTimeout", dataConnectionConnectTimeoutList, dataConnectionConnectTimeoutTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.cjg(_newValue, _default);
+                AODXFTPSettingsDC.DataConnectionConnectTimeoutDelegate method = nextExtension(_instance, "dataConnectionConnectTimeout", dataConnectionConnectTimeoutList, dataConnectionConnectTimeoutTypeList);
+                return method != null ? method(_instance, _newValue) : _instance.dataConnectionConnectTimeoutBody(_newValue, _default);
             }
         }
 
-        public delegate string certificateFileNameDelegate(AODXFTPSettingsDC _instance, string _newValue);
-        public delegate string certificateRemoteHostIDDelegate(AODXFTPSettingsDC _instance, string _newValue);
-        public delegate string certificateContainerDelegate(AODXFTPSettingsDC _instance, string _newValue);
-        public delegate int encryptionModeDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int dataConnectionEncryptionDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int sslProtocolsDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int plainTextEncryptionDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int dataConnectionTypeDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int socketKeepAliveDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int staleDataCheckDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int enableThreadSafeDataConnectionsDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int certificateValidationDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int portDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int maximumDereferenceCountDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int retryAttemptsDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int timeOffsetDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int bulkListingLengthDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int transferChunkSizeDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int uploadRateLimitDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int downloadRateLimitDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int connectTimeoutDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int readTimeoutDelegate(AODXFTPSettingsDC _instance, int _newValue);
-        public delegate int dataConnectionConnectTimeoutDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate string CertificateFileNameDelegate(AODXFTPSettingsDC _instance, string _newValue);
+        public delegate string CertificateRemoteHostIDDelegate(AODXFTPSettingsDC _instance, string _newValue);
+        public delegate string CertificateContainerDelegate(AODXFTPSettingsDC _instance, string _newValue);
+        public delegate int EncryptionModeDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int DataConnectionEncryptionDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int SslProtocolsDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int PlainTextEncryptionDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int DataConnectionTypeDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int SocketKeepAliveDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int StaleDataCheckDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int EnableThreadSafeDataConnectionsDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int CertificateValidationDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int PortDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int MaximumDereferenceCountDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int RetryAttemptsDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int TimeOffsetDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int BulkListingLengthDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int TransferChunkSizeDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int UploadRateLimitDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int DownloadRateLimitDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int ConnectTimeoutDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int ReadTimeoutDelegate(AODXFTPSettingsDC _instance, int _newValue);
+        public delegate int DataConnectionConnectTimeoutDelegate(AODXFTPSettingsDC _instance, int _newValue);
     }
 }

@@ -10,7 +10,7 @@ namespace Dynamics.AX.Application
         /// Each accessor reads when n is true (the default) and writes when n is false, so a call
         /// that passes only a value returns the stored value and leaves _newValue unused.
         /// </summary>
-        public virtual int cij(int _newValue, bool n = true)
+        public virtual int dataConnectionTypeBody(int _newValue, bool n = true)
         {
             if(n)
             {

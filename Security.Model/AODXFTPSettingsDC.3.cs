@@ -13,7 +13,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int downloadDataTypeCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int downloadDataTypeBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -32,13 +32,13 @@ public partial class AODXFTPSettingsDC
             );
             // Handler arguments are built only when a pre- or post-handler is attached. With
             // neither attached, args stays null and the call does no handler work.
-            if (cgo is not null || cgp is not null)
+            if (downloadDataTypePreHandler is not null || downloadDataTypePostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (cgo is not null)
+                if (downloadDataTypePreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    cgo(args);
+                    downloadDataTypePreHandler(args);
                     // The pre-handler may replace the incoming value. From here on, both the store
                     // and the return use the replaced value, not the caller's argument.
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
@@ -55,15 +55,15 @@ public partial class AODXFTPSettingsDC
             }
 
             num = _newValue;
-            if (cgp is not null)
+            if (downloadDataTypePostHandler is not null)
             {
-                // Here args is never null. It was created above whenever cgp is set, because the
-                // outer check also covers cgp. A post-handler alone, with no pre-handler, gets the
+                // Here args is never null. It was created above whenever the post-handler is set, because the
+                // outer check also covers it. A post-handler alone, with no pre-handler, gets the
                 // value added by setArg rather than addArg.
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                cgp(args);
+                downloadDataTypePostHandler(args);
                 // The post-handler has the last word on the result. The stored property keeps the
                 // pre-handler value even if the post-handler returns something else. For example,
                 // storing 3 with a post-handler that returns 5 leaves 3 stored and gives 5 to the
@@ -115,16 +115,16 @@ public partial class AODXFTPSettingsDC
         // skips the recursion bookkeeping entirely.
         if (AODXFTPSettingsDCCoCHelper.socketKeepAliveList.Count <= 0)
         {
-            return socketKeepAliveCore(_newValue, n);
+            return socketKeepAliveBody(_newValue, n);
         }
         Stack<int> stack = null;
         try
         {
             // The recursion level is tracked per method name. Re-entrant calls through the
             // extension chain push onto the same stack instead of starting a new level.
-            stack = pushHandlerRecursionLevel("socketKeepAlive");
+            stack = getMethodCounters("socketKeepAlive");
             stack.Push(0);
-            return AODXFTPSettingsDCCoCHelper.invokeSocketKeepAliveChain(this, _newValue, n);
+            return AODXFTPSettingsDCCoCHelper.socketKeepAliveNext(this, _newValue, n);
         }
         finally
         {
@@ -134,7 +134,7 @@ public partial class AODXFTPSettingsDC
             stack.Pop();
             if (stack.Count <= 0)
             {
-                popHandlerRecursionLevel("socketKeepAlive");
+                removeMethodCounters("socketKeepAlive");
             }
         }
     }
@@ -144,7 +144,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int socketKeepAliveCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int socketKeepAliveBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -161,13 +161,13 @@ public partial class AODXFTPSettingsDC
                 27,
                 "DrameTo LLC"
             );
-            if (cgq is not null || cgr is not null)
+            if (socketKeepAlivePreHandler is not null || socketKeepAlivePostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (cgq is not null)
+                if (socketKeepAlivePreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    cgq(args);
+                    socketKeepAlivePreHandler(args);
                     // The value from the pre-handler replaces the argument before it is stored.
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                 }
@@ -181,12 +181,12 @@ public partial class AODXFTPSettingsDC
             num = _newValue;
             // Only the post-handler can change what the caller receives. The stored value is
             // already fixed at this point.
-            if (cgr is not null)
+            if (socketKeepAlivePostHandler is not null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                cgr(args);
+                socketKeepAlivePostHandler(args);
                 num = CastHelper.ObjectToInt(args.getReturnValue());
             }
         }
@@ -227,14 +227,14 @@ public partial class AODXFTPSettingsDC
         }
         if (AODXFTPSettingsDCCoCHelper.staleDataCheckList.Count <= 0)
         {
-            return staleDataCheckCore(_newValue, n);
+            return staleDataCheckBody(_newValue, n);
         }
         Stack<int> stack = null;
         try
         {
-            stack = pushHandlerRecursionLevel("staleDataCheck");
+            stack = getMethodCounters("staleDataCheck");
             stack.Push(0);
-            return AODXFTPSettingsDCCoCHelper.invokeStaleDataCheckChain(this, _newValue, n);
+            return AODXFTPSettingsDCCoCHelper.staleDataCheckNext(this, _newValue, n);
         }
         finally
         {
@@ -242,7 +242,7 @@ public partial class AODXFTPSettingsDC
             stack.Pop();
             if (stack.Count <= 0)
             {
-                popHandlerRecursionLevel("staleDataCheck");
+                removeMethodCounters("staleDataCheck");
             }
         }
     }
@@ -252,7 +252,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int staleDataCheckCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int staleDataCheckBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -269,13 +269,13 @@ public partial class AODXFTPSettingsDC
                 27,
                 "DrameTo LLC"
             );
-            if (cgs is not null || cgt is not null)
+            if (staleDataCheckPreHandler is not null || staleDataCheckPostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (cgs is not null)
+                if (staleDataCheckPreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    cgs(args);
+                    staleDataCheckPreHandler(args);
                     // The pre-handler's replacement value is what gets stored.
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                 }
@@ -287,12 +287,12 @@ public partial class AODXFTPSettingsDC
             }
 
             num = _newValue;
-            if (cgt is not null)
+            if (staleDataCheckPostHandler is not null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                cgt(args);
+                staleDataCheckPostHandler(args);
                 num = CastHelper.ObjectToInt(args.getReturnValue());
             }
         }
@@ -334,14 +334,14 @@ public partial class AODXFTPSettingsDC
         }
         if (AODXFTPSettingsDCCoCHelper.enableThreadSafeDataConnectionsList.Count <= 0)
         {
-            return enableThreadSafeDataConnectionsCore(_newValue, n);
+            return enableThreadSafeDataConnectionsBody(_newValue, n);
         }
         Stack<int> stack = null;
         try
         {
-            stack = pushHandlerRecursionLevel("enableThreadSafeDataConnections");
+            stack = getMethodCounters("enableThreadSafeDataConnections");
             stack.Push(0);
-            return AODXFTPSettingsDCCoCHelper.invokeEnableThreadSafeDataConnectionsChain(this, _newValue, n);
+            return AODXFTPSettingsDCCoCHelper.enableThreadSafeDataConnectionsNext(this, _newValue, n);
         }
         finally
         {
@@ -349,7 +349,7 @@ public partial class AODXFTPSettingsDC
             stack.Pop();
             if (stack.Count <= 0)
             {
-                popHandlerRecursionLevel("enableThreadSafeDataConnections");
+                removeMethodCounters("enableThreadSafeDataConnections");
             }
         }
     }
@@ -359,7 +359,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int enableThreadSafeDataConnectionsCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int enableThreadSafeDataConnectionsBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -376,13 +376,13 @@ public partial class AODXFTPSettingsDC
                 27,
                 "DrameTo LLC"
             );
-            if (cgu is not null || cgv is not null)
+            if (enableThreadSafeDataConnectionsPreHandler is not null || enableThreadSafeDataConnectionsPostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (cgu is not null)
+                if (enableThreadSafeDataConnectionsPreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    cgu(args);
+                    enableThreadSafeDataConnectionsPreHandler(args);
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                 }
             }
@@ -393,12 +393,12 @@ public partial class AODXFTPSettingsDC
             }
 
             num = _newValue;
-            if (cgv is not null)
+            if (enableThreadSafeDataConnectionsPostHandler is not null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                cgv(args);
+                enableThreadSafeDataConnectionsPostHandler(args);
                 // The post-handler's return overrides the result, but not the stored property.
                 num = CastHelper.ObjectToInt(args.getReturnValue());
             }
@@ -442,21 +442,21 @@ public partial class AODXFTPSettingsDC
         // An empty extension list takes the direct path, with no recursion tracking.
         if (AODXFTPSettingsDCCoCHelper.certificateValidationList.Count <= 0)
         {
-            return certificateValidationCore(_newValue, n);
+            return certificateValidationBody(_newValue, n);
         }
         Stack<int> stack = null;
         try
         {
-            stack = pushHandlerRecursionLevel("certificateValidation");
+            stack = getMethodCounters("certificateValidation");
             stack.Push(0);
-            return AODXFTPSettingsDCCoCHelper.invokeCertificateValidationChain(this, _newValue, n);
+            return AODXFTPSettingsDCCoCHelper.certificateValidationNext(this, _newValue, n);
         }
         finally
         {
             stack.Pop();
             if (stack.Count <= 0)
             {
-                popHandlerRecursionLevel("certificateValidation");
+                removeMethodCounters("certificateValidation");
             }
         }
     }
@@ -466,7 +466,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int certificateValidationCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int certificateValidationBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -483,13 +483,13 @@ public partial class AODXFTPSettingsDC
                 27,
                 "DrameTo LLC"
             );
-            if (cgw is not null || cgx is not null)
+            if (certificateValidationPreHandler is not null || certificateValidationPostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (cgw is not null)
+                if (certificateValidationPreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    cgw(args);
+                    certificateValidationPreHandler(args);
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                 }
             }
@@ -500,12 +500,12 @@ public partial class AODXFTPSettingsDC
             }
 
             num = _newValue;
-            if (cgx is not null)
+            if (certificateValidationPostHandler is not null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                cgx(args);
+                certificateValidationPostHandler(args);
                 // The caller receives the post-handler result, which can differ from the stored
                 // value.
                 num = CastHelper.ObjectToInt(args.getReturnValue());
@@ -546,21 +546,21 @@ public partial class AODXFTPSettingsDC
         }
         if (AODXFTPSettingsDCCoCHelper.portList.Count <= 0)
         {
-            return portCore(_newValue, n);
+            return portBody(_newValue, n);
         }
         Stack<int> stack = null;
         try
         {
-            stack = pushHandlerRecursionLevel("port");
+            stack = getMethodCounters("port");
             stack.Push(0);
-            return AODXFTPSettingsDCCoCHelper.invokePortChain(this, _newValue, n);
+            return AODXFTPSettingsDCCoCHelper.portNext(this, _newValue, n);
         }
         finally
         {
             stack.Pop();
             if (stack.Count <= 0)
             {
-                popHandlerRecursionLevel("port");
+                removeMethodCounters("port");
             }
         }
     }
@@ -570,7 +570,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int portCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int portBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -587,13 +587,13 @@ public partial class AODXFTPSettingsDC
                 27,
                 "DrameTo LLC"
             );
-            if (cgy is not null || cgz is not null)
+            if (portPreHandler is not null || portPostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (cgy is not null)
+                if (portPreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    cgy(args);
+                    portPreHandler(args);
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                 }
             }
@@ -605,12 +605,12 @@ public partial class AODXFTPSettingsDC
             }
 
             num = _newValue;
-            if (cgz is not null)
+            if (portPostHandler is not null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                cgz(args);
+                portPostHandler(args);
                 num = CastHelper.ObjectToInt(args.getReturnValue());
             }
         }
@@ -652,21 +652,21 @@ public partial class AODXFTPSettingsDC
         }
         if (AODXFTPSettingsDCCoCHelper.maximumDereferenceCountList.Count <= 0)
         {
-            return maximumDereferenceCountCore(_newValue, n);
+            return maximumDereferenceCountBody(_newValue, n);
         }
         Stack<int> stack = null;
         try
         {
-            stack = pushHandlerRecursionLevel("maximumDereferenceCount");
+            stack = getMethodCounters("maximumDereferenceCount");
             stack.Push(0);
-            return AODXFTPSettingsDCCoCHelper.invokeMaximumDereferenceCountChain(this, _newValue, n);
+            return AODXFTPSettingsDCCoCHelper.maximumDereferenceCountNext(this, _newValue, n);
         }
         finally
         {
             stack.Pop();
             if (stack.Count <= 0)
             {
-                popHandlerRecursionLevel("maximumDereferenceCount");
+                removeMethodCounters("maximumDereferenceCount");
             }
         }
     }
@@ -675,7 +675,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int maximumDereferenceCountCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int maximumDereferenceCountBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -692,13 +692,13 @@ public partial class AODXFTPSettingsDC
                 27,
                 "DrameTo LLC"
             );
-            if (cha is not null || chb is not null)
+            if (maximumDereferenceCountPreHandler is not null || maximumDereferenceCountPostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (cha is not null)
+                if (maximumDereferenceCountPreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    cha(args);
+                    maximumDereferenceCountPreHandler(args);
                     // Any replacement from the pre-handler is used both for storing and as the
                     // default result.
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
@@ -711,12 +711,12 @@ public partial class AODXFTPSettingsDC
             }
 
             num = _newValue;
-            if (chb is not null)
+            if (maximumDereferenceCountPostHandler is not null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                chb(args);
+                maximumDereferenceCountPostHandler(args);
                 num = CastHelper.ObjectToInt(args.getReturnValue());
             }
         }
@@ -754,23 +754,23 @@ public partial class AODXFTPSettingsDC
         }
         if (AODXFTPSettingsDCCoCHelper.retryAttemptsList.Count <= 0)
         {
-            return retryAttemptsCore(_newValue, n);
+            return retryAttemptsBody(_newValue, n);
         }
         Stack<int> stack = null;
         try
         {
-            stack = pushHandlerRecursionLevel("retryAttempts");
+            stack = getMethodCounters("retryAttempts");
             stack.Push(0);
             // The extension chain receives the value already read back in read mode, so extensions
             // see the stored count rather than the ignored argument.
-            return AODXFTPSettingsDCCoCHelper.invokeRetryAttemptsChain(this, _newValue, n);
+            return AODXFTPSettingsDCCoCHelper.retryAttemptsNext(this, _newValue, n);
         }
         finally
         {
             stack.Pop();
             if (stack.Count <= 0)
             {
-                popHandlerRecursionLevel("retryAttempts");
+                removeMethodCounters("retryAttempts");
             }
         }
     }
@@ -780,7 +780,7 @@ public partial class AODXFTPSettingsDC
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethod]
-    public int retryAttemptsCore([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
+    public int retryAttemptsBody([In] int _newValue, [In][DefaultParameterValue(true)] bool n)
     {
         XppPrePostArgs args = null;
         bool isEntered = false;
@@ -797,13 +797,13 @@ public partial class AODXFTPSettingsDC
                 27,
                 "DrameTo LLC"
             );
-            if (chc is not null || chd is not null)
+            if (retryAttemptsPreHandler is not null || retryAttemptsPostHandler is not null)
             {
                 args = new XppPrePostArgs(this);
-                if (chc is not null)
+                if (retryAttemptsPreHandler is not null)
                 {
                     args.addArg("_newValue", _newValue);
-                    chc(args);
+                    retryAttemptsPreHandler(args);
                     _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                 }
             }
@@ -816,12 +816,12 @@ public partial class AODXFTPSettingsDC
             // Without a post-handler, the result is the value after the pre-handler. For example,
             // calling with 2 and no handlers returns 2.
             num = _newValue;
-            if (chd is not null)
+            if (retryAttemptsPostHandler is not null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(num);
-                chd(args);
+                retryAttemptsPostHandler(args);
                 num = CastHelper.ObjectToInt(args.getReturnValue());
             }
         }

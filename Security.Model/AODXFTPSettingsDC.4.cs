@@ -33,14 +33,14 @@ namespace Dynamics.AX.Application
             // the same `_newValue` and `n` are passed on.
             if (AODXFTPSettingsDCCoCHelper.timeOffsetList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("timeOffset");
+                Stack<int> dCParamCache = this.getMethodCounters("timeOffset");
                 // The push and the pop in the finally block keep this stack balanced even when a
                 // wrapper throws. Without the pop, a failed call would leave an entry behind, and
                 // the count check below would never reach zero again for this member.
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvx(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.timeOffsetNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -50,13 +50,13 @@ namespace Dynamics.AX.Application
                     // the shared entry in place for the callers still running.
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("timeOffset");
+                        this.removeMethodCounters("timeOffset");
                     }
                 }
             }
             else
             {
-                return this.timeOffsetBase(_newValue, n);
+                return this.timeOffsetBody(_newValue, n);
             }
         }
 
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         /// runs the post handler. The post handler can override the returned value.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int timeOffsetBase([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int timeOffsetBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             // Set only once entering the scope reports success, so the finally block leaves a
@@ -80,16 +80,16 @@ namespace Dynamics.AX.Application
                 // The handler arguments are built only if a pre or post handler exists. The post
                 // block further down relies on this, because it uses `args` without building it
                 // again.
-                if (che != null || chf != null)
+                if (timeOffsetPreHandler != null || timeOffsetPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
                     // A pre handler may replace `_newValue`. The replacement is what gets stored
                     // on a write and what is returned on a read, even though a read never stores
                     // it.
-                    if (che != null)
+                    if (timeOffsetPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        che(args);
+                        timeOffsetPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -103,14 +103,14 @@ namespace Dynamics.AX.Application
                 // that value and may replace it, so the caller can get a value that differs from
                 // what the property holds.
                 int returnValue_ = _newValue;
-                if (chf != null)
+                if (timeOffsetPostHandler != null)
                 {
                     // The argument is refreshed so the post handler sees the value after any
                     // pre-handler change, not the caller's original.
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    chf(args);
+                    timeOffsetPostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -142,24 +142,24 @@ namespace Dynamics.AX.Application
             // handling below is the same as for `timeOffset`.
             if (AODXFTPSettingsDCCoCHelper.bulkListingLengthList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("bulkListingLength");
+                Stack<int> dCParamCache = this.getMethodCounters("bulkListingLength");
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvy(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.bulkListingLengthNext(this, _newValue, n);
                 }
                 finally
                 {
                     dCParamCache.Pop();
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("bulkListingLength");
+                        this.removeMethodCounters("bulkListingLength");
                     }
                 }
             }
             else
             {
-                return this.bulkListingLengthBase(_newValue, n);
+                return this.bulkListingLengthBody(_newValue, n);
             }
         }
 
@@ -168,7 +168,7 @@ namespace Dynamics.AX.Application
         /// value, and the post handler can change the returned one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int bulkListingLengthBase([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int bulkListingLengthBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             bool isManagedScoped = false;
@@ -176,13 +176,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXFTPSettingsDC.xpp", @"Dynamics.AX.Application.AODXFTPSettingsDC::bulkListingLength", 556u);
                 isManagedScoped = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.bulkListingLength", 27, "Fabrikam Software");
-                if (chg != null || chh != null)
+                if (bulkListingLengthPreHandler != null || bulkListingLengthPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (chg != null)
+                    if (bulkListingLengthPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        chg(args);
+                        bulkListingLengthPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -191,12 +191,12 @@ namespace Dynamics.AX.Application
                     this.bulkListingLengthProperty.parmValue(_newValue);
                 }
                 int returnValue_ = _newValue;
-                if (chh != null)
+                if (bulkListingLengthPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    chh(args);
+                    bulkListingLengthPostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -225,24 +225,24 @@ namespace Dynamics.AX.Application
             // Registered wrappers take precedence over the direct base call.
             if (AODXFTPSettingsDCCoCHelper.transferChunkSizeList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("transferChunkSize");
+                Stack<int> dCParamCache = this.getMethodCounters("transferChunkSize");
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvz(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.transferChunkSizeNext(this, _newValue, n);
                 }
                 finally
                 {
                     dCParamCache.Pop();
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("transferChunkSize");
+                        this.removeMethodCounters("transferChunkSize");
                     }
                 }
             }
             else
             {
-                return this.transferChunkSizeBase(_newValue, n);
+                return this.transferChunkSizeBody(_newValue, n);
             }
         }
 
@@ -251,7 +251,7 @@ namespace Dynamics.AX.Application
         /// false, after the pre handler has had its chance to change them.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int transferChunkSizeBase([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int transferChunkSizeBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             bool isManagedScoped = false;
@@ -259,13 +259,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXFTPSettingsDC.xpp", @"Dynamics.AX.Application.AODXFTPSettingsDC::transferChunkSize", 572u);
                 isManagedScoped = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.transferChunkSize", 27, "Fabrikam Software");
-                if (chi != null || chj != null)
+                if (transferChunkSizePreHandler != null || transferChunkSizePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (chi != null)
+                    if (transferChunkSizePreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        chi(args);
+                        transferChunkSizePreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -274,12 +274,12 @@ namespace Dynamics.AX.Application
                     this.transferChunkSizeProperty.parmValue(_newValue);
                 }
                 int returnValue_ = _newValue;
-                if (chj != null)
+                if (transferChunkSizePostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    chj(args);
+                    transferChunkSizePostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -308,24 +308,24 @@ namespace Dynamics.AX.Application
             // Registered wrappers take precedence over the direct base call.
             if (AODXFTPSettingsDCCoCHelper.uploadRateLimitList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("uploadRateLimit");
+                Stack<int> dCParamCache = this.getMethodCounters("uploadRateLimit");
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fwa(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.uploadRateLimitNext(this, _newValue, n);
                 }
                 finally
                 {
                     dCParamCache.Pop();
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("uploadRateLimit");
+                        this.removeMethodCounters("uploadRateLimit");
                     }
                 }
             }
             else
             {
-                return this.uploadRateLimitBase(_newValue, n);
+                return this.uploadRateLimitBody(_newValue, n);
             }
         }
 
@@ -334,7 +334,7 @@ namespace Dynamics.AX.Application
         /// value, and the post handler can change the returned one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int uploadRateLimitBase([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int uploadRateLimitBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             bool isManagedScoped = false;
@@ -342,13 +342,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXFTPSettingsDC.xpp", @"Dynamics.AX.Application.AODXFTPSettingsDC::uploadRateLimit", 588u);
                 isManagedScoped = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.uploadRateLimit", 27, "Fabrikam Software");
-                if (chk != null || chl != null)
+                if (uploadRateLimitPreHandler != null || uploadRateLimitPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (chk != null)
+                    if (uploadRateLimitPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        chk(args);
+                        uploadRateLimitPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -357,12 +357,12 @@ namespace Dynamics.AX.Application
                     this.uploadRateLimitProperty.parmValue(_newValue);
                 }
                 int returnValue_ = _newValue;
-                if (chl != null)
+                if (uploadRateLimitPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    chl(args);
+                    uploadRateLimitPostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -391,24 +391,24 @@ namespace Dynamics.AX.Application
             // Registered wrappers take precedence over the direct base call.
             if (AODXFTPSettingsDCCoCHelper.downloadRateLimitList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("downloadRateLimit");
+                Stack<int> dCParamCache = this.getMethodCounters("downloadRateLimit");
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fwb(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.downloadRateLimitNext(this, _newValue, n);
                 }
                 finally
                 {
                     dCParamCache.Pop();
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("downloadRateLimit");
+                        this.removeMethodCounters("downloadRateLimit");
                     }
                 }
             }
             else
             {
-                return this.downloadRateLimitBase(_newValue, n);
+                return this.downloadRateLimitBody(_newValue, n);
             }
         }
 
@@ -417,7 +417,7 @@ namespace Dynamics.AX.Application
         /// value, and the post handler can change the returned one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int downloadRateLimitBase([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int downloadRateLimitBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             bool isManagedScoped = false;
@@ -425,13 +425,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXFTPSettingsDC.xpp", @"Dynamics.AX.Application.AODXFTPSettingsDC::downloadRateLimit", 604u);
                 isManagedScoped = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.downloadRateLimit", 27, "Fabrikam Software");
-                if (chm != null || chn != null)
+                if (downloadRateLimitPreHandler != null || downloadRateLimitPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (chm != null)
+                    if (downloadRateLimitPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        chm(args);
+                        downloadRateLimitPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -440,12 +440,12 @@ namespace Dynamics.AX.Application
                     this.downloadRateLimitProperty.parmValue(_newValue);
                 }
                 int returnValue_ = _newValue;
-                if (chn != null)
+                if (downloadRateLimitPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    chn(args);
+                    downloadRateLimitPostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -474,24 +474,24 @@ namespace Dynamics.AX.Application
             // Registered wrappers take precedence over the direct base call.
             if (AODXFTPSettingsDCCoCHelper.connectTimeoutList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("connectTimeout");
+                Stack<int> dCParamCache = this.getMethodCounters("connectTimeout");
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fwc(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.connectTimeoutNext(this, _newValue, n);
                 }
                 finally
                 {
                     dCParamCache.Pop();
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("connectTimeout");
+                        this.removeMethodCounters("connectTimeout");
                     }
                 }
             }
             else
             {
-                return this.connectTimeoutBase(_newValue, n);
+                return this.connectTimeoutBody(_newValue, n);
             }
         }
 
@@ -500,7 +500,7 @@ namespace Dynamics.AX.Application
         /// value, and the post handler can change the returned one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int connectTimeoutBase([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int connectTimeoutBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             bool isManagedScoped = false;
@@ -508,13 +508,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXFTPSettingsDC.xpp", "Dynamics.AX.Application.AODXFTPSettingsDC::connectTimeout", 620u);
                 isManagedScoped = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.connectTimeout", 27, "Fabrikam Software");
-                if (cho != null || chp != null)
+                if (connectTimeoutPreHandler != null || connectTimeoutPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (cho != null)
+                    if (connectTimeoutPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cho(args);
+                        connectTimeoutPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -523,12 +523,12 @@ namespace Dynamics.AX.Application
                     this.connectTimeoutProperty.parmValue(_newValue);
                 }
                 int returnValue_ = _newValue;
-                if (chp != null)
+                if (connectTimeoutPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    chp(args);
+                    connectTimeoutPostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -557,24 +557,24 @@ namespace Dynamics.AX.Application
             // Registered wrappers take precedence over the direct base call.
             if (AODXFTPSettingsDCCoCHelper.readTimeoutList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("readTimeout");
+                Stack<int> dCParamCache = this.getMethodCounters("readTimeout");
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fwd(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.readTimeoutNext(this, _newValue, n);
                 }
                 finally
                 {
                     dCParamCache.Pop();
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("readTimeout");
+                        this.removeMethodCounters("readTimeout");
                     }
                 }
             }
             else
             {
-                return this.readTimeoutBase(_newValue, n);
+                return this.readTimeoutBody(_newValue, n);
             }
         }
 
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
         /// and the post handler can change the returned one.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethodAttribute]
-        public int readTimeoutBase([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
+        public int readTimeoutBody([In] int _newValue, [In, DefaultParameterValueAttribute(true)] bool n)
         {
             XppPrePostArgs args = null;
             bool isManagedScoped = false;
@@ -591,13 +591,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXFTPSettingsDC.xpp", @"Dynamics.AX.Application.AODXFTPSettingsDC::readTimeout", 636u);
                 isManagedScoped = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.readTimeout", 27, "Fabrikam Software");
-                if (chq != null || chr != null)
+                if (readTimeoutPreHandler != null || readTimeoutPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (chq != null)
+                    if (readTimeoutPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        chq(args);
+                        readTimeoutPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -606,12 +606,12 @@ namespace Dynamics.AX.Application
                     this.readTimeoutProperty.parmValue(_newValue);
                 }
                 int returnValue_ = _newValue;
-                if (chr != null)
+                if (readTimeoutPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(returnValue_);
-                    chr(args);
+                    readTimeoutPostHandler(args);
                     returnValue_ = CastHelper.ObjectToInt(args.getReturnValue());
                 }
                 return returnValue_;
@@ -637,22 +637,21 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToInt(this.dataConnectionConnectTimeoutProperty.parmValue());
             }
-            // Registered wrappers take precedence. With no wrappers, the call goes to `cjg` rather
-            // than to a method named after this member.
+            // Registered wrappers take precedence.
             if (AODXFTPSettingsDCCoCHelper.dataConnectionConnectTimeoutList.Count > 0)
             {
-                Stack<int> dCParamCache = this.cjj("dataConnectionConnectTimeout");
+                Stack<int> dCParamCache = this.getMethodCounters("dataConnectionConnectTimeout");
                 try
                 {
                     dCParamCache.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fwe(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.dataConnectionConnectTimeoutNext(this, _newValue, n);
                 }
                 finally
                 {
                     dCParamCache.Pop();
                     if (dCParamCache.Count <= 0)
                     {
-                        this.cjk("dataConnectionConnectTimeout");
+                        this.removeMethodCounters("dataConnectionConnectTimeout");
                     }
                 }
             }
@@ -660,7 +659,7 @@ namespace Dynamics.AX.Application
             {
                 // The same arguments are passed through, including a value that was just read from
                 // the property when `n` is true.
-                return this.cjg(_newValue, n);
+                return this.dataConnectionConnectTimeoutBody(_newValue, n);
             }
         }
     }

@@ -38,31 +38,31 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default;
                 try
                 {
-                    // cjj returns the per-member stack that cjk releases once it is empty; the
-                    // name string must match in both calls.
-                    context = cjj("certificateFileName");
+                    // getMethodCounters returns the per-member stack that removeMethodCounters releases once
+                    // it is empty; the name string must match in both calls.
+                    context = getMethodCounters("certificateFileName");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fva(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.certificateFileNameNext(this, _newValue, n);
                 }
                 finally
                 {
-                    // Pop runs even if the helper throws, keeping pushes and pops balanced; cjk is
-                    // called only when the outermost call leaves.
+                    // Pop runs even if the helper throws, keeping pushes and pops balanced; the stack is
+                    // removed only when the outermost call leaves.
                     context.Pop();
                     // A count of zero means no other call for this member is still in progress.
                     if (context.Count <= 0)
                     {
-                        cjk("certificateFileName");
+                        removeMethodCounters("certificateFileName");
                     }
                 }
             }
 
-            return certificateFileName_Wrapper(_newValue, n);
+            return certificateFileNameBody(_newValue, n);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string certificateFileName_Wrapper([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string certificateFileNameBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs args = default;
             bool managedSessionFlag = default;
@@ -77,18 +77,18 @@ namespace Dynamics.AX.Application
                 // that case.
                 managedSessionFlag = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.certificateFileName", 27, "Fabrikam Solutions Inc");
 
-                // Handler arguments are built only when a pre or post handler exists; if cfl is
-                // set but cfk is not, args still exists for the post step.
-                if (cfk != null || cfl != null)
+                // Handler arguments are built only when a pre or post handler exists; if the post
+                // handler is set but the pre handler is not, args still exists for the post step.
+                if (certificateFileNamePreHandler != null || certificateFileNamePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
 
                     // The pre handler may replace _newValue, and that replaced value is what gets
                     // stored and returned.
-                    if (cfk != null)
+                    if (certificateFileNamePreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cfk(args);
+                        certificateFileNamePreHandler(args);
                         // The value is read back after the handler runs, because the handler
                         // communicates changes only through args.
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -108,12 +108,12 @@ namespace Dynamics.AX.Application
 
                 // The post handler sees the final argument and may override the return value, but
                 // not the stored value, which has already been written.
-                if (cfl != null)
+                if (certificateFileNamePostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
-                    cfl(args);
+                    certificateFileNamePostHandler(args);
                     // The result comes from the handler's return value, so a post handler can make
                     // a read report something other than what is stored.
                     value = CastHelper.ObjectToString(args.getReturnValue());
@@ -154,26 +154,26 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default;
                 try
                 {
-                    context = cjj("certificateRemoteHostID");
+                    context = getMethodCounters("certificateRemoteHostID");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvb(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.certificateRemoteHostIDNext(this, _newValue, n);
                 }
                 finally
                 {
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        cjk("certificateRemoteHostID");
+                        removeMethodCounters("certificateRemoteHostID");
                     }
                 }
             }
 
-            return certificateRemoteHostID_Wrapper(_newValue, n);
+            return certificateRemoteHostIDBody(_newValue, n);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string certificateRemoteHostID_Wrapper([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string certificateRemoteHostIDBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs args = default;
             bool managedSessionFlag = default;
@@ -184,16 +184,16 @@ namespace Dynamics.AX.Application
 
                 managedSessionFlag = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.certificateRemoteHostID", 27, "Fabrikam Solutions Inc");
 
-                // The pre handler cfm may rewrite _newValue before it is stored; the post handler
-                // cfn may rewrite only the return value.
-                if (cfm != null || cfn != null)
+                // The pre handler may rewrite _newValue before it is stored; the post handler
+                // may rewrite only the return value.
+                if (certificateRemoteHostIDPreHandler != null || certificateRemoteHostIDPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
 
-                    if (cfm != null)
+                    if (certificateRemoteHostIDPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cfm(args);
+                        certificateRemoteHostIDPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -206,12 +206,12 @@ namespace Dynamics.AX.Application
 
                 value = _newValue;
 
-                if (cfn != null)
+                if (certificateRemoteHostIDPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
-                    cfn(args);
+                    certificateRemoteHostIDPostHandler(args);
                     value = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -247,26 +247,26 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default;
                 try
                 {
-                    context = cjj("certificateContainer");
+                    context = getMethodCounters("certificateContainer");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvc(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.certificateContainerNext(this, _newValue, n);
                 }
                 finally
                 {
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        cjk("certificateContainer");
+                        removeMethodCounters("certificateContainer");
                     }
                 }
             }
 
-            return certificateContainer_Wrapper(_newValue, n);
+            return certificateContainerBody(_newValue, n);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public string certificateContainer_Wrapper([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string certificateContainerBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs args = default;
             bool managedSessionFlag = default;
@@ -277,15 +277,15 @@ namespace Dynamics.AX.Application
 
                 managedSessionFlag = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.certificateContainer", 27, "Fabrikam Solutions Inc");
 
-                // cfo runs before storage and can change what is stored; cfp runs after and can
+                // The pre handler runs before storage and can change what is stored; the post handler runs after and can
                 // change only what is returned.
-                if (cfo != null || cfp != null)
+                if (certificateContainerPreHandler != null || certificateContainerPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (cfo != null)
+                    if (certificateContainerPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cfo(args);
+                        certificateContainerPreHandler(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -298,12 +298,12 @@ namespace Dynamics.AX.Application
 
                 value = _newValue;
 
-                if (cfp != null)
+                if (certificateContainerPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
-                    cfp(args);
+                    certificateContainerPostHandler(args);
                     value = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -340,26 +340,26 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default;
                 try
                 {
-                    context = cjj("encryptionMode");
+                    context = getMethodCounters("encryptionMode");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvd(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.encryptionModeNext(this, _newValue, n);
                 }
                 finally
                 {
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        cjk("encryptionMode");
+                        removeMethodCounters("encryptionMode");
                     }
                 }
             }
 
-            return encryptionMode_Wrapper(_newValue, n);
+            return encryptionModeBody(_newValue, n);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int encryptionMode_Wrapper([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public int encryptionModeBody([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs args = default;
             bool managedSessionFlag = default;
@@ -370,15 +370,15 @@ namespace Dynamics.AX.Application
 
                 managedSessionFlag = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.encryptionMode", 27, "Fabrikam Solutions Inc");
 
-                // cfq may change the mode before storage; cfr may change only the returned number.
-                if (cfq != null || cfr != null)
+                // The pre handler may change the mode before storage; the post handler may change only the returned number.
+                if (encryptionModePreHandler != null || encryptionModePostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
 
-                    if (cfq != null)
+                    if (encryptionModePreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cfq(args);
+                        encryptionModePreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -391,12 +391,12 @@ namespace Dynamics.AX.Application
 
                 value = _newValue;
 
-                if (cfr != null)
+                if (encryptionModePostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
-                    cfr(args);
+                    encryptionModePostHandler(args);
                     value = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -431,26 +431,26 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default;
                 try
                 {
-                    context = cjj("dataConnectionEncryption");
+                    context = getMethodCounters("dataConnectionEncryption");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fve(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.dataConnectionEncryptionNext(this, _newValue, n);
                 }
                 finally
                 {
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        cjk("dataConnectionEncryption");
+                        removeMethodCounters("dataConnectionEncryption");
                     }
                 }
             }
 
-            return dataConnectionEncryption_Wrapper(_newValue, n);
+            return dataConnectionEncryptionBody(_newValue, n);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int dataConnectionEncryption_Wrapper([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public int dataConnectionEncryptionBody([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs args = default;
             bool managedSessionFlag = default;
@@ -461,15 +461,15 @@ namespace Dynamics.AX.Application
 
                 managedSessionFlag = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.dataConnectionEncryption", 27, "Fabrikam Solutions Inc");
 
-                // cfs runs before storage, and its result is what gets stored; cft can change only
+                // The pre handler runs before storage, and its result is what gets stored; the post handler can change only
                 // the return value.
-                if (cfs != null || cft != null)
+                if (dataConnectionEncryptionPreHandler != null || dataConnectionEncryptionPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (cfs != null)
+                    if (dataConnectionEncryptionPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cfs(args);
+                        dataConnectionEncryptionPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -482,12 +482,12 @@ namespace Dynamics.AX.Application
 
                 value = _newValue;
 
-                if (cft != null)
+                if (dataConnectionEncryptionPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
-                    cft(args);
+                    dataConnectionEncryptionPostHandler(args);
                     value = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -521,26 +521,26 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default;
                 try
                 {
-                    context = cjj("sslProtocols");
+                    context = getMethodCounters("sslProtocols");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvf(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.sslProtocolsNext(this, _newValue, n);
                 }
                 finally
                 {
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        cjk("sslProtocols");
+                        removeMethodCounters("sslProtocols");
                     }
                 }
             }
 
-            return sslProtocols_Wrapper(_newValue, n);
+            return sslProtocolsBody(_newValue, n);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int sslProtocols_Wrapper([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public int sslProtocolsBody([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs args = default;
             bool managedSessionFlag = default;
@@ -551,15 +551,15 @@ namespace Dynamics.AX.Application
 
                 managedSessionFlag = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.sslProtocols", 27, "Fabrikam Solutions Inc");
 
-                // cfu can change the value before it is stored; cfv can change only the returned
+                // The pre handler can change the value before it is stored; the post handler can change only the returned
                 // number.
-                if (cfu != null || cfv != null)
+                if (sslProtocolsPreHandler != null || sslProtocolsPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (cfu != null)
+                    if (sslProtocolsPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cfu(args);
+                        sslProtocolsPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -572,12 +572,12 @@ namespace Dynamics.AX.Application
 
                 value = _newValue;
 
-                if (cfv != null)
+                if (sslProtocolsPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
-                    cfv(args);
+                    sslProtocolsPostHandler(args);
                     value = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -611,26 +611,26 @@ namespace Dynamics.AX.Application
                 Stack<int> context = default;
                 try
                 {
-                    context = cjj("plainTextEncryption");
+                    context = getMethodCounters("plainTextEncryption");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvg(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.plainTextEncryptionNext(this, _newValue, n);
                 }
                 finally
                 {
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        cjk("plainTextEncryption");
+                        removeMethodCounters("plainTextEncryption");
                     }
                 }
             }
 
-            return plainTextEncryption_Wrapper(_newValue, n);
+            return plainTextEncryptionBody(_newValue, n);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethod]
-        public int plainTextEncryption_Wrapper([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public int plainTextEncryptionBody([In] int _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs args = default;
             bool managedSessionFlag = default;
@@ -641,15 +641,15 @@ namespace Dynamics.AX.Application
 
                 managedSessionFlag = ManagedSessionState.EnterPublisherScope("class:AODXFTPSettingsDC.plainTextEncryption", 27, "Fabrikam Solutions Inc");
 
-                // cfw runs before storage and can change what is stored; cfx can alter only the
+                // The pre handler runs before storage and can change what is stored; the post handler can alter only the
                 // result.
-                if (cfw != null || cfx != null)
+                if (plainTextEncryptionPreHandler != null || plainTextEncryptionPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (cfw != null)
+                    if (plainTextEncryptionPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        cfw(args);
+                        plainTextEncryptionPreHandler(args);
                         _newValue = CastHelper.ObjectToInt(args.getArg("_newValue"));
                     }
                 }
@@ -662,12 +662,12 @@ namespace Dynamics.AX.Application
 
                 value = _newValue;
 
-                if (cfx != null)
+                if (plainTextEncryptionPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(value);
-                    cfx(args);
+                    plainTextEncryptionPostHandler(args);
                     value = CastHelper.ObjectToInt(args.getReturnValue());
                 }
             }
@@ -697,31 +697,28 @@ namespace Dynamics.AX.Application
                 _newValue = CastHelper.ObjectToInt(dataConnectionTypeProperty.parmValue());
             }
 
-            // Registered extensions take over the call through the helper; otherwise cij handles
-            // it directly.
+            // Registered extensions take over the call through the helper; otherwise the body
+            // handles it directly.
             if (AODXFTPSettingsDCCoCHelper.dataConnectionTypeList.Count > 0)
             {
                 Stack<int> context = default;
                 try
                 {
-                    context = cjj("dataConnectionType");
+                    context = getMethodCounters("dataConnectionType");
                     context.Push(0);
-                    return AODXFTPSettingsDCCoCHelper.fvh(this, _newValue, n);
+                    return AODXFTPSettingsDCCoCHelper.dataConnectionTypeNext(this, _newValue, n);
                 }
                 finally
                 {
                     context.Pop();
                     if (context.Count <= 0)
                     {
-                        cjk("dataConnectionType");
+                        removeMethodCounters("dataConnectionType");
                     }
                 }
             }
 
-            // Unlike the other accessors, this one falls through to cij rather than to a
-            // dataConnectionType_Wrapper; whatever extra handling the other wrappers do is only
-            // present here if cij does it.
-            return cij(_newValue, n);
+            return dataConnectionTypeBody(_newValue, n);
         }
 
     }
