@@ -8,8 +8,8 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     /// <summary>
-    /// The header of the <c>AODXRHRecords</c> data contract (a remote host record): its properties, handlers,
-    /// chain-of-command helper, the RemoteHostType accessor and the ODClientSecret body; the pieces hold the rest.
+    /// The <c>AODXRHRecords</c> data contract (a remote host record): its properties, handlers,
+    /// chain-of-command helper, the RemoteHostType accessor and the ODClientSecret body; the other files hold the rest.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
@@ -138,47 +138,46 @@ namespace Dynamics.AX.Application
         public FormProperty ODUserIdProperty;
         public FormProperty ODClientSecretProperty;
 
-        // Pre and post event handlers, under the names the pieces call them.
-        public static XppPrePostDelegate czl, czm;
-        public static XppPrePostDelegate czn, czo;
-        public static XppPrePostDelegate czp, czq;
-        public static XppPrePostDelegate czr, czs;
-        public static XppPrePostDelegate czt, czu;
-        public static XppPrePostDelegate czv, czw;
-        public static XppPrePostDelegate czx, czy;
-        public static XppPrePostDelegate czz, daa;
-        public static XppPrePostDelegate dab, dac;
-        public static XppPrePostDelegate dad, dae;
-        public static XppPrePostDelegate daf, dag;
-        public static XppPrePostDelegate dah, dai;
-        public static XppPrePostDelegate daj, dak;
-        public static XppPrePostDelegate dal, dam;
-        public static XppPrePostDelegate dan, dao;
-        public static XppPrePostDelegate dap, daq;
-        public static XppPrePostDelegate dar, das;
-        public static XppPrePostDelegate dat, dau;
-        public static XppPrePostDelegate dav, daw;
-        public static XppPrePostDelegate dax, day;
-        public static XppPrePostDelegate daz, dba;
-        public static XppPrePostDelegate dbb, dbc;
-        public static XppPrePostDelegate dbd, dbe;
-        public static XppPrePostDelegate dbf, dbg;
-        public static XppPrePostDelegate dbh, dbi;
-        public static XppPrePostDelegate dbj, dbk;
-        public static XppPrePostDelegate dbl, dbm;
-        public static XppPrePostDelegate dbn, dbo;
-        public static XppPrePostDelegate dbp, dbq;
-        public static XppPrePostDelegate dbr, dbs;
-        public static XppPrePostDelegate dbt, dbu;
-        public static XppPrePostDelegate dbv, dbw;
-        public static XppPrePostDelegate dbx, dby;
+        // Pre and post event handlers of the data members.
+        public static XppPrePostDelegate RemoteHostTypePreHandler, RemoteHostTypePostHandler;
+        public static XppPrePostDelegate NamePreHandler, NamePostHandler;
+        public static XppPrePostDelegate KeyPreHandler, KeyPostHandler;
+        public static XppPrePostDelegate EndPointSuffixPreHandler, EndPointSuffixPostHandler;
+        public static XppPrePostDelegate HostPreHandler, HostPostHandler;
+        public static XppPrePostDelegate UsernamePreHandler, UsernamePostHandler;
+        public static XppPrePostDelegate PasswordPreHandler, PasswordPostHandler;
+        public static XppPrePostDelegate FTPSettingsKeyPreHandler, FTPSettingsKeyPostHandler;
+        public static XppPrePostDelegate ASAccessKeyIdPreHandler, ASAccessKeyIdPostHandler;
+        public static XppPrePostDelegate ASRegionEndPointEnumPreHandler, ASRegionEndPointEnumPostHandler;
+        public static XppPrePostDelegate ASSecretKeyPreHandler, ASSecretKeyPostHandler;
+        public static XppPrePostDelegate BBMasterApplicationKeyPreHandler, BBMasterApplicationKeyPostHandler;
+        public static XppPrePostDelegate BBKeyIdPreHandler, BBKeyIdPostHandler;
+        public static XppPrePostDelegate BBApplicationKeyPreHandler, BBApplicationKeyPostHandler;
+        public static XppPrePostDelegate BXClientIdPreHandler, BXClientIdPostHandler;
+        public static XppPrePostDelegate BXEnterpriseIdPreHandler, BXEnterpriseIdPostHandler;
+        public static XppPrePostDelegate BXPublicKeyIdPreHandler, BXPublicKeyIdPostHandler;
+        public static XppPrePostDelegate BXClientSecretPreHandler, BXClientSecretPostHandler;
+        public static XppPrePostDelegate BXPrivateKeyPreHandler, BXPrivateKeyPostHandler;
+        public static XppPrePostDelegate BXPrivateKeyPasswordPreHandler, BXPrivateKeyPasswordPostHandler;
+        public static XppPrePostDelegate DBOAuth2TokenPreHandler, DBOAuth2TokenPostHandler;
+        public static XppPrePostDelegate GCTypePreHandler, GCTypePostHandler;
+        public static XppPrePostDelegate GCProjectIdPreHandler, GCProjectIdPostHandler;
+        public static XppPrePostDelegate GCPrivateKeyIdPreHandler, GCPrivateKeyIdPostHandler;
+        public static XppPrePostDelegate GCClientEmailPreHandler, GCClientEmailPostHandler;
+        public static XppPrePostDelegate GCPrivateKeyPreHandler, GCPrivateKeyPostHandler;
+        public static XppPrePostDelegate GDServiceAccountEmailPreHandler, GDServiceAccountEmailPostHandler;
+        public static XppPrePostDelegate GDUserEmailPreHandler, GDUserEmailPostHandler;
+        public static XppPrePostDelegate GDPrivateKeyPreHandler, GDPrivateKeyPostHandler;
+        public static XppPrePostDelegate ODAuthorityPreHandler, ODAuthorityPostHandler;
+        public static XppPrePostDelegate ODClientIdPreHandler, ODClientIdPostHandler;
+        public static XppPrePostDelegate ODUserIdPreHandler, ODUserIdPostHandler;
+        public static XppPrePostDelegate ODClientSecretPreHandler, ODClientSecretPostHandler;
 
-        // Per-instance stacks of the chain-of-command walk, one per member name. Each piece calls
-        // them under its own names; all of them share this one store, which the helper walks too.
+        // Per-instance stacks of the chain-of-command walk, one per member name, which the helper walks too.
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
 
-        private Stack<int> KeepTrackingFrameCallCountPerMethodCall(string methodName)
+        private Stack<int> getMethodCounters(string methodName)
         {
             if (this.cocStacks == null)
             {
@@ -192,22 +191,10 @@ namespace Dynamics.AX.Application
             return stack;
         }
 
-        private void ClearFrameCallCountPerMethodCall(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             this.cocStacks.Remove(methodName);
         }
-
-        private Stack<int> xppCacheStack(string methodName) => this.KeepTrackingFrameCallCountPerMethodCall(methodName);
-
-        private void xppCacheRemove(string methodName) => this.ClearFrameCallCountPerMethodCall(methodName);
-
-        private Stack<int> getCoCCallStack(string methodName) => this.KeepTrackingFrameCallCountPerMethodCall(methodName);
-
-        private void removeCoCCallStack(string methodName) => this.ClearFrameCallCountPerMethodCall(methodName);
-
-        private Stack<int> getCoCInstanceFieldStack(string methodName) => this.KeepTrackingFrameCallCountPerMethodCall(methodName);
-
-        private void destroyCoCInstanceFieldStackIfEmpty(string methodName) => this.ClearFrameCallCountPerMethodCall(methodName);
 
         /// <summary>
         /// RemoteHostType parm method
@@ -231,17 +218,17 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("RemoteHostType");
+                    sender_frame_callCount = this.getMethodCounters("RemoteHostType");
                     sender_frame_callCount.Push(default(int));
-                    return AODXRHRecordsCoCHelper.RemoteHostType(this, _newValue, getOnly);
+                    return AODXRHRecordsCoCHelper.RemoteHostTypeNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("RemoteHostType");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("RemoteHostType");
                 }
             }
-            return RemoteHostType_2(_newValue, getOnly);
+            return RemoteHostTypeBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -249,19 +236,19 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddt(
+        public string ODClientSecretBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbx != null || AODXRHRecords.dby != null)
+            if (AODXRHRecords.ODClientSecretPreHandler != null || AODXRHRecords.ODClientSecretPostHandler != null)
             {
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbx != null)
+                if (AODXRHRecords.ODClientSecretPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbx(args);
+                    AODXRHRecords.ODClientSecretPreHandler(args);
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                 }
             }
@@ -272,12 +259,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
 
             // Post event handlers
-            if (AODXRHRecords.dby != null)
+            if (AODXRHRecords.ODClientSecretPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dby(args);
+                AODXRHRecords.ODClientSecretPostHandler(args);
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
             }
             return XppReturnValue;
@@ -358,7 +345,7 @@ namespace Dynamics.AX.Application
             // The next extension for the instance, from the place its stack holds, or null at the end of the chain.
             private static T nextExtension<T>(AODXRHRecords _instance, string methodName, List<T> list, List<Type> typeList) where T : class
             {
-                Stack<int> publisherLevel = _instance.KeepTrackingFrameCallCountPerMethodCall(methodName);
+                Stack<int> publisherLevel = _instance.getMethodCounters(methodName);
                 if (publisherLevel.Count == 0)
                 {
                     return null;
@@ -379,234 +366,234 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int RemoteHostType(AODXRHRecords _instance, int _newValue, bool _default)
+            public static int RemoteHostTypeNext(AODXRHRecords _instance, int _newValue, bool _default)
             {
                 AODXRHRecords.RemoteHostTypeDelegate method = nextExtension(_instance, "RemoteHostType", RemoteHostTypeList, RemoteHostTypeTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.RemoteHostType_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.RemoteHostTypeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string Name(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string NameNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.NameDelegate method = nextExtension(_instance, "Name", NameList, NameTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.Name_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.NameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string Key(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string KeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.KeyDelegate method = nextExtension(_instance, "Key", KeyList, KeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.Key_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.KeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string EndPointSuffix(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string EndPointSuffixNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.EndPointSuffixDelegate method = nextExtension(_instance, "EndPointSuffix", EndPointSuffixList, EndPointSuffixTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.EndPointSuffix_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.EndPointSuffixBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string Host(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string HostNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.HostDelegate method = nextExtension(_instance, "Host", HostList, HostTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.Host_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.HostBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string Username(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string UsernameNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.UsernameDelegate method = nextExtension(_instance, "Username", UsernameList, UsernameTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.Username_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.UsernameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string Password(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string PasswordNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.PasswordDelegate method = nextExtension(_instance, "Password", PasswordList, PasswordTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.Password_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.PasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string FTPSettingsKey(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string FTPSettingsKeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.FTPSettingsKeyDelegate method = nextExtension(_instance, "FTPSettingsKey", FTPSettingsKeyList, FTPSettingsKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.FTPSettingsKey_2(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.FTPSettingsKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ASAccessKeyId(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string ASAccessKeyIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.ASAccessKeyIdDelegate method = nextExtension(_instance, "ASAccessKeyId", ASAccessKeyIdList, ASAccessKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ASAccessKeyId_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.ASAccessKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int gbb(AODXRHRecords _instance, int _newValue, bool _default)
+            public static int ASRegionEndPointEnumNext(AODXRHRecords _instance, int _newValue, bool _default)
             {
                 AODXRHRecords.ASRegionEndPointEnumDelegate method = nextExtension(_instance, "ASRegionEndPointEnum", ASRegionEndPointEnumList, ASRegionEndPointEnumTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ASRegionEndPointEnum_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.ASRegionEndPointEnumBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbc(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string ASSecretKeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.ASSecretKeyDelegate method = nextExtension(_instance, "ASSecretKey", ASSecretKeyList, ASSecretKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ASSecretKey_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.ASSecretKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbd(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BBMasterApplicationKeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BBMasterApplicationKeyDelegate method = nextExtension(_instance, "BBMasterApplicationKey", BBMasterApplicationKeyList, BBMasterApplicationKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.BBMasterApplicationKey_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BBMasterApplicationKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbe(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BBKeyIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BBKeyIdDelegate method = nextExtension(_instance, "BBKeyId", BBKeyIdList, BBKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.BBKeyId_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BBKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbf(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BBApplicationKeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BBApplicationKeyDelegate method = nextExtension(_instance, "BBApplicationKey", BBApplicationKeyList, BBApplicationKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.BBApplicationKey_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BBApplicationKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbg(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BXClientIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BXClientIdDelegate method = nextExtension(_instance, "BXClientId", BXClientIdList, BXClientIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.BXClientId_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BXClientIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbh(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BXEnterpriseIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BXEnterpriseIdDelegate method = nextExtension(_instance, "BXEnterpriseId", BXEnterpriseIdList, BXEnterpriseIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.BXEnterpriseId_body(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BXEnterpriseIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbi(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BXPublicKeyIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BXPublicKeyIdDelegate method = nextExtension(_instance, "BXPublicKeyId", BXPublicKeyIdList, BXPublicKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_BXPublicKeyId(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BXPublicKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_BXClientSecret(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BXClientSecretNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BXClientSecretDelegate method = nextExtension(_instance, "BXClientSecret", BXClientSecretList, BXClientSecretTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_BXClientSecret(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BXClientSecretBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_BXPrivateKey(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BXPrivateKeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BXPrivateKeyDelegate method = nextExtension(_instance, "BXPrivateKey", BXPrivateKeyList, BXPrivateKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_BXPrivateKey(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BXPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_BXPrivateKeyPassword(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string BXPrivateKeyPasswordNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.BXPrivateKeyPasswordDelegate method = nextExtension(_instance, "BXPrivateKeyPassword", BXPrivateKeyPasswordList, BXPrivateKeyPasswordTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_BXPrivateKeyPassword(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.BXPrivateKeyPasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_DBOAuth2Token(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string DBOAuth2TokenNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.DBOAuth2TokenDelegate method = nextExtension(_instance, "DBOAuth2Token", DBOAuth2TokenList, DBOAuth2TokenTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_DBOAuth2Token(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.DBOAuth2TokenBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_GCType(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GCTypeNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GCTypeDelegate method = nextExtension(_instance, "GCType", GCTypeList, GCTypeTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_GCType(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GCTypeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_GCProjectId(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GCProjectIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GCProjectIdDelegate method = nextExtension(_instance, "GCProjectId", GCProjectIdList, GCProjectIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_GCProjectId(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GCProjectIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_GCPrivateKeyId(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GCPrivateKeyIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GCPrivateKeyIdDelegate method = nextExtension(_instance, "GCPrivateKeyId", GCPrivateKeyIdList, GCPrivateKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dET_GCPrivateKeyId(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GCPrivateKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string r_GCClientEmail(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GCClientEmailNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GCClientEmailDelegate method = nextExtension(_instance, "GCClientEmail", GCClientEmailList, GCClientEmailTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddl(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GCClientEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbr(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GCPrivateKeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GCPrivateKeyDelegate method = nextExtension(_instance, "GCPrivateKey", GCPrivateKeyList, GCPrivateKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddm(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GCPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbs(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GDServiceAccountEmailNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GDServiceAccountEmailDelegate method = nextExtension(_instance, "GDServiceAccountEmail", GDServiceAccountEmailList, GDServiceAccountEmailTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddn(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GDServiceAccountEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbt(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GDUserEmailNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GDUserEmailDelegate method = nextExtension(_instance, "GDUserEmail", GDUserEmailList, GDUserEmailTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddo(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GDUserEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbu(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string GDPrivateKeyNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.GDPrivateKeyDelegate method = nextExtension(_instance, "GDPrivateKey", GDPrivateKeyList, GDPrivateKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddp(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.GDPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbv(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string ODAuthorityNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.ODAuthorityDelegate method = nextExtension(_instance, "ODAuthority", ODAuthorityList, ODAuthorityTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddq(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.ODAuthorityBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbw(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string ODClientIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.ODClientIdDelegate method = nextExtension(_instance, "ODClientId", ODClientIdList, ODClientIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddr(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.ODClientIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gbx(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string ODUserIdNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.ODUserIdDelegate method = nextExtension(_instance, "ODUserId", ODUserIdList, ODUserIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dds(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.ODUserIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gby(AODXRHRecords _instance, string _newValue, bool _default)
+            public static string ODClientSecretNext(AODXRHRecords _instance, string _newValue, bool _default)
             {
                 AODXRHRecords.ODClientSecretDelegate method = nextExtension(_instance, "ODClientSecret", ODClientSecretList, ODClientSecretTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.ddt(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.ODClientSecretBody(_newValue, _default);
             }
         }
 

@@ -14,18 +14,18 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Body of the ASAccessKeyId accessor, without any chain-of-command wrappers. When n is
         /// false, the value is stored in ASAccessKeyIdProperty. When n is true, nothing is stored
-        /// and the value passed in is echoed back. Handlers attached to dab and dac may still
+        /// and the value passed in is echoed back. The pre and post handlers may still
         /// change what is returned.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ASAccessKeyId_body(
+        public string ASAccessKeyIdBody(
             string _newValue,
             bool n = true)
         {
                         
             // This stays default unless at least one handler is attached. The post-handler branch
-            // relies on it being created in the block below whenever dac is set.
+            // relies on it being created in the block below whenever the post handler is set.
             Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs args = default;
             bool _suppress_xpp_enter_exit = default;
             string return_value;
@@ -41,17 +41,17 @@ namespace Dynamics.AX.Application
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ASAccessKeyId", 27, "DrameTo LLC");
                 // The argument object is built once when either handler exists. This lets the pre
                 // handler and the post handler share one args instance.
-                if (((dab != null))
-                     || ((dac != null)))
+                if (ASAccessKeyIdPreHandler != null
+                     || ASAccessKeyIdPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((dab != null)))
+                    if (ASAccessKeyIdPreHandler != null)
                     {
                         // The pre handler reads the incoming value under the name "_newValue". It
                         // may overwrite that entry to change what gets stored.
                         args.addArg("_newValue", _newValue);
                         
-                        dab(args);
+                        ASAccessKeyIdPreHandler(args);
                         
                         // The value is read back after the handler runs, so a replacement made by
                         // the pre handler is what gets stored and returned. A null entry ends up
@@ -68,7 +68,7 @@ namespace Dynamics.AX.Application
                 // By default the result is the value after the pre handler, so a setter returns
                 // what it stored.
                 return_value = _newValue;
-                if (((dac != null)))
+                if (ASAccessKeyIdPostHandler != null)
                 {
                     // The post handler sees the final value, a Post marker and the tentative
                     // result. Its return value, not _newValue, decides what the caller gets.
@@ -76,7 +76,7 @@ namespace Dynamics.AX.Application
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                dac(args);
+                    ASAccessKeyIdPostHandler(args);
                     
                     // A post handler can change the returned value without changing what was
                     // stored. The two can therefore differ in set mode.
@@ -126,11 +126,11 @@ namespace Dynamics.AX.Application
                 Stack<int> cacheStack = default;
                 try
                 {
-                    cacheStack = xppCacheStack("ASRegionEndPointEnum");
+                    cacheStack = getMethodCounters("ASRegionEndPointEnum");
                     // The push happens before the wrapper call, so a nested call through the same
                     // accessor sees a depth greater than one and keeps the cache entry alive.
                     cacheStack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbb(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.ASRegionEndPointEnumNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -142,22 +142,22 @@ namespace Dynamics.AX.Application
                     // 0, removes it.
                     if (cacheStack.Count <= 0)
                     {
-                        xppCacheRemove("ASRegionEndPointEnum");
+                        removeMethodCounters("ASRegionEndPointEnum");
                     }
                 }
             }
             else
             {
-                return ASRegionEndPointEnum_body(_newValue, n);
+                return ASRegionEndPointEnumBody(_newValue, n);
             }
         }
         /// <summary>
-        /// Same flow as the string bodies, but for the int region value: dad is the pre handler,
-        /// dae the post handler, and n false stores into ASRegionEndPointEnumProperty.
+        /// Same flow as the string bodies, but for the int region value: ASRegionEndPointEnumPreHandler is the pre handler,
+        /// ASRegionEndPointEnumPostHandler the post handler, and n false stores into ASRegionEndPointEnumProperty.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public int ASRegionEndPointEnum_body(
+        public int ASRegionEndPointEnumBody(
             int _newValue,
             bool n = true)
         {
@@ -170,15 +170,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::ASRegionEndPointEnum", 295);
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ASRegionEndPointEnum", 27, "DrameTo LLC");
-                if (((dad != null))
-                     || ((dae != null)))
+                if (ASRegionEndPointEnumPreHandler != null
+                     || ASRegionEndPointEnumPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((dad != null)))
+                    if (ASRegionEndPointEnumPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
                         
-                        dad(args);
+                        ASRegionEndPointEnumPreHandler(args);
                         
                         // A pre handler that puts a non-integer into "_newValue" is converted by
                         // ObjectToInt. The converted value is what gets stored.
@@ -190,13 +190,13 @@ namespace Dynamics.AX.Application
                     ASRegionEndPointEnumProperty.parmValue(_newValue);
                 }
                 return_value = _newValue;
-                if (((dae != null)))
+                if (ASRegionEndPointEnumPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                dae(args);
+                    ASRegionEndPointEnumPostHandler(args);
                     
                     // The post handler's return value is converted back to int. This is the value
                     // the caller receives, even if it differs from what was stored.
@@ -240,9 +240,9 @@ namespace Dynamics.AX.Application
                 Stack<int> cacheStack = default;
                 try
                 {
-                    cacheStack = xppCacheStack("ASSecretKey");
+                    cacheStack = getMethodCounters("ASSecretKey");
                     cacheStack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbc(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.ASSecretKeyNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -251,22 +251,22 @@ namespace Dynamics.AX.Application
                     {
                         // The cache key matches the accessor name, so each accessor's depth is
                         // tracked separately from the others.
-                        xppCacheRemove("ASSecretKey");
+                        removeMethodCounters("ASSecretKey");
                     }
                 }
             }
             else
             {
-                return ASSecretKey_body(_newValue, n);
+                return ASSecretKeyBody(_newValue, n);
             }
         }
         /// <summary>
-        /// Body of the secret-key accessor. Handlers daf (pre) and dag (post) can rewrite the value
+        /// Body of the secret-key accessor. The pre and post handlers can rewrite the value
         /// before it is stored and before it is returned.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ASSecretKey_body(
+        public string ASSecretKeyBody(
             string _newValue,
             bool n = true)
         {
@@ -279,15 +279,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::ASSecretKey", 310);
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.ASSecretKey", 27, "DrameTo LLC");
-                if (((daf != null))
-                     || ((dag != null)))
+                if (ASSecretKeyPreHandler != null
+                     || ASSecretKeyPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((daf != null)))
+                    if (ASSecretKeyPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
                         
-                        daf(args);
+                        ASSecretKeyPreHandler(args);
                         
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
@@ -299,13 +299,13 @@ namespace Dynamics.AX.Application
                     ASSecretKeyProperty.parmValue(_newValue);
                 }
                 return_value = _newValue;
-                if (((dag != null)))
+                if (ASSecretKeyPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                dag(args);
+                    ASSecretKeyPostHandler(args);
                     
                     return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -344,31 +344,31 @@ namespace Dynamics.AX.Application
                 Stack<int> cacheStack = default;
                 try
                 {
-                    cacheStack = xppCacheStack("BBMasterApplicationKey");
+                    cacheStack = getMethodCounters("BBMasterApplicationKey");
                     cacheStack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbd(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.BBMasterApplicationKeyNext(this, _newValue, n);
                 }
                 finally
                 {
                     cacheStack.Pop();
                     if (cacheStack.Count <= 0)
                     {
-                        xppCacheRemove("BBMasterApplicationKey");
+                        removeMethodCounters("BBMasterApplicationKey");
                     }
                 }
             }
             else
             {
-                return BBMasterApplicationKey_body(_newValue, n);
+                return BBMasterApplicationKeyBody(_newValue, n);
             }
         }
         /// <summary>
-        /// Body for BBMasterApplicationKey. dah runs before the store and dai after it. The stored
-        /// value and the returned value can differ if dai replaces the return value.
+        /// Body for BBMasterApplicationKey. The pre handler runs before the store and the post handler after it. The stored
+        /// value and the returned value can differ if the post handler replaces the return value.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string BBMasterApplicationKey_body(
+        public string BBMasterApplicationKeyBody(
             string _newValue,
             bool n = true)
         {
@@ -381,15 +381,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BBMasterApplicationKey", 325);
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BBMasterApplicationKey", 27, "DrameTo LLC");
-                if (((dah != null))
-                     || ((dai != null)))
+                if (BBMasterApplicationKeyPreHandler != null
+                     || BBMasterApplicationKeyPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((dah != null)))
+                    if (BBMasterApplicationKeyPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
                         
-                        dah(args);
+                        BBMasterApplicationKeyPreHandler(args);
                         
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
@@ -399,13 +399,13 @@ namespace Dynamics.AX.Application
                     BBMasterApplicationKeyProperty.parmValue(_newValue);
                 }
                 return_value = _newValue;
-                if (((dai != null)))
+                if (BBMasterApplicationKeyPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                dai(args);
+                    BBMasterApplicationKeyPostHandler(args);
                     
                     return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -444,31 +444,31 @@ namespace Dynamics.AX.Application
                 {
                     // The stack is fetched per call. Pushing after retrieval ties the depth count
                     // to this object's cache under the key "BBKeyId".
-                    cacheStack = xppCacheStack("BBKeyId");
+                    cacheStack = getMethodCounters("BBKeyId");
                     cacheStack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbe(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.BBKeyIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     cacheStack.Pop();
                     if (cacheStack.Count <= 0)
                     {
-                        xppCacheRemove("BBKeyId");
+                        removeMethodCounters("BBKeyId");
                     }
                 }
             }
             else
             {
-                return BBKeyId_body(_newValue, n);
+                return BBKeyIdBody(_newValue, n);
             }
         }
         /// <summary>
-        /// Body for BBKeyId. daj is the pre handler and dak the post handler. The property is
+        /// Body for BBKeyId, with its pre and post handlers. The property is
         /// written only when n is false.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string BBKeyId_body(
+        public string BBKeyIdBody(
             string _newValue,
             bool n = true)
         {
@@ -481,15 +481,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BBKeyId", 340);
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BBKeyId", 27, "DrameTo LLC");
-                if (((daj != null))
-                     || ((dak != null)))
+                if (BBKeyIdPreHandler != null
+                     || BBKeyIdPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((daj != null)))
+                    if (BBKeyIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
                         
-                        daj(args);
+                        BBKeyIdPreHandler(args);
                         
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
@@ -499,13 +499,13 @@ namespace Dynamics.AX.Application
                     BBKeyIdProperty.parmValue(_newValue);
                 }
                 return_value = _newValue;
-                if (((dak != null)))
+                if (BBKeyIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                dak(args);
+                    BBKeyIdPostHandler(args);
                     
                     return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -542,31 +542,31 @@ namespace Dynamics.AX.Application
                 Stack<int> cacheStack = default;
                 try
                 {
-                    cacheStack = xppCacheStack("BBApplicationKey");
+                    cacheStack = getMethodCounters("BBApplicationKey");
                     cacheStack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbf(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.BBApplicationKeyNext(this, _newValue, n);
                 }
                 finally
                 {
                     cacheStack.Pop();
                     if (cacheStack.Count <= 0)
                     {
-                        xppCacheRemove("BBApplicationKey");
+                        removeMethodCounters("BBApplicationKey");
                     }
                 }
             }
             else
             {
-                return BBApplicationKey_body(_newValue, n);
+                return BBApplicationKeyBody(_newValue, n);
             }
         }
         /// <summary>
-        /// Body for BBApplicationKey. dal and dam are the pre and post handlers. No args object is
+        /// Body for BBApplicationKey, with its pre and post handlers. No args object is
         /// allocated when neither is set.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string BBApplicationKey_body(
+        public string BBApplicationKeyBody(
             string _newValue,
             bool n = true)
         {
@@ -579,15 +579,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BBApplicationKey", 355);
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BBApplicationKey", 27, "DrameTo LLC");
-                if (((dal != null))
-                     || ((dam != null)))
+                if (BBApplicationKeyPreHandler != null
+                     || BBApplicationKeyPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((dal != null)))
+                    if (BBApplicationKeyPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
                         
-                        dal(args);
+                        BBApplicationKeyPreHandler(args);
                         
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
@@ -597,13 +597,13 @@ namespace Dynamics.AX.Application
                     BBApplicationKeyProperty.parmValue(_newValue);
                 }
                 return_value = _newValue;
-                if (((dam != null)))
+                if (BBApplicationKeyPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                dam(args);
+                    BBApplicationKeyPostHandler(args);
                     
                     return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -640,31 +640,31 @@ namespace Dynamics.AX.Application
                 Stack<int> cacheStack = default;
                 try
                 {
-                    cacheStack = xppCacheStack("BXClientId");
+                    cacheStack = getMethodCounters("BXClientId");
                     cacheStack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbg(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.BXClientIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     cacheStack.Pop();
                     if (cacheStack.Count <= 0)
                     {
-                        xppCacheRemove("BXClientId");
+                        removeMethodCounters("BXClientId");
                     }
                 }
             }
             else
             {
-                return BXClientId_body(_newValue, n);
+                return BXClientIdBody(_newValue, n);
             }
         }
         /// <summary>
-        /// Body for BXClientId. dan is the pre handler and dao the post handler, and
+        /// Body for BXClientId, with its pre and post handlers, and
         /// BXClientIdProperty is written only in set mode.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string BXClientId_body(
+        public string BXClientIdBody(
             string _newValue,
             bool n = true)
         {
@@ -677,15 +677,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXClientId", 370);
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXClientId", 27, "DrameTo LLC");
-                if (((dan != null))
-                     || ((dao != null)))
+                if (BXClientIdPreHandler != null
+                     || BXClientIdPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((dan != null)))
+                    if (BXClientIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
                         
-                        dan(args);
+                        BXClientIdPreHandler(args);
                         
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
@@ -695,13 +695,13 @@ namespace Dynamics.AX.Application
                     BXClientIdProperty.parmValue(_newValue);
                 }
                 return_value = _newValue;
-                if (((dao != null)))
+                if (BXClientIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                dao(args);
+                    BXClientIdPostHandler(args);
                     
                     return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -738,31 +738,31 @@ namespace Dynamics.AX.Application
                 Stack<int> cacheStack = default;
                 try
                 {
-                    cacheStack = xppCacheStack("BXEnterpriseId");
+                    cacheStack = getMethodCounters("BXEnterpriseId");
                     cacheStack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbh(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.BXEnterpriseIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     cacheStack.Pop();
                     if (cacheStack.Count <= 0)
                     {
-                        xppCacheRemove("BXEnterpriseId");
+                        removeMethodCounters("BXEnterpriseId");
                     }
                 }
             }
             else
             {
-                return BXEnterpriseId_body(_newValue, n);
+                return BXEnterpriseIdBody(_newValue, n);
             }
         }
         /// <summary>
-        /// Body for BXEnterpriseId. dap is the pre handler and daq the post handler. The post
+        /// Body for BXEnterpriseId, with its pre and post handlers. The post
         /// handler's result overrides the value returned to the caller.
         /// </summary>
         [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string BXEnterpriseId_body(
+        public string BXEnterpriseIdBody(
             string _newValue,
             bool n = true)
         {
@@ -775,15 +775,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXEnterpriseId", 385);
                 _suppress_xpp_enter_exit = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXEnterpriseId", 27, "DrameTo LLC");
-                if (((dap != null))
-                     || ((daq != null)))
+                if (BXEnterpriseIdPreHandler != null
+                     || BXEnterpriseIdPostHandler != null)
                 {
                    args = new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (((dap != null)))
+                    if (BXEnterpriseIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
                         
-                        dap(args);
+                        BXEnterpriseIdPreHandler(args);
                         
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
@@ -793,13 +793,13 @@ namespace Dynamics.AX.Application
                     BXEnterpriseIdProperty.parmValue(_newValue);
                 }
                 return_value = _newValue;
-                if (((daq != null)))
+                if (BXEnterpriseIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(return_value);
                     
-                daq(args);
+                    BXEnterpriseIdPostHandler(args);
                     
                     return_value = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -836,24 +836,24 @@ namespace Dynamics.AX.Application
                 Stack<int> cacheStack = default;
                 try
                 {
-                    cacheStack = xppCacheStack("BXPublicKeyId");
+                    cacheStack = getMethodCounters("BXPublicKeyId");
                     cacheStack.Push(0);
                     // The wrapper chain receives this instance, the effective value and the mode
                     // flag. It returns the final value, which this method passes back unchanged.
-                    return AODXRHRecordsCoCHelper.gbi(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.BXPublicKeyIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     cacheStack.Pop();
                     if (cacheStack.Count <= 0)
                     {
-                        xppCacheRemove("BXPublicKeyId");
+                        removeMethodCounters("BXPublicKeyId");
                     }
                 }
             }
             else
             {
-                return dET_BXPublicKeyId(_newValue, n);
+                return BXPublicKeyIdBody(_newValue, n);
             }
         }
     }

@@ -14,7 +14,7 @@ namespace Dynamics.AX.Application
         /// It runs pre handlers, an optional store, then post handlers. With n true it returns the
         /// value passed in, as changed by handlers, and stores nothing.
         /// </summary>
-        public string dET_BXPublicKeyId(string _newValue, bool n = true)
+        public string BXPublicKeyIdBody(string _newValue, bool n = true)
         {
             XppPrePostArgs publicKey_event = null;
             bool publicKey_interaction = false;
@@ -27,13 +27,13 @@ namespace Dynamics.AX.Application
                 // Entering the publisher scope may fail or be skipped; the returned flag decides
                 // whether the finally block leaves it.
                 publicKey_interaction = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXPublicKeyId", 27, "DrameTo LLC");
-                if (dar != null || das != null)
+                if (BXPublicKeyIdPreHandler != null || BXPublicKeyIdPostHandler != null)
                 {
                     publicKey_event = new XppPrePostArgs(this);
-                    if (dar != null)
+                    if (BXPublicKeyIdPreHandler != null)
                     {
                         publicKey_event.addArg("_newValue", _newValue);
-                        dar.Invoke(publicKey_event);
+                        BXPublicKeyIdPreHandler.Invoke(publicKey_event);
                         // The argument is read back after the handler so a replacement it set
                         // through setArg takes effect.
                         _newValue = CastHelper.ObjectToString(publicKey_event.getArg("_newValue"));
@@ -44,14 +44,14 @@ namespace Dynamics.AX.Application
                     this.BXPublicKeyIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (das != null)
+                if (BXPublicKeyIdPostHandler != null)
                 {
                     // The post handler sees both the final argument and the proposed return value,
                     // and may replace the return value.
                     publicKey_event.setArg("_newValue", _newValue);
                     publicKey_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     publicKey_event.setReturnValue(result);
-                    das.Invoke(publicKey_event);
+                    BXPublicKeyIdPostHandler.Invoke(publicKey_event);
                     result = CastHelper.ObjectToString(publicKey_event.getReturnValue());
                 }
             }
@@ -83,7 +83,7 @@ namespace Dynamics.AX.Application
             // directly and no call stack is created.
             if (AODXRHRecordsCoCHelper.BXClientSecretList.Count <= 0)
             {
-                return dET_BXClientSecret(_newValue, n);
+                return BXClientSecretBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
@@ -91,9 +91,9 @@ namespace Dynamics.AX.Application
                 // The call stack is kept per method name so nested or re-entrant calls through the
                 // extension chain can tell how deep they are. Each push here must be matched by
                 // the pop in the finally block.
-                callStack = getCoCCallStack("BXClientSecret");
+                callStack = getMethodCounters("BXClientSecret");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_BXClientSecret(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.BXClientSecretNext(this, _newValue, n);
             }
             finally
             {
@@ -102,7 +102,7 @@ namespace Dynamics.AX.Application
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("BXClientSecret");
+                    removeMethodCounters("BXClientSecret");
                 }
             }
         }
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
         /// Same pre/store/post sequence as the other core accessors, with its own handler pair and
         /// trace number.
         /// </summary>
-        public string dET_BXClientSecret(string _newValue, bool n = true)
+        public string BXClientSecretBody(string _newValue, bool n = true)
         {
             XppPrePostArgs clientSecret_event = null;
             bool clientSecret_interaction = false;
@@ -125,15 +125,15 @@ namespace Dynamics.AX.Application
                 // The event object is created only when at least one pre or post handler exists.
                 // The post block below relies on this: it runs only when its handler is non-null,
                 // which implies the object was created.
-                if (dat != null || dau != null)
+                if (BXClientSecretPreHandler != null || BXClientSecretPostHandler != null)
                 {
                     clientSecret_event = new XppPrePostArgs(this);
-                    if (dat != null)
+                    if (BXClientSecretPreHandler != null)
                     {
                         clientSecret_event.addArg("_newValue", _newValue);
                         // A pre handler may rewrite _newValue, and the rewritten value is the one
                         // stored and returned, not the caller's original.
-                        dat.Invoke(clientSecret_event);
+                        BXClientSecretPreHandler.Invoke(clientSecret_event);
                         _newValue = CastHelper.ObjectToString(clientSecret_event.getArg("_newValue"));
                     }
                 }
@@ -146,12 +146,12 @@ namespace Dynamics.AX.Application
                 result = _newValue;
                 // The post handler runs after the write, so a changed return value affects only
                 // what the caller receives. The stored property keeps the pre-handler value.
-                if (dau != null)
+                if (BXClientSecretPostHandler != null)
                 {
                     clientSecret_event.setArg("_newValue", _newValue);
                     clientSecret_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     clientSecret_event.setReturnValue(result);
-                    dau.Invoke(clientSecret_event);
+                    BXClientSecretPostHandler.Invoke(clientSecret_event);
                     result = CastHelper.ObjectToString(clientSecret_event.getReturnValue());
                 }
             }
@@ -183,21 +183,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.BXPrivateKeyList.Count <= 0)
             {
-                return dET_BXPrivateKey(_newValue, n);
+                return BXPrivateKeyBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("BXPrivateKey");
+                callStack = getMethodCounters("BXPrivateKey");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_BXPrivateKey(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.BXPrivateKeyNext(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("BXPrivateKey");
+                    removeMethodCounters("BXPrivateKey");
                 }
             }
         }
@@ -206,7 +206,7 @@ namespace Dynamics.AX.Application
         /// Core accessor for the private key. Pre handlers can alter the value before it is stored;
         /// post handlers can alter only what is returned.
         /// </summary>
-        public string dET_BXPrivateKey(string _newValue, bool n = true)
+        public string BXPrivateKeyBody(string _newValue, bool n = true)
         {
             XppPrePostArgs privateKey_event = null;
             bool privateKey_interaction = false;
@@ -217,13 +217,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXPrivateKey", 430u);
 
                 privateKey_interaction = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXPrivateKey", 27, "DrameTo LLC");
-                if (dav != null || daw != null)
+                if (BXPrivateKeyPreHandler != null || BXPrivateKeyPostHandler != null)
                 {
                     privateKey_event = new XppPrePostArgs(this);
-                    if (dav != null)
+                    if (BXPrivateKeyPreHandler != null)
                     {
                         privateKey_event.addArg("_newValue", _newValue);
-                        dav.Invoke(privateKey_event);
+                        BXPrivateKeyPreHandler.Invoke(privateKey_event);
                         _newValue = CastHelper.ObjectToString(privateKey_event.getArg("_newValue"));
                     }
                 }
@@ -232,12 +232,12 @@ namespace Dynamics.AX.Application
                     this.BXPrivateKeyProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (daw != null)
+                if (BXPrivateKeyPostHandler != null)
                 {
                     privateKey_event.setArg("_newValue", _newValue);
                     privateKey_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     privateKey_event.setReturnValue(result);
-                    daw.Invoke(privateKey_event);
+                    BXPrivateKeyPostHandler.Invoke(privateKey_event);
                     result = CastHelper.ObjectToString(privateKey_event.getReturnValue());
                 }
             }
@@ -265,21 +265,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.BXPrivateKeyPasswordList.Count <= 0)
             {
-                return dET_BXPrivateKeyPassword(_newValue, n);
+                return BXPrivateKeyPasswordBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("BXPrivateKeyPassword");
+                callStack = getMethodCounters("BXPrivateKeyPassword");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_BXPrivateKeyPassword(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.BXPrivateKeyPasswordNext(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("BXPrivateKeyPassword");
+                    removeMethodCounters("BXPrivateKeyPassword");
                 }
             }
         }
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Core accessor for the private key password. The store happens only when n is false.
         /// </summary>
-        public string dET_BXPrivateKeyPassword(string _newValue, bool n = true)
+        public string BXPrivateKeyPasswordBody(string _newValue, bool n = true)
         {
             XppPrePostArgs privateKeyPassword_event = null;
             bool privateKeyPassword_interaction = false;
@@ -298,13 +298,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::BXPrivateKeyPassword", 445u);
 
                 privateKeyPassword_interaction = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.BXPrivateKeyPassword", 27, "DrameTo LLC");
-                if (dax != null || day != null)
+                if (BXPrivateKeyPasswordPreHandler != null || BXPrivateKeyPasswordPostHandler != null)
                 {
                     privateKeyPassword_event = new XppPrePostArgs(this);
-                    if (dax != null)
+                    if (BXPrivateKeyPasswordPreHandler != null)
                     {
                         privateKeyPassword_event.addArg("_newValue", _newValue);
-                        dax.Invoke(privateKeyPassword_event);
+                        BXPrivateKeyPasswordPreHandler.Invoke(privateKeyPassword_event);
                         _newValue = CastHelper.ObjectToString(privateKeyPassword_event.getArg("_newValue"));
                     }
                 }
@@ -313,12 +313,12 @@ namespace Dynamics.AX.Application
                     this.BXPrivateKeyPasswordProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (day != null)
+                if (BXPrivateKeyPasswordPostHandler != null)
                 {
                     privateKeyPassword_event.setArg("_newValue", _newValue);
                     privateKeyPassword_event.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     privateKeyPassword_event.setReturnValue(result);
-                    day.Invoke(privateKeyPassword_event);
+                    BXPrivateKeyPasswordPostHandler.Invoke(privateKeyPassword_event);
                     result = CastHelper.ObjectToString(privateKeyPassword_event.getReturnValue());
                 }
             }
@@ -346,21 +346,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.DBOAuth2TokenList.Count <= 0)
             {
-                return dET_DBOAuth2Token(_newValue, n);
+                return DBOAuth2TokenBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("DBOAuth2Token");
+                callStack = getMethodCounters("DBOAuth2Token");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_DBOAuth2Token(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.DBOAuth2TokenNext(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("DBOAuth2Token");
+                    removeMethodCounters("DBOAuth2Token");
                 }
             }
         }
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
         /// Core accessor for the OAuth2 token. Its trace number differs from its neighbours by 15,
         /// like every accessor here, and enter and exit use the same number.
         /// </summary>
-        public string dET_DBOAuth2Token(string _newValue, bool n = true)
+        public string DBOAuth2TokenBody(string _newValue, bool n = true)
         {
             XppPrePostArgs oAuth2Tokenevent = null;
             bool oAuth2Token_interaction = false;
@@ -380,13 +380,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::DBOAuth2Token", 460u);
 
                 oAuth2Token_interaction = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.DBOAuth2Token", 27, "DrameTo LLC");
-                if (daz != null || dba != null)
+                if (DBOAuth2TokenPreHandler != null || DBOAuth2TokenPostHandler != null)
                 {
                     oAuth2Tokenevent = new XppPrePostArgs(this);
-                    if (daz != null)
+                    if (DBOAuth2TokenPreHandler != null)
                     {
                         oAuth2Tokenevent.addArg("_newValue", _newValue);
-                        daz.Invoke(oAuth2Tokenevent);
+                        DBOAuth2TokenPreHandler.Invoke(oAuth2Tokenevent);
                         _newValue = CastHelper.ObjectToString(oAuth2Tokenevent.getArg("_newValue"));
                     }
                 }
@@ -395,12 +395,12 @@ namespace Dynamics.AX.Application
                     this.DBOAuth2TokenProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dba != null)
+                if (DBOAuth2TokenPostHandler != null)
                 {
                     oAuth2Tokenevent.setArg("_newValue", _newValue);
                     oAuth2Tokenevent.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     oAuth2Tokenevent.setReturnValue(result);
-                    dba.Invoke(oAuth2Tokenevent);
+                    DBOAuth2TokenPostHandler.Invoke(oAuth2Tokenevent);
                     result = CastHelper.ObjectToString(oAuth2Tokenevent.getReturnValue());
                 }
             }
@@ -428,21 +428,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.GCTypeList.Count <= 0)
             {
-                return dET_GCType(_newValue, n);
+                return GCTypeBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("GCType");
+                callStack = getMethodCounters("GCType");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_GCType(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.GCTypeNext(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("GCType");
+                    removeMethodCounters("GCType");
                 }
             }
         }
@@ -451,7 +451,7 @@ namespace Dynamics.AX.Application
         /// Core accessor for the type value. Pre handlers run before the store, post handlers after
         /// it.
         /// </summary>
-        public string dET_GCType(string _newValue, bool n = true)
+        public string GCTypeBody(string _newValue, bool n = true)
         {
             XppPrePostArgs gcTypeevent = null;
             bool gCType_interaction = false;
@@ -462,13 +462,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::GCType", 475u);
 
                 gCType_interaction = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCType", 27, "DrameTo LLC");
-                if (dbb != null || dbc != null)
+                if (GCTypePreHandler != null || GCTypePostHandler != null)
                 {
                     gcTypeevent = new XppPrePostArgs(this);
-                    if (dbb != null)
+                    if (GCTypePreHandler != null)
                     {
                         gcTypeevent.addArg("_newValue", _newValue);
-                        dbb.Invoke(gcTypeevent);
+                        GCTypePreHandler.Invoke(gcTypeevent);
                         _newValue = CastHelper.ObjectToString(gcTypeevent.getArg("_newValue"));
                     }
                 }
@@ -477,12 +477,12 @@ namespace Dynamics.AX.Application
                     this.GCTypeProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dbc != null)
+                if (GCTypePostHandler != null)
                 {
                     gcTypeevent.setArg("_newValue", _newValue);
                     gcTypeevent.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     gcTypeevent.setReturnValue(result);
-                    dbc.Invoke(gcTypeevent);
+                    GCTypePostHandler.Invoke(gcTypeevent);
                     result = CastHelper.ObjectToString(gcTypeevent.getReturnValue());
                 }
             }
@@ -510,21 +510,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.GCProjectIdList.Count <= 0)
             {
-                return dET_GCProjectId(_newValue, n);
+                return GCProjectIdBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("GCProjectId");
+                callStack = getMethodCounters("GCProjectId");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_GCProjectId(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.GCProjectIdNext(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("GCProjectId");
+                    removeMethodCounters("GCProjectId");
                 }
             }
         }
@@ -532,7 +532,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Core accessor for the project id, following the same pre/store/post order.
         /// </summary>
-        public string dET_GCProjectId(string _newValue, bool n = true)
+        public string GCProjectIdBody(string _newValue, bool n = true)
         {
             XppPrePostArgs gCProjectIdevent = null;
             bool gCProjectId_interaction = false;
@@ -543,13 +543,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::GCProjectId", 490u);
 
                 gCProjectId_interaction = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCProjectId", 27, "DrameTo LLC");
-                if (dbd != null || dbe != null)
+                if (GCProjectIdPreHandler != null || GCProjectIdPostHandler != null)
                 {
                     gCProjectIdevent = new XppPrePostArgs(this);
-                    if (dbd != null)
+                    if (GCProjectIdPreHandler != null)
                     {
                         gCProjectIdevent.addArg("_newValue", _newValue);
-                        dbd.Invoke(gCProjectIdevent);
+                        GCProjectIdPreHandler.Invoke(gCProjectIdevent);
                         _newValue = CastHelper.ObjectToString(gCProjectIdevent.getArg("_newValue"));
                     }
                 }
@@ -558,12 +558,12 @@ namespace Dynamics.AX.Application
                     this.GCProjectIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dbe != null)
+                if (GCProjectIdPostHandler != null)
                 {
                     gCProjectIdevent.setArg("_newValue", _newValue);
                     gCProjectIdevent.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     gCProjectIdevent.setReturnValue(result);
-                    dbe.Invoke(gCProjectIdevent);
+                    GCProjectIdPostHandler.Invoke(gCProjectIdevent);
                     result = CastHelper.ObjectToString(gCProjectIdevent.getReturnValue());
                 }
             }
@@ -591,21 +591,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.GCPrivateKeyIdList.Count <= 0)
             {
-                return dET_GCPrivateKeyId(_newValue, n);
+                return GCPrivateKeyIdBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("GCPrivateKeyId");
+                callStack = getMethodCounters("GCPrivateKeyId");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_GCPrivateKeyId(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.GCPrivateKeyIdNext(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("GCPrivateKeyId");
+                    removeMethodCounters("GCPrivateKeyId");
                 }
             }
         }
@@ -613,7 +613,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Core accessor for the private key id, following the same pre/store/post order.
         /// </summary>
-        public string dET_GCPrivateKeyId(string _newValue, bool n = true)
+        public string GCPrivateKeyIdBody(string _newValue, bool n = true)
         {
             XppPrePostArgs gCPrivateKeyIdevent = null;
             bool gCPrivateKeyId_interaction = false;
@@ -624,13 +624,13 @@ namespace Dynamics.AX.Application
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/ATLODEX\\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::GCPrivateKeyId", 505u);
 
                 gCPrivateKeyId_interaction = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.GCPrivateKeyId", 27, "DrameTo LLC");
-                if (dbf != null || dbg != null)
+                if (GCPrivateKeyIdPreHandler != null || GCPrivateKeyIdPostHandler != null)
                 {
                     gCPrivateKeyIdevent = new XppPrePostArgs(this);
-                    if (dbf != null)
+                    if (GCPrivateKeyIdPreHandler != null)
                     {
                         gCPrivateKeyIdevent.addArg("_newValue", _newValue);
-                        dbf.Invoke(gCPrivateKeyIdevent);
+                        GCPrivateKeyIdPreHandler.Invoke(gCPrivateKeyIdevent);
                         _newValue = CastHelper.ObjectToString(gCPrivateKeyIdevent.getArg("_newValue"));
                     }
                 }
@@ -639,12 +639,12 @@ namespace Dynamics.AX.Application
                     this.GCPrivateKeyIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dbg != null)
+                if (GCPrivateKeyIdPostHandler != null)
                 {
                     gCPrivateKeyIdevent.setArg("_newValue", _newValue);
                     gCPrivateKeyIdevent.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     gCPrivateKeyIdevent.setReturnValue(result);
-                    dbg.Invoke(gCPrivateKeyIdevent);
+                    GCPrivateKeyIdPostHandler.Invoke(gCPrivateKeyIdevent);
                     result = CastHelper.ObjectToString(gCPrivateKeyIdevent.getReturnValue());
                 }
             }
@@ -672,21 +672,21 @@ namespace Dynamics.AX.Application
             }
             if (AODXRHRecordsCoCHelper.GCClientEmailList.Count <= 0)
             {
-                return ddl(_newValue, n);
+                return GCClientEmailBody(_newValue, n);
             }
             Stack<int> callStack = null;
             try
             {
-                callStack = getCoCCallStack("GCClientEmail");
+                callStack = getMethodCounters("GCClientEmail");
                 callStack.Push(0);
-                return AODXRHRecordsCoCHelper.r_GCClientEmail(this, _newValue, n);
+                return AODXRHRecordsCoCHelper.GCClientEmailNext(this, _newValue, n);
             }
             finally
             {
                 callStack.Pop();
                 if (callStack.Count <= 0)
                 {
-                    removeCoCCallStack("GCClientEmail");
+                    removeMethodCounters("GCClientEmail");
                 }
             }
         }

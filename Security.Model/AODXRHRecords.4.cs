@@ -26,22 +26,22 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddl(
+        public string GCClientEmailBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbh != null || AODXRHRecords.dbi != null)
+            if (AODXRHRecords.GCClientEmailPreHandler != null || AODXRHRecords.GCClientEmailPostHandler != null)
             {
                 // One args object is created if either a pre or a post handler exists. The post
-                // block relies on it: args is non-null whenever dbi is set, because this branch
+                // block relies on it: args is non-null whenever the post handler is set, because this branch
                 // ran.
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbh != null)
+                if (AODXRHRecords.GCClientEmailPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbh(args);
+                    AODXRHRecords.GCClientEmailPreHandler(args);
                     // The pre handler may replace the incoming value. The replacement, read back
                     // as a string, is what gets stored and returned. A handler that leaves the
                     // argument alone passes the value through unchanged.
@@ -59,7 +59,7 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbi != null)
+            if (AODXRHRecords.GCClientEmailPostHandler != null)
             {
                 // The post handler sees the final argument and the return value, and is flagged as
                 // Post. It may substitute the return value, but the stored value is already set
@@ -67,7 +67,7 @@ namespace Dynamics.AX.Application
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbi(args);
+                AODXRHRecords.GCClientEmailPostHandler(args);
                 // Whatever the post handler leaves as the return value, converted to a string, is
                 // what the caller receives, including a value that differs from the stored one.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -110,12 +110,12 @@ namespace Dynamics.AX.Application
                     // Each call pushes one marker on the per-instance stack for this field, so
                     // nested or re-entrant calls through the extension chain each add a level. The
                     // finally block removes exactly one level, even when an extension throws.
-                    stack = getCoCInstanceFieldStack("GCPrivateKey");
+                    stack = getMethodCounters("GCPrivateKey");
                     stack.Push(0);
-                    // With extensions registered, the helper runs the chain instead of calling ddm
+                    // With extensions registered, the helper runs the chain instead of calling GCPrivateKeyBody
                     // here. The value it returns is handed back unchanged, so an extension can
                     // change both what is stored and what the caller sees.
-                    return AODXRHRecordsCoCHelper.gbr(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.GCPrivateKeyNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -125,7 +125,7 @@ namespace Dynamics.AX.Application
                     // never removes state an outer call still uses.
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("GCPrivateKey");
+                        removeMethodCounters("GCPrivateKey");
                     }
                 }
             }
@@ -133,7 +133,7 @@ namespace Dynamics.AX.Application
             {
                 // With no extensions registered, control goes straight to the event-handler layer,
                 // and no per-field stack is created or touched.
-                return ddm(_newValue, n);
+                return GCPrivateKeyBody(_newValue, n);
             }
         }
         /// <summary>
@@ -150,21 +150,21 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddm(
+        public string GCPrivateKeyBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbj != null || AODXRHRecords.dbk != null)
+            if (AODXRHRecords.GCPrivateKeyPreHandler != null || AODXRHRecords.GCPrivateKeyPostHandler != null)
             {
                 // Same rule as the other accessors: args is created whenever the pre or the post
                 // handler exists, so the post block below always has a non-null args.
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbj != null)
+                if (AODXRHRecords.GCPrivateKeyPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbj(args);
+                    AODXRHRecords.GCPrivateKeyPreHandler(args);
                     // The pre handler's rewrite of _newValue decides what is stored for
                     // GCPrivateKey and what is returned.
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -179,12 +179,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbk != null)
+            if (AODXRHRecords.GCPrivateKeyPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbk(args);
+                AODXRHRecords.GCPrivateKeyPostHandler(args);
                 // The post handler can change the returned GCPrivateKey without changing the
                 // stored one.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -225,9 +225,9 @@ namespace Dynamics.AX.Application
                 {
                     // This pushes a nesting marker for GDServiceAccountEmail, and the finally
                     // block below pops it, keeping push and pop balanced even on exceptions.
-                    stack = getCoCInstanceFieldStack("GDServiceAccountEmail");
+                    stack = getMethodCounters("GDServiceAccountEmail");
                     stack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbs(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.GDServiceAccountEmailNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -236,13 +236,13 @@ namespace Dynamics.AX.Application
                     stack.Pop();
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("GDServiceAccountEmail");
+                        removeMethodCounters("GDServiceAccountEmail");
                     }
                 }
             }
             else
             {
-                return ddn(_newValue, n);
+                return GDServiceAccountEmailBody(_newValue, n);
             }
         }
         /// <summary>
@@ -259,19 +259,19 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddn(
+        public string GDServiceAccountEmailBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbl != null || AODXRHRecords.dbm != null)
+            if (AODXRHRecords.GDServiceAccountEmailPreHandler != null || AODXRHRecords.GDServiceAccountEmailPostHandler != null)
             {
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbl != null)
+                if (AODXRHRecords.GDServiceAccountEmailPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbl(args);
+                    AODXRHRecords.GDServiceAccountEmailPreHandler(args);
                     // The pre handler's result becomes the value stored and returned for
                     // GDServiceAccountEmail.
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -284,12 +284,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbm != null)
+            if (AODXRHRecords.GDServiceAccountEmailPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbm(args);
+                AODXRHRecords.GDServiceAccountEmailPostHandler(args);
                 // The post handler may override the returned GDServiceAccountEmail. The stored
                 // value is left unchanged.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -329,9 +329,9 @@ namespace Dynamics.AX.Application
                 {
                     // A nesting marker for GDUserEmail is pushed here and balanced by the pop in
                     // finally.
-                    stack = getCoCInstanceFieldStack("GDUserEmail");
+                    stack = getMethodCounters("GDUserEmail");
                     stack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbt(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.GDUserEmailNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -340,13 +340,13 @@ namespace Dynamics.AX.Application
                     // finished.
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("GDUserEmail");
+                        removeMethodCounters("GDUserEmail");
                     }
                 }
             }
             else
             {
-                return ddo(_newValue, n);
+                return GDUserEmailBody(_newValue, n);
             }
         }
         /// <summary>
@@ -363,19 +363,19 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddo(
+        public string GDUserEmailBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbn != null || AODXRHRecords.dbo != null)
+            if (AODXRHRecords.GDUserEmailPreHandler != null || AODXRHRecords.GDUserEmailPostHandler != null)
             {
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbn != null)
+                if (AODXRHRecords.GDUserEmailPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbn(args);
+                    AODXRHRecords.GDUserEmailPreHandler(args);
                     // The pre handler may rewrite GDUserEmail before it is stored.
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                 }
@@ -387,12 +387,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbo != null)
+            if (AODXRHRecords.GDUserEmailPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbo(args);
+                AODXRHRecords.GDUserEmailPostHandler(args);
                 // The returned GDUserEmail may differ from the stored one if the post handler
                 // changes it.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -432,9 +432,9 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // A nesting marker for GDPrivateKey is pushed here and balanced in finally.
-                    stack = getCoCInstanceFieldStack("GDPrivateKey");
+                    stack = getMethodCounters("GDPrivateKey");
                     stack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbu(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.GDPrivateKeyNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -443,13 +443,13 @@ namespace Dynamics.AX.Application
                     // active.
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("GDPrivateKey");
+                        removeMethodCounters("GDPrivateKey");
                     }
                 }
             }
             else
             {
-                return ddp(_newValue, n);
+                return GDPrivateKeyBody(_newValue, n);
             }
         }
         /// <summary>
@@ -466,19 +466,19 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddp(
+        public string GDPrivateKeyBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbp != null || AODXRHRecords.dbq != null)
+            if (AODXRHRecords.GDPrivateKeyPreHandler != null || AODXRHRecords.GDPrivateKeyPostHandler != null)
             {
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbp != null)
+                if (AODXRHRecords.GDPrivateKeyPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbp(args);
+                    AODXRHRecords.GDPrivateKeyPreHandler(args);
                     // The pre handler's rewrite of GDPrivateKey is what gets stored and returned.
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                 }
@@ -490,12 +490,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbq != null)
+            if (AODXRHRecords.GDPrivateKeyPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbq(args);
+                AODXRHRecords.GDPrivateKeyPostHandler(args);
                 // The post handler can override the returned GDPrivateKey after it has been
                 // stored.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -534,9 +534,9 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // A nesting marker for ODAuthority is pushed here and balanced in finally.
-                    stack = getCoCInstanceFieldStack("ODAuthority");
+                    stack = getMethodCounters("ODAuthority");
                     stack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbv(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.ODAuthorityNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -544,13 +544,13 @@ namespace Dynamics.AX.Application
                     // The ODAuthority stack is dropped only after the outermost call.
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("ODAuthority");
+                        removeMethodCounters("ODAuthority");
                     }
                 }
             }
             else
             {
-                return ddq(_newValue, n);
+                return ODAuthorityBody(_newValue, n);
             }
         }
         /// <summary>
@@ -567,19 +567,19 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddq(
+        public string ODAuthorityBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbr != null || AODXRHRecords.dbs != null)
+            if (AODXRHRecords.ODAuthorityPreHandler != null || AODXRHRecords.ODAuthorityPostHandler != null)
             {
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbr != null)
+                if (AODXRHRecords.ODAuthorityPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbr(args);
+                    AODXRHRecords.ODAuthorityPreHandler(args);
                     // The pre handler may rewrite ODAuthority before it is stored.
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                 }
@@ -591,12 +591,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbs != null)
+            if (AODXRHRecords.ODAuthorityPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbs(args);
+                AODXRHRecords.ODAuthorityPostHandler(args);
                 // The post handler may change the returned ODAuthority without touching the stored
                 // value.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
@@ -635,9 +635,9 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // A nesting marker for ODClientId is pushed here and balanced in finally.
-                    stack = getCoCInstanceFieldStack("ODClientId");
+                    stack = getMethodCounters("ODClientId");
                     stack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbw(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.ODClientIdNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -645,13 +645,13 @@ namespace Dynamics.AX.Application
                     // The ODClientId stack is dropped only after the outermost call.
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("ODClientId");
+                        removeMethodCounters("ODClientId");
                     }
                 }
             }
             else
             {
-                return ddr(_newValue, n);
+                return ODClientIdBody(_newValue, n);
             }
         }
         /// <summary>
@@ -668,19 +668,19 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string ddr(
+        public string ODClientIdBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbt != null || AODXRHRecords.dbu != null)
+            if (AODXRHRecords.ODClientIdPreHandler != null || AODXRHRecords.ODClientIdPostHandler != null)
             {
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbt != null)
+                if (AODXRHRecords.ODClientIdPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbt(args);
+                    AODXRHRecords.ODClientIdPreHandler(args);
                     // The pre handler's result is what gets stored for ODClientId.
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                 }
@@ -692,12 +692,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbu != null)
+            if (AODXRHRecords.ODClientIdPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbu(args);
+                AODXRHRecords.ODClientIdPostHandler(args);
                 // The post handler may override the returned ODClientId.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
             }
@@ -735,9 +735,9 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // A nesting marker for ODUserId is pushed here and balanced in finally.
-                    stack = getCoCInstanceFieldStack("ODUserId");
+                    stack = getMethodCounters("ODUserId");
                     stack.Push(0);
-                    return AODXRHRecordsCoCHelper.gbx(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.ODUserIdNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -745,13 +745,13 @@ namespace Dynamics.AX.Application
                     // The ODUserId stack is dropped only after the outermost call.
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("ODUserId");
+                        removeMethodCounters("ODUserId");
                     }
                 }
             }
             else
             {
-                return dds(_newValue, n);
+                return ODUserIdBody(_newValue, n);
             }
         }
         /// <summary>
@@ -768,19 +768,19 @@ namespace Dynamics.AX.Application
         /// </returns>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()]
-        public string dds(
+        public string ODUserIdBody(
                  [In]string _newValue,
                  [DefaultParameterValue(true), In]bool n
              )
         {
             XppPrePostArgs args = null;
-            if (AODXRHRecords.dbv != null || AODXRHRecords.dbw != null)
+            if (AODXRHRecords.ODUserIdPreHandler != null || AODXRHRecords.ODUserIdPostHandler != null)
             {
                 args = new XppPrePostArgs(this);
-                if (AODXRHRecords.dbv != null)
+                if (AODXRHRecords.ODUserIdPreHandler != null)
                 {
                     args.addArg("_newValue", _newValue);
-                    AODXRHRecords.dbv(args);
+                    AODXRHRecords.ODUserIdPreHandler(args);
                     // The pre handler's result is what gets stored for ODUserId.
                     _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                 }
@@ -792,12 +792,12 @@ namespace Dynamics.AX.Application
             var XppReturnValue = _newValue;
             
             // Post event handlers
-            if (AODXRHRecords.dbw != null)
+            if (AODXRHRecords.ODUserIdPostHandler != null)
             {
                 args.setArg("_newValue", _newValue);
                 args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                 args.setReturnValue(XppReturnValue);
-                AODXRHRecords.dbw(args);
+                AODXRHRecords.ODUserIdPostHandler(args);
                 // The post handler may override the returned ODUserId.
                 XppReturnValue = CastHelper.ObjectToString(args.getReturnValue());
             }
@@ -835,9 +835,9 @@ namespace Dynamics.AX.Application
                 try
                 {
                     // A nesting marker for ODClientSecret is pushed here and balanced in finally.
-                    stack = getCoCInstanceFieldStack("ODClientSecret");
+                    stack = getMethodCounters("ODClientSecret");
                     stack.Push(0);
-                    return AODXRHRecordsCoCHelper.gby(this, _newValue, n);
+                    return AODXRHRecordsCoCHelper.ODClientSecretNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -845,7 +845,7 @@ namespace Dynamics.AX.Application
                     // The ODClientSecret stack is dropped only after the outermost call.
                     if (stack.Count <= 0)
                     {
-                        destroyCoCInstanceFieldStackIfEmpty("ODClientSecret");
+                        removeMethodCounters("ODClientSecret");
                     }
                 }
             }
@@ -853,7 +853,7 @@ namespace Dynamics.AX.Application
             {
                 // With no extensions registered, the call goes straight to the event-handler layer
                 // for ODClientSecret.
-                return ddt(_newValue, n);
+                return ODClientSecretBody(_newValue, n);
             }
         }
     }

@@ -16,7 +16,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public int RemoteHostType_2(
+        public int RemoteHostTypeBody(
             [In]int _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -29,16 +29,16 @@ namespace Dynamics.AX.Application
                 // The scope is entered after the enter trace and left in the finally block after
                 // the exit trace, so trace and scope nest in reverse order.
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.RemoteHostType", 27, "DrameTo LLC");
-                if (czl != null || czm != null)
+                if (RemoteHostTypePreHandler != null || RemoteHostTypePostHandler != null)
                 {
                     // The argument object is created when either the pre or the post handler is
                     // present. The post block below uses it without a null check, and this is what
                     // keeps that access valid when only the post handler is set.
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czl != null)
+                    if (RemoteHostTypePreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czl(prePostArgs);
+                        RemoteHostTypePreHandler(prePostArgs);
                         // The pre handler may replace the incoming value. The replacement is what
                         // gets stored and returned, so a pre handler can rewrite or normalise a
                         // value before it is saved.
@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
                     RemoteHostTypeProperty.parmValue(_newValue);
                 }
                 int obj_cb = _newValue;
-                if (czm != null)
+                if (RemoteHostTypePostHandler != null)
                 {
                     // The post handler receives the value after the pre handler ran. Its return
                     // value replaces the result but is never written back, so stored and returned
@@ -60,7 +60,7 @@ namespace Dynamics.AX.Application
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    czm(prePostArgs);
+                    RemoteHostTypePostHandler(prePostArgs);
                     // The post handler's return value passes through the cast helper, so whatever
                     // object the handler leaves is converted back to int before it is returned.
                     obj_cb = CastHelper.ObjectToInt(prePostArgs.getReturnValue());
@@ -104,27 +104,27 @@ namespace Dynamics.AX.Application
                     // The per-method frame stack is shared by nested or re-entrant calls to the
                     // same member on this instance. Each call pushes on entry and pops in the
                     // finally block, so the depth stays balanced even when an extension throws.
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("Name");
+                    sender_frame_callCount = this.getMethodCounters("Name");
                     sender_frame_callCount.Push(default(int));
                     
-                    // Extensions run in their registered order and end in Name_2. The value
+                    // Extensions run in their registered order and end in NameBody. The value
                     // returned here replaces the base result, so an extension can change what the
                     // caller sees.
-                    return AODXRHRecordsCoCHelper.Name(this, _newValue, getOnly);
+                    return AODXRHRecordsCoCHelper.NameNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
                     // The tracking entry is removed only when the outermost call unwinds. Clearing
                     // it earlier would lose the frame state of calls still on the stack.
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("Name");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("Name");
                 }
             }
-            // With no chain of command extensions registered, control goes straight to Name_2.
-            // Name_2 returns _newValue as it stands, so a read works only because the stored value
-            // was loaded above. Calling Name_2 directly with getOnly true returns the argument it
+            // With no chain of command extensions registered, control goes straight to NameBody.
+            // NameBody returns _newValue as it stands, so a read works only because the stored value
+            // was loaded above. Calling NameBody directly with getOnly true returns the argument it
             // was given, not the stored value.
-            return Name_2(_newValue, getOnly);
+            return NameBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -132,7 +132,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public string Name_2(
+        public string NameBody(
             [In]string _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -143,13 +143,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Name", 175u);
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Name", 27, "DrameTo LLC");
-                if (czn != null || czo != null)
+                if (NamePreHandler != null || NamePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czn != null)
+                    if (NamePreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czn(prePostArgs);
+                        NamePreHandler(prePostArgs);
                         // The pre handler's replacement is converted back to string. A null or
                         // non-string replacement goes through the cast helper before it is stored.
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
@@ -162,12 +162,12 @@ namespace Dynamics.AX.Application
                     NameProperty.parmValue(_newValue);
                 }
                 string obj_cb = _newValue;
-                if (czo != null)
+                if (NamePostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    czo(prePostArgs);
+                    NamePostHandler(prePostArgs);
                     // The returned name can differ from the stored one whenever the post handler
                     // changes the return value.
                     obj_cb = CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -194,7 +194,7 @@ namespace Dynamics.AX.Application
         {
             if (getOnly)
             {
-                // The stored key is read first so that extensions and Key_2 see the current value
+                // The stored key is read first so that extensions and KeyBody see the current value
                 // during a read.
                 _newValue = CastHelper.ObjectToString(KeyProperty.parmValue());
             }
@@ -203,22 +203,22 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("Key");
+                    sender_frame_callCount = this.getMethodCounters("Key");
                     sender_frame_callCount.Push(default(int));
                     
-                    // The extension chain decides the returned key and ends in Key_2.
-                    return AODXRHRecordsCoCHelper.Key(this, _newValue, getOnly);
+                    // The extension chain decides the returned key and ends in KeyBody.
+                    return AODXRHRecordsCoCHelper.KeyNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
                     // The frame tracking for Key is cleared only after the outermost nested call
                     // has popped.
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("Key");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("Key");
                 }
             }
-            // Key_2 returns its argument unchanged on a read, so it depends on the load above.
-            return Key_2(_newValue, getOnly);
+            // KeyBody returns its argument unchanged on a read, so it depends on the load above.
+            return KeyBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -226,7 +226,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public string Key_2(
+        public string KeyBody(
             [In]string _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -237,13 +237,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Key", 190u);
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Key", 27, "DrameTo LLC");
-                if (czp != null || czq != null)
+                if (KeyPreHandler != null || KeyPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czp != null)
+                    if (KeyPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czp(prePostArgs);
+                        KeyPreHandler(prePostArgs);
                         // The pre handler may swap the key before it is saved.
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
@@ -253,12 +253,12 @@ namespace Dynamics.AX.Application
                     KeyProperty.parmValue(_newValue);
                 }
                 string obj_cb = _newValue;
-                if (czq != null)
+                if (KeyPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    czq(prePostArgs);
+                    KeyPostHandler(prePostArgs);
                     // The post handler can change the returned key without changing the stored
                     // one.
                     obj_cb = CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -294,20 +294,20 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("EndPointSuffix");
+                    sender_frame_callCount = this.getMethodCounters("EndPointSuffix");
                     sender_frame_callCount.Push(default(int));
                     
                     // The extension result replaces the base result for the endpoint suffix.
-                    return AODXRHRecordsCoCHelper.EndPointSuffix(this, _newValue, getOnly);
+                    return AODXRHRecordsCoCHelper.EndPointSuffixNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
                     // The tracking entry is removed only when the last pending call returns.
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("EndPointSuffix");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("EndPointSuffix");
                 }
             }
-            return EndPointSuffix_2(_newValue, getOnly);
+            return EndPointSuffixBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -315,7 +315,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public string EndPointSuffix_2(
+        public string EndPointSuffixBody(
             [In]string _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -326,13 +326,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::EndPointSuffix", 205u);
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.EndPointSuffix", 27, "DrameTo LLC");
-                if (czr != null || czs != null)
+                if (EndPointSuffixPreHandler != null || EndPointSuffixPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czr != null)
+                    if (EndPointSuffixPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czr(prePostArgs);
+                        EndPointSuffixPreHandler(prePostArgs);
                         // The pre handler may rewrite the suffix before it is stored.
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
@@ -342,12 +342,12 @@ namespace Dynamics.AX.Application
                     EndPointSuffixProperty.parmValue(_newValue);
                 }
                 string obj_cb = _newValue;
-                if (czs != null)
+                if (EndPointSuffixPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    czs(prePostArgs);
+                    EndPointSuffixPostHandler(prePostArgs);
                     // The post handler may change the returned suffix. Storage keeps the
                     // pre-handler value.
                     obj_cb = CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -382,19 +382,19 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("Host");
+                    sender_frame_callCount = this.getMethodCounters("Host");
                     sender_frame_callCount.Push(default(int));
                     
-                    // Host extensions run in chain order and end in Host_2.
-                    return AODXRHRecordsCoCHelper.Host(this, _newValue, getOnly);
+                    // Host extensions run in chain order and end in HostBody.
+                    return AODXRHRecordsCoCHelper.HostNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("Host");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("Host");
                 }
             }
-            return Host_2(_newValue, getOnly);
+            return HostBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -402,7 +402,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public string Host_2(
+        public string HostBody(
             [In]string _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -413,13 +413,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Host", 220u);
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Host", 27, "DrameTo LLC");
-                if (czt != null || czu != null)
+                if (HostPreHandler != null || HostPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czt != null)
+                    if (HostPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czt(prePostArgs);
+                        HostPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -429,12 +429,12 @@ namespace Dynamics.AX.Application
                     HostProperty.parmValue(_newValue);
                 }
                 string obj_cb = _newValue;
-                if (czu != null)
+                if (HostPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    czu(prePostArgs);
+                    HostPostHandler(prePostArgs);
                     // The returned host may differ from the stored host after the post handler
                     // runs.
                     obj_cb = CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -469,19 +469,19 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("Username");
+                    sender_frame_callCount = this.getMethodCounters("Username");
                     sender_frame_callCount.Push(default(int));
                     
                     // The extension result becomes the returned user name.
-                    return AODXRHRecordsCoCHelper.Username(this, _newValue, getOnly);
+                    return AODXRHRecordsCoCHelper.UsernameNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("Username");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("Username");
                 }
             }
-            return Username_2(_newValue, getOnly);
+            return UsernameBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -489,7 +489,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public string Username_2(
+        public string UsernameBody(
             [In]string _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -500,13 +500,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Username", 235u);
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Username", 27, "DrameTo LLC");
-                if (czv != null || czw != null)
+                if (UsernamePreHandler != null || UsernamePostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czv != null)
+                    if (UsernamePreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czv(prePostArgs);
+                        UsernamePreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -516,12 +516,12 @@ namespace Dynamics.AX.Application
                     UsernameProperty.parmValue(_newValue);
                 }
                 string obj_cb = _newValue;
-                if (czw != null)
+                if (UsernamePostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    czw(prePostArgs);
+                    UsernamePostHandler(prePostArgs);
                     // The post handler can change the returned user name without changing storage.
                     obj_cb = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
@@ -556,19 +556,19 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("Password");
+                    sender_frame_callCount = this.getMethodCounters("Password");
                     sender_frame_callCount.Push(default(int));
                     
                     // Password extensions can alter what the caller receives.
-                    return AODXRHRecordsCoCHelper.Password(this, _newValue, getOnly);
+                    return AODXRHRecordsCoCHelper.PasswordNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("Password");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("Password");
                 }
             }
-            return Password_2(_newValue, getOnly);
+            return PasswordBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -576,7 +576,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public string Password_2(
+        public string PasswordBody(
             [In]string _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -587,13 +587,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::Password", 250u);
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.Password", 27, "DrameTo LLC");
-                if (czx != null || czy != null)
+                if (PasswordPreHandler != null || PasswordPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czx != null)
+                    if (PasswordPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czx(prePostArgs);
+                        PasswordPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -603,12 +603,12 @@ namespace Dynamics.AX.Application
                     PasswordProperty.parmValue(_newValue);
                 }
                 string obj_cb = _newValue;
-                if (czy != null)
+                if (PasswordPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    czy(prePostArgs);
+                    PasswordPostHandler(prePostArgs);
                     // The returned password may be replaced by the post handler. The stored value
                     // is left as it was.
                     obj_cb = CastHelper.ObjectToString(prePostArgs.getReturnValue());
@@ -643,19 +643,19 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("FTPSettingsKey");
+                    sender_frame_callCount = this.getMethodCounters("FTPSettingsKey");
                     sender_frame_callCount.Push(default(int));
                     
-                    // The extension chain ends in FTPSettingsKey_2 and its result is returned.
-                    return AODXRHRecordsCoCHelper.FTPSettingsKey(this, _newValue, getOnly);
+                    // The extension chain ends in FTPSettingsKeyBody and its result is returned.
+                    return AODXRHRecordsCoCHelper.FTPSettingsKeyNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("FTPSettingsKey");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("FTPSettingsKey");
                 }
             }
-            return FTPSettingsKey_2(_newValue, getOnly);
+            return FTPSettingsKeyBody(_newValue, getOnly);
         }
 
         /// <summary>
@@ -663,7 +663,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         /// <param name="_newValue"> value to pass in </param>
         /// <returns>the current value</returns>
-        public string FTPSettingsKey_2(
+        public string FTPSettingsKeyBody(
             [In]string _newValue,
             [DefaultParameterValue(true), In]bool getOnly)
 
@@ -674,15 +674,15 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter(@"xppSource://Source/ATLODEX\AxClass_AODXRHRecords.xpp", "Dynamics.AX.Application.AODXRHRecords::FTPSettingsKey", 265u);
                 psout = ManagedSessionState.EnterPublisherScope("class:AODXRHRecords.FTPSettingsKey", 27, "DrameTo LLC");
-                // This member uses the handlers czz and daa in the same pre and post roles as the
+                // This member uses its handlers in the same pre and post roles as the
                 // other members.
-                if (czz != null || daa != null)
+                if (FTPSettingsKeyPreHandler != null || FTPSettingsKeyPostHandler != null)
                 {
                     prePostArgs = new XppPrePostArgs(this);
-                    if (czz != null)
+                    if (FTPSettingsKeyPreHandler != null)
                     {
                         prePostArgs.addArg("_newValue", _newValue);
-                        czz(prePostArgs);
+                        FTPSettingsKeyPreHandler(prePostArgs);
                         _newValue = CastHelper.ObjectToString(prePostArgs.getArg("_newValue"));
                     }
                 }
@@ -692,12 +692,12 @@ namespace Dynamics.AX.Application
                     FTPSettingsKeyProperty.parmValue(_newValue);
                 }
                 string obj_cb = _newValue;
-                if (daa != null)
+                if (FTPSettingsKeyPostHandler != null)
                 {
                     prePostArgs.setArg("_newValue", _newValue);
                     prePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     prePostArgs.setReturnValue(obj_cb);
-                    daa(prePostArgs);
+                    FTPSettingsKeyPostHandler(prePostArgs);
                     // The post handler's return replaces the result only. Storage is unchanged.
                     obj_cb = CastHelper.ObjectToString(prePostArgs.getReturnValue());
                 }
@@ -731,22 +731,22 @@ namespace Dynamics.AX.Application
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
-                    sender_frame_callCount = this.KeepTrackingFrameCallCountPerMethodCall("ASAccessKeyId");
+                    sender_frame_callCount = this.getMethodCounters("ASAccessKeyId");
                     sender_frame_callCount.Push(default(int));
                     
                     // The extension result replaces the base result for the access key id.
-                    return AODXRHRecordsCoCHelper.ASAccessKeyId(this, _newValue, getOnly);
+                    return AODXRHRecordsCoCHelper.ASAccessKeyIdNext(this, _newValue, getOnly);
                 }
                 finally
                 {
                     sender_frame_callCount.Pop();
                     // Tracking for this member ends when the outermost call unwinds.
-                    if (sender_frame_callCount.Count <= 0) this.ClearFrameCallCountPerMethodCall("ASAccessKeyId");
+                    if (sender_frame_callCount.Count <= 0) this.removeMethodCounters("ASAccessKeyId");
                 }
             }
-            // Without extensions, control falls through to ASAccessKeyId_body, which must return the
+            // Without extensions, control falls through to ASAccessKeyIdBody, which must return the
             // value loaded above on a read.
-            return ASAccessKeyId_body(_newValue, getOnly);
+            return ASAccessKeyIdBody(_newValue, getOnly);
         }
     }
 }
