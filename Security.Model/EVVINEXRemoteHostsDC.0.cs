@@ -8,8 +8,8 @@ namespace Dynamics.AX.Application
     using Microsoft.Dynamics.AX.XppExecutionTraces;
 
     /// <summary>
-    /// The header of the <c>EVVINEXRemoteHostsDC</c> data contract (a remote host and its settings): its properties,
-    /// handlers, chain-of-command helper and the asRegionEndPointEnum body; the pieces hold the data members.
+    /// The <c>EVVINEXRemoteHostsDC</c> data contract (a remote host and its settings): its properties, handlers,
+    /// chain-of-command helper and the asRegionEndPointEnum body; the other files hold the data members.
     /// </summary>
     [System.Runtime.Serialization.DataContractAttribute()]
     [Dynamics.AX.Application.Attributes.DataContractAttribute()]
@@ -152,15 +152,15 @@ namespace Dynamics.AX.Application
         public FormProperty defaultEndPointsProtocolProperty;
         public FormProperty asRegionEndPointEnumProperty;
 
-        // Pre and post event handlers, under the names the pieces call them.
-        public static XppPrePostDelegate dqn, dqo;
-        public static XppPrePostDelegate dqp, dqq;
-        public static XppPrePostDelegate dqr, dqs;
-        public static XppPrePostDelegate dqt, dqu;
-        public static XppPrePostDelegate dqv, dqw;
-        public static XppPrePostDelegate dqx, dqy;
-        public static XppPrePostDelegate dqz, dra;
-        public static XppPrePostDelegate drb, drc;
+        // Pre and post event handlers of the data members.
+        public static XppPrePostDelegate descriptionPreHandler, descriptionPostHandler;
+        public static XppPrePostDelegate namePreHandler, namePostHandler;
+        public static XppPrePostDelegate keyPreHandler, keyPostHandler;
+        public static XppPrePostDelegate endPointSuffixPreHandler, endPointSuffixPostHandler;
+        public static XppPrePostDelegate hostPreHandler, hostPostHandler;
+        public static XppPrePostDelegate usernamePreHandler, usernamePostHandler;
+        public static XppPrePostDelegate passwordPreHandler, passwordPostHandler;
+        public static XppPrePostDelegate asAccessKeyIdPreHandler, asAccessKeyIdPostHandler;
         public static XppPrePostDelegate asSecretKey_Pre, asSecretKey_Post;
         public static XppPrePostDelegate bbKeyId_Pre, bbKeyId_Post;
         public static XppPrePostDelegate bbApplicationKey_Pre, bbApplicationKey_Post;
@@ -169,21 +169,21 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate bxPublicKeyId_Pre, bxPublicKeyId_Post;
         public static XppPrePostDelegate bxClientSecret_Pre, bxClientSecret_Post;
         public static XppPrePostDelegate bxPrivateKey_Pre, bxPrivateKey_Post;
-        public static XppPrePostDelegate drt, dru;
-        public static XppPrePostDelegate drv, drw;
-        public static XppPrePostDelegate drx, dry;
-        public static XppPrePostDelegate drz, dsa;
-        public static XppPrePostDelegate dsb, dsc;
-        public static XppPrePostDelegate dsd, dse;
-        public static XppPrePostDelegate dsf, dsg;
-        public static XppPrePostDelegate dsh, dsi;
-        public static XppPrePostDelegate dsj, dsk;
-        public static XppPrePostDelegate dsl, dsm;
-        public static XppPrePostDelegate dsn, dso;
-        public static XppPrePostDelegate dsp, dsq;
-        public static XppPrePostDelegate dsr, dss;
-        public static XppPrePostDelegate dst, dsu;
-        public static XppPrePostDelegate dsv, dsw;
+        public static XppPrePostDelegate bxPrivateKeyPasswordPreHandler, bxPrivateKeyPasswordPostHandler;
+        public static XppPrePostDelegate dbOAuth2TokenPreHandler, dbOAuth2TokenPostHandler;
+        public static XppPrePostDelegate gcTypePreHandler, gcTypePostHandler;
+        public static XppPrePostDelegate gcProjectIdPreHandler, gcProjectIdPostHandler;
+        public static XppPrePostDelegate gcPrivateKeyIdPreHandler, gcPrivateKeyIdPostHandler;
+        public static XppPrePostDelegate gcClientEmailPreHandler, gcClientEmailPostHandler;
+        public static XppPrePostDelegate gcPrivateKeyPreHandler, gcPrivateKeyPostHandler;
+        public static XppPrePostDelegate gdServiceAccountEmailPreHandler, gdServiceAccountEmailPostHandler;
+        public static XppPrePostDelegate gdUserEmailPreHandler, gdUserEmailPostHandler;
+        public static XppPrePostDelegate gdPrivateKeyPreHandler, gdPrivateKeyPostHandler;
+        public static XppPrePostDelegate odAuthorityPreHandler, odAuthorityPostHandler;
+        public static XppPrePostDelegate odClientIdPreHandler, odClientIdPostHandler;
+        public static XppPrePostDelegate odUserIdPreHandler, odUserIdPostHandler;
+        public static XppPrePostDelegate odClientSecretPreHandler, odClientSecretPostHandler;
+        public static XppPrePostDelegate osContainerIdPreHandler, osContainerIdPostHandler;
         public static XppPrePostDelegate osEndpointsPreHandler, osEndpointsPostHandler;
         public static XppPrePostDelegate osUserNamePreHandler, osUserNamePostHandler;
         public static XppPrePostDelegate osPasswordPreHandler, osPasswordPostHandler;
@@ -194,12 +194,12 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate defaultEndPointsProtocolPreHandler, defaultEndPointsProtocolPostHandler;
         public static XppPrePostDelegate asRegionEndPointEnumPreHandler, asRegionEndPointEnumPostHandler;
 
-        // Per-instance stacks of the chain-of-command walk, one per member name. Each piece calls
-        // them under its own names; all of them share this one store, which the helper walks too.
+        // Per-instance stacks of the chain-of-command walk, one per member name. The accessors reach them
+        // under the names below; all of them share this one store, which the helper walks too.
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
 
-        private Stack<int> dvh(string methodName)
+        private Stack<int> getMethodCounters(string methodName)
         {
             if (this.cocStacks == null)
             {
@@ -213,26 +213,26 @@ namespace Dynamics.AX.Application
             return stack;
         }
 
-        private void dvi(string methodName)
+        private void removeMethodCounters(string methodName)
         {
             this.cocStacks.Remove(methodName);
         }
 
-        private Stack<int> whoIsWrappingMethod(string methodName) => this.dvh(methodName);
+        private Stack<int> whoIsWrappingMethod(string methodName) => this.getMethodCounters(methodName);
 
-        private void unregisterWrappingMethod(string methodName) => this.dvi(methodName);
+        private void unregisterWrappingMethod(string methodName) => this.removeMethodCounters(methodName);
 
-        private Stack<int> getCoCStackForField(string methodName) => this.dvh(methodName);
+        private Stack<int> getCoCStackForField(string methodName) => this.getMethodCounters(methodName);
 
-        private void clearCoCStackForField(string methodName) => this.dvi(methodName);
+        private void clearCoCStackForField(string methodName) => this.removeMethodCounters(methodName);
 
-        private Stack<int> getChainOfCommandStack(string methodName) => this.dvh(methodName);
+        private Stack<int> getChainOfCommandStack(string methodName) => this.getMethodCounters(methodName);
 
-        private void removeChainOfCommandStack(string methodName) => this.dvi(methodName);
+        private void removeChainOfCommandStack(string methodName) => this.removeMethodCounters(methodName);
 
-        private Stack<int> __getSkippable(string methodName) => this.dvh(methodName);
+        private Stack<int> __getSkippable(string methodName) => this.getMethodCounters(methodName);
 
-        private void __removeSkippable(string methodName) => this.dvi(methodName);
+        private void __removeSkippable(string methodName) => this.removeMethodCounters(methodName);
 
         /// <summary>
         /// Pre handler, then store, then post handler. Handler values are cast back to int.
@@ -289,91 +289,91 @@ namespace Dynamics.AX.Application
         /// </summary>
         public class EVVINEXRemoteHostsDCCoCHelper
         {
-            public static List<EVVINEXRemoteHostsDC.descriptionDelegate> descriptionList = new List<EVVINEXRemoteHostsDC.descriptionDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.DescriptionDelegate> descriptionList = new List<EVVINEXRemoteHostsDC.DescriptionDelegate>(4);
             public static List<Type> descriptionTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.nameDelegate> nameList = new List<EVVINEXRemoteHostsDC.nameDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.NameDelegate> nameList = new List<EVVINEXRemoteHostsDC.NameDelegate>(4);
             public static List<Type> nameTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.keyDelegate> keyList = new List<EVVINEXRemoteHostsDC.keyDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.KeyDelegate> keyList = new List<EVVINEXRemoteHostsDC.KeyDelegate>(4);
             public static List<Type> keyTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.endPointSuffixDelegate> endPointSuffixList = new List<EVVINEXRemoteHostsDC.endPointSuffixDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.EndPointSuffixDelegate> endPointSuffixList = new List<EVVINEXRemoteHostsDC.EndPointSuffixDelegate>(4);
             public static List<Type> endPointSuffixTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.hostDelegate> hostList = new List<EVVINEXRemoteHostsDC.hostDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.HostDelegate> hostList = new List<EVVINEXRemoteHostsDC.HostDelegate>(4);
             public static List<Type> hostTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.usernameDelegate> usernameList = new List<EVVINEXRemoteHostsDC.usernameDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.UsernameDelegate> usernameList = new List<EVVINEXRemoteHostsDC.UsernameDelegate>(4);
             public static List<Type> usernameTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.passwordDelegate> passwordList = new List<EVVINEXRemoteHostsDC.passwordDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.PasswordDelegate> passwordList = new List<EVVINEXRemoteHostsDC.PasswordDelegate>(4);
             public static List<Type> passwordTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.asAccessKeyIdDelegate> asAccessKeyIdList = new List<EVVINEXRemoteHostsDC.asAccessKeyIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.AsAccessKeyIdDelegate> asAccessKeyIdList = new List<EVVINEXRemoteHostsDC.AsAccessKeyIdDelegate>(4);
             public static List<Type> asAccessKeyIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.asSecretKeyDelegate> asSecretKeyList = new List<EVVINEXRemoteHostsDC.asSecretKeyDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.AsSecretKeyDelegate> asSecretKeyList = new List<EVVINEXRemoteHostsDC.AsSecretKeyDelegate>(4);
             public static List<Type> asSecretKeyTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bbKeyIdDelegate> bbKeyIdList = new List<EVVINEXRemoteHostsDC.bbKeyIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BbKeyIdDelegate> bbKeyIdList = new List<EVVINEXRemoteHostsDC.BbKeyIdDelegate>(4);
             public static List<Type> bbKeyIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bbApplicationKeyDelegate> bbApplicationKeyList = new List<EVVINEXRemoteHostsDC.bbApplicationKeyDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BbApplicationKeyDelegate> bbApplicationKeyList = new List<EVVINEXRemoteHostsDC.BbApplicationKeyDelegate>(4);
             public static List<Type> bbApplicationKeyTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bxClientIdDelegate> bxClientIdList = new List<EVVINEXRemoteHostsDC.bxClientIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BxClientIdDelegate> bxClientIdList = new List<EVVINEXRemoteHostsDC.BxClientIdDelegate>(4);
             public static List<Type> bxClientIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bxEnterpriseIdDelegate> bxEnterpriseIdList = new List<EVVINEXRemoteHostsDC.bxEnterpriseIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BxEnterpriseIdDelegate> bxEnterpriseIdList = new List<EVVINEXRemoteHostsDC.BxEnterpriseIdDelegate>(4);
             public static List<Type> bxEnterpriseIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bxPublicKeyIdDelegate> bxPublicKeyIdList = new List<EVVINEXRemoteHostsDC.bxPublicKeyIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BxPublicKeyIdDelegate> bxPublicKeyIdList = new List<EVVINEXRemoteHostsDC.BxPublicKeyIdDelegate>(4);
             public static List<Type> bxPublicKeyIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bxClientSecretDelegate> bxClientSecretList = new List<EVVINEXRemoteHostsDC.bxClientSecretDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BxClientSecretDelegate> bxClientSecretList = new List<EVVINEXRemoteHostsDC.BxClientSecretDelegate>(4);
             public static List<Type> bxClientSecretTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bxPrivateKeyDelegate> bxPrivateKeyList = new List<EVVINEXRemoteHostsDC.bxPrivateKeyDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BxPrivateKeyDelegate> bxPrivateKeyList = new List<EVVINEXRemoteHostsDC.BxPrivateKeyDelegate>(4);
             public static List<Type> bxPrivateKeyTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.bxPrivateKeyPasswordDelegate> bxPrivateKeyPasswordList = new List<EVVINEXRemoteHostsDC.bxPrivateKeyPasswordDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.BxPrivateKeyPasswordDelegate> bxPrivateKeyPasswordList = new List<EVVINEXRemoteHostsDC.BxPrivateKeyPasswordDelegate>(4);
             public static List<Type> bxPrivateKeyPasswordTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.dbOAuth2TokenDelegate> dbOAuth2TokenList = new List<EVVINEXRemoteHostsDC.dbOAuth2TokenDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.DbOAuth2TokenDelegate> dbOAuth2TokenList = new List<EVVINEXRemoteHostsDC.DbOAuth2TokenDelegate>(4);
             public static List<Type> dbOAuth2TokenTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gcTypeDelegate> gcTypeList = new List<EVVINEXRemoteHostsDC.gcTypeDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GcTypeDelegate> gcTypeList = new List<EVVINEXRemoteHostsDC.GcTypeDelegate>(4);
             public static List<Type> gcTypeTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gcProjectIdDelegate> gcProjectIdList = new List<EVVINEXRemoteHostsDC.gcProjectIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GcProjectIdDelegate> gcProjectIdList = new List<EVVINEXRemoteHostsDC.GcProjectIdDelegate>(4);
             public static List<Type> gcProjectIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gcPrivateKeyIdDelegate> gcPrivateKeyIdList = new List<EVVINEXRemoteHostsDC.gcPrivateKeyIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GcPrivateKeyIdDelegate> gcPrivateKeyIdList = new List<EVVINEXRemoteHostsDC.GcPrivateKeyIdDelegate>(4);
             public static List<Type> gcPrivateKeyIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gcClientEmailDelegate> gcClientEmailList = new List<EVVINEXRemoteHostsDC.gcClientEmailDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GcClientEmailDelegate> gcClientEmailList = new List<EVVINEXRemoteHostsDC.GcClientEmailDelegate>(4);
             public static List<Type> gcClientEmailTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gcPrivateKeyDelegate> gcPrivateKeyList = new List<EVVINEXRemoteHostsDC.gcPrivateKeyDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GcPrivateKeyDelegate> gcPrivateKeyList = new List<EVVINEXRemoteHostsDC.GcPrivateKeyDelegate>(4);
             public static List<Type> gcPrivateKeyTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gdServiceAccountEmailDelegate> gdServiceAccountEmailList = new List<EVVINEXRemoteHostsDC.gdServiceAccountEmailDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GdServiceAccountEmailDelegate> gdServiceAccountEmailList = new List<EVVINEXRemoteHostsDC.GdServiceAccountEmailDelegate>(4);
             public static List<Type> gdServiceAccountEmailTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gdUserEmailDelegate> gdUserEmailList = new List<EVVINEXRemoteHostsDC.gdUserEmailDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GdUserEmailDelegate> gdUserEmailList = new List<EVVINEXRemoteHostsDC.GdUserEmailDelegate>(4);
             public static List<Type> gdUserEmailTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.gdPrivateKeyDelegate> gdPrivateKeyList = new List<EVVINEXRemoteHostsDC.gdPrivateKeyDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.GdPrivateKeyDelegate> gdPrivateKeyList = new List<EVVINEXRemoteHostsDC.GdPrivateKeyDelegate>(4);
             public static List<Type> gdPrivateKeyTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.odAuthorityDelegate> odAuthorityList = new List<EVVINEXRemoteHostsDC.odAuthorityDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OdAuthorityDelegate> odAuthorityList = new List<EVVINEXRemoteHostsDC.OdAuthorityDelegate>(4);
             public static List<Type> odAuthorityTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.odClientIdDelegate> odClientIdList = new List<EVVINEXRemoteHostsDC.odClientIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OdClientIdDelegate> odClientIdList = new List<EVVINEXRemoteHostsDC.OdClientIdDelegate>(4);
             public static List<Type> odClientIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.odUserIdDelegate> odUserIdList = new List<EVVINEXRemoteHostsDC.odUserIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OdUserIdDelegate> odUserIdList = new List<EVVINEXRemoteHostsDC.OdUserIdDelegate>(4);
             public static List<Type> odUserIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.odClientSecretDelegate> odClientSecretList = new List<EVVINEXRemoteHostsDC.odClientSecretDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OdClientSecretDelegate> odClientSecretList = new List<EVVINEXRemoteHostsDC.OdClientSecretDelegate>(4);
             public static List<Type> odClientSecretTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.osContainerIdDelegate> osContainerIdList = new List<EVVINEXRemoteHostsDC.osContainerIdDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OsContainerIdDelegate> osContainerIdList = new List<EVVINEXRemoteHostsDC.OsContainerIdDelegate>(4);
             public static List<Type> osContainerIdTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.osEndpointsDelegate> osEndpointsList = new List<EVVINEXRemoteHostsDC.osEndpointsDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OsEndpointsDelegate> osEndpointsList = new List<EVVINEXRemoteHostsDC.OsEndpointsDelegate>(4);
             public static List<Type> osEndpointsTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.osUserNameDelegate> osUserNameList = new List<EVVINEXRemoteHostsDC.osUserNameDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OsUserNameDelegate> osUserNameList = new List<EVVINEXRemoteHostsDC.OsUserNameDelegate>(4);
             public static List<Type> osUserNameTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.osPasswordDelegate> osPasswordList = new List<EVVINEXRemoteHostsDC.osPasswordDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.OsPasswordDelegate> osPasswordList = new List<EVVINEXRemoteHostsDC.OsPasswordDelegate>(4);
             public static List<Type> osPasswordTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.wdUrlDelegate> wdUrlList = new List<EVVINEXRemoteHostsDC.wdUrlDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.WdUrlDelegate> wdUrlList = new List<EVVINEXRemoteHostsDC.WdUrlDelegate>(4);
             public static List<Type> wdUrlTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.wdUserNameDelegate> wdUserNameList = new List<EVVINEXRemoteHostsDC.wdUserNameDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.WdUserNameDelegate> wdUserNameList = new List<EVVINEXRemoteHostsDC.WdUserNameDelegate>(4);
             public static List<Type> wdUserNameTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.wdPasswordDelegate> wdPasswordList = new List<EVVINEXRemoteHostsDC.wdPasswordDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.WdPasswordDelegate> wdPasswordList = new List<EVVINEXRemoteHostsDC.WdPasswordDelegate>(4);
             public static List<Type> wdPasswordTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.remoteHostTypeDelegate> remoteHostTypeList = new List<EVVINEXRemoteHostsDC.remoteHostTypeDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.RemoteHostTypeDelegate> remoteHostTypeList = new List<EVVINEXRemoteHostsDC.RemoteHostTypeDelegate>(4);
             public static List<Type> remoteHostTypeTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.defaultEndPointsProtocolDelegate> defaultEndPointsProtocolList = new List<EVVINEXRemoteHostsDC.defaultEndPointsProtocolDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.DefaultEndPointsProtocolDelegate> defaultEndPointsProtocolList = new List<EVVINEXRemoteHostsDC.DefaultEndPointsProtocolDelegate>(4);
             public static List<Type> defaultEndPointsProtocolTypeList = new List<Type>(4);
-            public static List<EVVINEXRemoteHostsDC.asRegionEndPointEnumDelegate> asRegionEndPointEnumList = new List<EVVINEXRemoteHostsDC.asRegionEndPointEnumDelegate>(4);
+            public static List<EVVINEXRemoteHostsDC.AsRegionEndPointEnumDelegate> asRegionEndPointEnumList = new List<EVVINEXRemoteHostsDC.AsRegionEndPointEnumDelegate>(4);
             public static List<Type> asRegionEndPointEnumTypeList = new List<Type>(4);
 
             // The next extension for the instance, from the place its stack holds, or null at the end of the chain.
             private static T nextExtension<T>(EVVINEXRemoteHostsDC _instance, string methodName, List<T> list, List<Type> typeList) where T : class
             {
-                Stack<int> publisherLevel = _instance.dvh(methodName);
+                Stack<int> publisherLevel = _instance.getMethodCounters(methodName);
                 if (publisherLevel.Count == 0)
                 {
                     return null;
@@ -394,325 +394,325 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ffq(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string descriptionNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.descriptionDelegate method = nextExtension(_instance, "description", descriptionList, descriptionTypeList);
+                EVVINEXRemoteHostsDC.DescriptionDelegate method = nextExtension(_instance, "description", descriptionList, descriptionTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.descriptionInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ffr(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string nameNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.nameDelegate method = nextExtension(_instance, "name", nameList, nameTypeList);
+                EVVINEXRemoteHostsDC.NameDelegate method = nextExtension(_instance, "name", nameList, nameTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.nameInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ffs(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string keyNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.keyDelegate method = nextExtension(_instance, "key", keyList, keyTypeList);
+                EVVINEXRemoteHostsDC.KeyDelegate method = nextExtension(_instance, "key", keyList, keyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.keyInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string fft(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string endPointSuffixNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.endPointSuffixDelegate method = nextExtension(_instance, "endPointSuffix", endPointSuffixList, endPointSuffixTypeList);
+                EVVINEXRemoteHostsDC.EndPointSuffixDelegate method = nextExtension(_instance, "endPointSuffix", endPointSuffixList, endPointSuffixTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.endPointSuffixInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ffu(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string hostNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.hostDelegate method = nextExtension(_instance, "host", hostList, hostTypeList);
+                EVVINEXRemoteHostsDC.HostDelegate method = nextExtension(_instance, "host", hostList, hostTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.hostInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ffv(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string usernameNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.usernameDelegate method = nextExtension(_instance, "username", usernameList, usernameTypeList);
+                EVVINEXRemoteHostsDC.UsernameDelegate method = nextExtension(_instance, "username", usernameList, usernameTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.usernameInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ffw(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string passwordNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.passwordDelegate method = nextExtension(_instance, "password", passwordList, passwordTypeList);
+                EVVINEXRemoteHostsDC.PasswordDelegate method = nextExtension(_instance, "password", passwordList, passwordTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.passwordInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string ffx(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string asAccessKeyIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.asAccessKeyIdDelegate method = nextExtension(_instance, "asAccessKeyId", asAccessKeyIdList, asAccessKeyIdTypeList);
+                EVVINEXRemoteHostsDC.AsAccessKeyIdDelegate method = nextExtension(_instance, "asAccessKeyId", asAccessKeyIdList, asAccessKeyIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.asAccessKeyIdInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string asSecretKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.asSecretKeyDelegate method = nextExtension(_instance, "asSecretKey", asSecretKeyList, asSecretKeyTypeList);
+                EVVINEXRemoteHostsDC.AsSecretKeyDelegate method = nextExtension(_instance, "asSecretKey", asSecretKeyList, asSecretKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.asSecretKeyOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bbKeyId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bbKeyIdDelegate method = nextExtension(_instance, "bbKeyId", bbKeyIdList, bbKeyIdTypeList);
+                EVVINEXRemoteHostsDC.BbKeyIdDelegate method = nextExtension(_instance, "bbKeyId", bbKeyIdList, bbKeyIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bbKeyIdOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bbApplicationKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bbApplicationKeyDelegate method = nextExtension(_instance, "bbApplicationKey", bbApplicationKeyList, bbApplicationKeyTypeList);
+                EVVINEXRemoteHostsDC.BbApplicationKeyDelegate method = nextExtension(_instance, "bbApplicationKey", bbApplicationKeyList, bbApplicationKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bbApplicationKeyOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxClientId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bxClientIdDelegate method = nextExtension(_instance, "bxClientId", bxClientIdList, bxClientIdTypeList);
+                EVVINEXRemoteHostsDC.BxClientIdDelegate method = nextExtension(_instance, "bxClientId", bxClientIdList, bxClientIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxClientIdOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxEnterpriseId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bxEnterpriseIdDelegate method = nextExtension(_instance, "bxEnterpriseId", bxEnterpriseIdList, bxEnterpriseIdTypeList);
+                EVVINEXRemoteHostsDC.BxEnterpriseIdDelegate method = nextExtension(_instance, "bxEnterpriseId", bxEnterpriseIdList, bxEnterpriseIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxEnterpriseIdOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxPublicKeyId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bxPublicKeyIdDelegate method = nextExtension(_instance, "bxPublicKeyId", bxPublicKeyIdList, bxPublicKeyIdTypeList);
+                EVVINEXRemoteHostsDC.BxPublicKeyIdDelegate method = nextExtension(_instance, "bxPublicKeyId", bxPublicKeyIdList, bxPublicKeyIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxPublicKeyIdOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxClientSecret(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bxClientSecretDelegate method = nextExtension(_instance, "bxClientSecret", bxClientSecretList, bxClientSecretTypeList);
+                EVVINEXRemoteHostsDC.BxClientSecretDelegate method = nextExtension(_instance, "bxClientSecret", bxClientSecretList, bxClientSecretTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxClientSecretOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxPrivateKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bxPrivateKeyDelegate method = nextExtension(_instance, "bxPrivateKey", bxPrivateKeyList, bxPrivateKeyTypeList);
+                EVVINEXRemoteHostsDC.BxPrivateKeyDelegate method = nextExtension(_instance, "bxPrivateKey", bxPrivateKeyList, bxPrivateKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyOriginal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxPrivateKeyPasswordChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.bxPrivateKeyPasswordDelegate method = nextExtension(_instance, "bxPrivateKeyPassword", bxPrivateKeyPasswordList, bxPrivateKeyPasswordTypeList);
+                EVVINEXRemoteHostsDC.BxPrivateKeyPasswordDelegate method = nextExtension(_instance, "bxPrivateKeyPassword", bxPrivateKeyPasswordList, bxPrivateKeyPasswordTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyPasswordInternal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string dbOAuth2TokenChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.dbOAuth2TokenDelegate method = nextExtension(_instance, "dbOAuth2Token", dbOAuth2TokenList, dbOAuth2TokenTypeList);
+                EVVINEXRemoteHostsDC.DbOAuth2TokenDelegate method = nextExtension(_instance, "dbOAuth2Token", dbOAuth2TokenList, dbOAuth2TokenTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.dbOAuth2TokenInternal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcTypeChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gcTypeDelegate method = nextExtension(_instance, "gcType", gcTypeList, gcTypeTypeList);
+                EVVINEXRemoteHostsDC.GcTypeDelegate method = nextExtension(_instance, "gcType", gcTypeList, gcTypeTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcTypeInternal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcProjectIdChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gcProjectIdDelegate method = nextExtension(_instance, "gcProjectId", gcProjectIdList, gcProjectIdTypeList);
+                EVVINEXRemoteHostsDC.GcProjectIdDelegate method = nextExtension(_instance, "gcProjectId", gcProjectIdList, gcProjectIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcProjectIdInternal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcPrivateKeyIdChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gcPrivateKeyIdDelegate method = nextExtension(_instance, "gcPrivateKeyId", gcPrivateKeyIdList, gcPrivateKeyIdTypeList);
+                EVVINEXRemoteHostsDC.GcPrivateKeyIdDelegate method = nextExtension(_instance, "gcPrivateKeyId", gcPrivateKeyIdList, gcPrivateKeyIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyIdInternal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcClientEmailChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gcClientEmailDelegate method = nextExtension(_instance, "gcClientEmail", gcClientEmailList, gcClientEmailTypeList);
+                EVVINEXRemoteHostsDC.GcClientEmailDelegate method = nextExtension(_instance, "gcClientEmail", gcClientEmailList, gcClientEmailTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcClientEmailInternal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcPrivateKeyChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gcPrivateKeyDelegate method = nextExtension(_instance, "gcPrivateKey", gcPrivateKeyList, gcPrivateKeyTypeList);
+                EVVINEXRemoteHostsDC.GcPrivateKeyDelegate method = nextExtension(_instance, "gcPrivateKey", gcPrivateKeyList, gcPrivateKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyInternal(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gdServiceAccountEmailChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gdServiceAccountEmailDelegate method = nextExtension(_instance, "gdServiceAccountEmail", gdServiceAccountEmailList, gdServiceAccountEmailTypeList);
+                EVVINEXRemoteHostsDC.GdServiceAccountEmailDelegate method = nextExtension(_instance, "gdServiceAccountEmail", gdServiceAccountEmailList, gdServiceAccountEmailTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gdServiceAccountEmailInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callGdUserEmail(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gdUserEmailDelegate method = nextExtension(_instance, "gdUserEmail", gdUserEmailList, gdUserEmailTypeList);
+                EVVINEXRemoteHostsDC.GdUserEmailDelegate method = nextExtension(_instance, "gdUserEmail", gdUserEmailList, gdUserEmailTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gdUserEmailInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callGdPrivateKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.gdPrivateKeyDelegate method = nextExtension(_instance, "gdPrivateKey", gdPrivateKeyList, gdPrivateKeyTypeList);
+                EVVINEXRemoteHostsDC.GdPrivateKeyDelegate method = nextExtension(_instance, "gdPrivateKey", gdPrivateKeyList, gdPrivateKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gdPrivateKeyInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdAuthority(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.odAuthorityDelegate method = nextExtension(_instance, "odAuthority", odAuthorityList, odAuthorityTypeList);
+                EVVINEXRemoteHostsDC.OdAuthorityDelegate method = nextExtension(_instance, "odAuthority", odAuthorityList, odAuthorityTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odAuthorityInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdClientId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.odClientIdDelegate method = nextExtension(_instance, "odClientId", odClientIdList, odClientIdTypeList);
+                EVVINEXRemoteHostsDC.OdClientIdDelegate method = nextExtension(_instance, "odClientId", odClientIdList, odClientIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odClientIdInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdUserId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.odUserIdDelegate method = nextExtension(_instance, "odUserId", odUserIdList, odUserIdTypeList);
+                EVVINEXRemoteHostsDC.OdUserIdDelegate method = nextExtension(_instance, "odUserId", odUserIdList, odUserIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odUserIdInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdClientSecret(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.odClientSecretDelegate method = nextExtension(_instance, "odClientSecret", odClientSecretList, odClientSecretTypeList);
+                EVVINEXRemoteHostsDC.OdClientSecretDelegate method = nextExtension(_instance, "odClientSecret", odClientSecretList, odClientSecretTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odClientSecretInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOsContainerId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.osContainerIdDelegate method = nextExtension(_instance, "osContainerId", osContainerIdList, osContainerIdTypeList);
+                EVVINEXRemoteHostsDC.OsContainerIdDelegate method = nextExtension(_instance, "osContainerId", osContainerIdList, osContainerIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osContainerIdInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOsEndpoints(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.osEndpointsDelegate method = nextExtension(_instance, "osEndpoints", osEndpointsList, osEndpointsTypeList);
+                EVVINEXRemoteHostsDC.OsEndpointsDelegate method = nextExtension(_instance, "osEndpoints", osEndpointsList, osEndpointsTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osEndpointsInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string osUserName(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.osUserNameDelegate method = nextExtension(_instance, "osUserName", osUserNameList, osUserNameTypeList);
+                EVVINEXRemoteHostsDC.OsUserNameDelegate method = nextExtension(_instance, "osUserName", osUserNameList, osUserNameTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osUserNameInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string osPassword(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.osPasswordDelegate method = nextExtension(_instance, "osPassword", osPasswordList, osPasswordTypeList);
+                EVVINEXRemoteHostsDC.OsPasswordDelegate method = nextExtension(_instance, "osPassword", osPasswordList, osPasswordTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osPasswordInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string wdUrl(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.wdUrlDelegate method = nextExtension(_instance, "wdUrl", wdUrlList, wdUrlTypeList);
+                EVVINEXRemoteHostsDC.WdUrlDelegate method = nextExtension(_instance, "wdUrl", wdUrlList, wdUrlTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.wdUrlInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string wdUserName(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.wdUserNameDelegate method = nextExtension(_instance, "wdUserName", wdUserNameList, wdUserNameTypeList);
+                EVVINEXRemoteHostsDC.WdUserNameDelegate method = nextExtension(_instance, "wdUserName", wdUserNameList, wdUserNameTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.wdUserNameInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string wdPassword(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.wdPasswordDelegate method = nextExtension(_instance, "wdPassword", wdPasswordList, wdPasswordTypeList);
+                EVVINEXRemoteHostsDC.WdPasswordDelegate method = nextExtension(_instance, "wdPassword", wdPasswordList, wdPasswordTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.wdPasswordInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static int remoteHostType(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.remoteHostTypeDelegate method = nextExtension(_instance, "remoteHostType", remoteHostTypeList, remoteHostTypeTypeList);
+                EVVINEXRemoteHostsDC.RemoteHostTypeDelegate method = nextExtension(_instance, "remoteHostType", remoteHostTypeList, remoteHostTypeTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.remoteHostTypeInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static int defaultEndPointsProtocol(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.defaultEndPointsProtocolDelegate method = nextExtension(_instance, "defaultEndPointsProtocol", defaultEndPointsProtocolList, defaultEndPointsProtocolTypeList);
+                EVVINEXRemoteHostsDC.DefaultEndPointsProtocolDelegate method = nextExtension(_instance, "defaultEndPointsProtocol", defaultEndPointsProtocolList, defaultEndPointsProtocolTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.defaultEndPointsProtocolInner(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static int asRegionEndPointEnum(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
-                EVVINEXRemoteHostsDC.asRegionEndPointEnumDelegate method = nextExtension(_instance, "asRegionEndPointEnum", asRegionEndPointEnumList, asRegionEndPointEnumTypeList);
+                EVVINEXRemoteHostsDC.AsRegionEndPointEnumDelegate method = nextExtension(_instance, "asRegionEndPointEnum", asRegionEndPointEnumList, asRegionEndPointEnumTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.asRegionEndPointEnumInner(_newValue, _default);
             }
         }
 
-        public delegate string descriptionDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string nameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string keyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string endPointSuffixDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string hostDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string usernameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string passwordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string asAccessKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string asSecretKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bbKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bbApplicationKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bxClientIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bxEnterpriseIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bxPublicKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bxClientSecretDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bxPrivateKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string bxPrivateKeyPasswordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string dbOAuth2TokenDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gcTypeDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gcProjectIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gcPrivateKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gcClientEmailDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gcPrivateKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gdServiceAccountEmailDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gdUserEmailDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string gdPrivateKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string odAuthorityDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string odClientIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string odUserIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string odClientSecretDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string osContainerIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string osEndpointsDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string osUserNameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string osPasswordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string wdUrlDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string wdUserNameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate string wdPasswordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
-        public delegate int remoteHostTypeDelegate(EVVINEXRemoteHostsDC _instance, int _newValue);
-        public delegate int defaultEndPointsProtocolDelegate(EVVINEXRemoteHostsDC _instance, int _newValue);
-        public delegate int asRegionEndPointEnumDelegate(EVVINEXRemoteHostsDC _instance, int _newValue);
+        public delegate string DescriptionDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string NameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string KeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string EndPointSuffixDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string HostDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string UsernameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string PasswordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string AsAccessKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string AsSecretKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BbKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BbApplicationKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BxClientIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BxEnterpriseIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BxPublicKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BxClientSecretDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BxPrivateKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string BxPrivateKeyPasswordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string DbOAuth2TokenDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GcTypeDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GcProjectIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GcPrivateKeyIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GcClientEmailDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GcPrivateKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GdServiceAccountEmailDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GdUserEmailDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string GdPrivateKeyDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OdAuthorityDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OdClientIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OdUserIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OdClientSecretDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OsContainerIdDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OsEndpointsDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OsUserNameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string OsPasswordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string WdUrlDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string WdUserNameDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate string WdPasswordDelegate(EVVINEXRemoteHostsDC _instance, string _newValue);
+        public delegate int RemoteHostTypeDelegate(EVVINEXRemoteHostsDC _instance, int _newValue);
+        public delegate int DefaultEndPointsProtocolDelegate(EVVINEXRemoteHostsDC _instance, int _newValue);
+        public delegate int AsRegionEndPointEnumDelegate(EVVINEXRemoteHostsDC _instance, int _newValue);
     }
 }

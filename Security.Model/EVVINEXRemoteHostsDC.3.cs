@@ -92,18 +92,18 @@ namespace Dynamics.AX.Application
                     27, 
                     "Sample Vendor Inc");
                 // The args object is built only when a pre or post hook is present. The post
-                // branch below relies on this, because dru being non-null implies the object
+                // branch below relies on this, because a post handler being set implies the object
                 // exists.
-                if (drt != null || dru != null)
+                if (bxPrivateKeyPasswordPreHandler != null || bxPrivateKeyPasswordPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drt != null)
+                    if (bxPrivateKeyPasswordPreHandler != null)
                     {
                         // The pre hook gets _newValue by name and may overwrite it. The value read
                         // back here is the one that is stored and returned.
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drt(xppPrePostArgs);
+                        bxPrivateKeyPasswordPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -114,14 +114,14 @@ namespace Dynamics.AX.Application
                     bxPrivateKeyPasswordProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dru != null)
+                if (bxPrivateKeyPasswordPostHandler != null)
                 {
                     // Refresh the argument, because the args object may still hold a value from
                     // before the pre hook, or no value if only the post hook exists.
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dru(xppPrePostArgs);
+                    bxPrivateKeyPasswordPostHandler(xppPrePostArgs);
                     // The post hook's return value replaces the result. The stored property keeps
                     // the value written above.
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -196,8 +196,8 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre hook (drv), then store on write, then post hook (drw). drv can change the stored
-        /// value; drw can only change the returned one.
+        /// Pre hook, then store on write, then post hook. The pre hook can change the stored
+        /// value; the post hook can only change the returned one.
         /// </summary>
         [
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
@@ -222,30 +222,30 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.dbOAuth2Token", 
                     27, 
                     "Sample Vendor Inc");
-                // Args are created only when drv or drw is set. The drw branch depends on this.
-                if (drv != null || drw != null)
+                // Args are created only when either hook is set. The post hook branch depends on this.
+                if (dbOAuth2TokenPreHandler != null || dbOAuth2TokenPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drv != null)
+                    if (dbOAuth2TokenPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drv(xppPrePostArgs);
+                        dbOAuth2TokenPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
-                // Reads leave the stored token untouched, whatever drv returned.
+                // Reads leave the stored token untouched, whatever the pre hook returned.
                 if (!useDefaultValue)
                 {
                     dbOAuth2TokenProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (drw != null)
+                if (dbOAuth2TokenPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    drw(xppPrePostArgs);
+                    dbOAuth2TokenPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -311,7 +311,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre hook drx may rewrite the value before it is stored. Post hook dry may replace only
+        /// The pre hook may rewrite the value before it is stored. The post hook may replace only
         /// the returned result.
         /// </summary>
         [
@@ -337,16 +337,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcType", 
                     27, 
                     "Sample Vendor Inc");
-                // The args object exists only when drx or dry is set. The dry branch relies on
+                // The args object exists only when either hook is set. The post hook branch relies on
                 // this.
-                if (drx != null || dry != null)
+                if (gcTypePreHandler != null || gcTypePostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drx != null)
+                    if (gcTypePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drx(xppPrePostArgs);
+                        gcTypePreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -355,12 +355,12 @@ namespace Dynamics.AX.Application
                     gcTypeProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dry != null)
+                if (gcTypePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dry(xppPrePostArgs);
+                    gcTypePostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -448,16 +448,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcProjectId", 
                     27, 
                     "Sample Vendor Inc");
-                // drz runs before the store and dsa after it. The args object is shared, so dsa
-                // sees the value drz produced.
-                if (drz != null || dsa != null)
+                // The pre hook runs before the store and the post hook after it. The args object is shared, so the post hook
+                // sees the value the pre hook produced.
+                if (gcProjectIdPreHandler != null || gcProjectIdPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drz != null)
+                    if (gcProjectIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drz(xppPrePostArgs);
+                        gcProjectIdPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -466,12 +466,12 @@ namespace Dynamics.AX.Application
                     gcProjectIdProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dsa != null)
+                if (gcProjectIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dsa(xppPrePostArgs);
+                    gcProjectIdPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -557,16 +557,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcPrivateKeyId", 
                     27, 
                     "Sample Vendor Inc");
-                // Hooks dsb and dsc surround the store. Only a dsb change reaches the property,
+                // The pre and post hooks surround the store. Only a pre hook change reaches the property,
                 // and only on a write.
-                if (dsb != null || dsc != null)
+                if (gcPrivateKeyIdPreHandler != null || gcPrivateKeyIdPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (dsb != null)
+                    if (gcPrivateKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        dsb(xppPrePostArgs);
+                        gcPrivateKeyIdPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -575,12 +575,12 @@ namespace Dynamics.AX.Application
                     gcPrivateKeyIdProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dsc != null)
+                if (gcPrivateKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dsc(xppPrePostArgs);
+                    gcPrivateKeyIdPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -666,16 +666,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcClientEmail", 
                     27, 
                     "Sample Vendor Inc");
-                // Hooks dsd and dse surround the store. The args object is built only when either
+                // The pre and post hooks surround the store. The args object is built only when either
                 // one is set.
-                if (dsd != null || dse != null)
+                if (gcClientEmailPreHandler != null || gcClientEmailPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (dsd != null)
+                    if (gcClientEmailPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        dsd(xppPrePostArgs);
+                        gcClientEmailPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -684,12 +684,12 @@ namespace Dynamics.AX.Application
                     gcClientEmailProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dse != null)
+                if (gcClientEmailPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dse(xppPrePostArgs);
+                    gcClientEmailPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -776,31 +776,31 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcPrivateKey", 
                     27, 
                     "Sample Vendor Inc");
-                // dsf may rewrite the key before it is stored. dsg can change only what this call
+                // The pre hook may rewrite the key before it is stored. The post hook can change only what this call
                 // returns.
-                if (dsf != null || dsg != null)
+                if (gcPrivateKeyPreHandler != null || gcPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (dsf != null)
+                    if (gcPrivateKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        dsf(xppPrePostArgs);
+                        gcPrivateKeyPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
-                // On a read the stored key is never overwritten, even if dsf altered the value.
+                // On a read the stored key is never overwritten, even if the pre hook altered the value.
                 if (!useDefaultValue)
                 {
                     gcPrivateKeyProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dsg != null)
+                if (gcPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dsg(xppPrePostArgs);
+                    gcPrivateKeyPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }

@@ -9,7 +9,7 @@ namespace Dynamics.AX.Application
     public partial class EVVINEXRemoteHostsDC : FormDataContract
     {
         /// <summary>
-        /// Runs the pre handler dsh, the optional store and the post handler dsi for the service
+        /// Runs the pre handler, the optional store and the post handler for the service
         /// account e-mail. On a get the caller has already placed the current property value in
         /// _newValue, so this returns that value, after any handler changes.
         /// </summary>
@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
                 // An argument object is built only when at least one pre or post handler is
                 // registered; with none, the value passes straight through and nothing is
                 // allocated.
-                if (dsh != null || dsi != null)
+                if (gdServiceAccountEmailPreHandler != null || gdServiceAccountEmailPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsh != null)
+                    if (gdServiceAccountEmailPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsh.Invoke(args);
+                        gdServiceAccountEmailPreHandler.Invoke(args);
                         // A pre handler may replace the incoming value, and the replacement is
                         // what gets stored and returned; if the handler sets the argument to a
                         // non-string, the cast helper decides the resulting text.
@@ -48,16 +48,16 @@ namespace Dynamics.AX.Application
                     gdServiceAccountEmailProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                // When dsi is set, args is never null here, because the outer check on dsh or dsi
+                // When the post handler is set, args is never null here, because the outer check on either handler
                 // already created it.
-                if (dsi != null)
+                if (gdServiceAccountEmailPostHandler != null)
                 {
                     // The post handler sees the value as it stands after the pre handler, not the
                     // value the caller passed in.
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsi.Invoke(args);
+                    gdServiceAccountEmailPostHandler.Invoke(args);
                     // A post handler may change only the returned text; the property has already
                     // been written, so a change made here does not reach the stored value.
                     result = CastHelper.ObjectToString(args.getReturnValue());
@@ -120,7 +120,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Same pre, store and post sequence as the service account e-mail, for the user e-mail,
-        /// with dsj as pre handler and dsk as post handler.
+        /// with its pre handler and post handler.
         /// </summary>
         public string gdUserEmailInner(string _newValue, bool _isGet = true)
         {
@@ -131,13 +131,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gdUserEmail", 537u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gdUserEmail", 27, "DrameTo LLC");
-                if (dsj != null || dsk != null)
+                if (gdUserEmailPreHandler != null || gdUserEmailPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsj != null)
+                    if (gdUserEmailPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsj.Invoke(args);
+                        gdUserEmailPreHandler.Invoke(args);
                         // The pre handler's value replaces the caller's, so a set stores whatever
                         // the handler left in _newValue.
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -148,13 +148,13 @@ namespace Dynamics.AX.Application
                     gdUserEmailProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsk != null)
+                if (gdUserEmailPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsk.Invoke(args);
-                    // The returned text may differ from what was stored when dsk changes the
+                    gdUserEmailPostHandler.Invoke(args);
+                    // The returned text may differ from what was stored when the post handler changes the
                     // return value.
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -205,7 +205,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre handler dsl, store, then post handler dsm for the private key; the store happens
+        /// Pre handler, store, then post handler for the private key; the store happens
         /// only when _isGet is false.
         /// </summary>
         public string gdPrivateKeyInner(string _newValue, bool _isGet = true)
@@ -217,13 +217,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gdPrivateKey", 552u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gdPrivateKey", 27, "DrameTo LLC");
-                if (dsl != null || dsm != null)
+                if (gdPrivateKeyPreHandler != null || gdPrivateKeyPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsl != null)
+                    if (gdPrivateKeyPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsl.Invoke(args);
+                        gdPrivateKeyPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -234,12 +234,12 @@ namespace Dynamics.AX.Application
                 // On a get, result is the stored key as possibly changed by the pre handler;
                 // nothing is written back.
                 result = _newValue;
-                if (dsm != null)
+                if (gdPrivateKeyPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsm.Invoke(args);
+                    gdPrivateKeyPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -287,7 +287,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre handler dsn, optional store, post handler dso; the ordering matches the other inner
+        /// Pre handler, optional store, post handler; the ordering matches the other inner
         /// methods, so a handler change before the store persists and one after it does not.
         /// </summary>
         public string odAuthorityInner(string _newValue, bool _isGet = true)
@@ -299,13 +299,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odAuthority", 567u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odAuthority", 27, "DrameTo LLC");
-                if (dsn != null || dso != null)
+                if (odAuthorityPreHandler != null || odAuthorityPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsn != null)
+                    if (odAuthorityPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsn.Invoke(args);
+                        odAuthorityPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -314,12 +314,12 @@ namespace Dynamics.AX.Application
                     odAuthorityProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dso != null)
+                if (odAuthorityPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dso.Invoke(args);
+                    odAuthorityPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -367,7 +367,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre handler dsp, optional store, post handler dsq for the client id.
+        /// Pre handler, optional store, post handler for the client id.
         /// </summary>
         public string odClientIdInner(string _newValue, bool _isGet = true)
         {
@@ -378,13 +378,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odClientId", 582u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odClientId", 27, "DrameTo LLC");
-                if (dsp != null || dsq != null)
+                if (odClientIdPreHandler != null || odClientIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsp != null)
+                    if (odClientIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsp.Invoke(args);
+                        odClientIdPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -393,12 +393,12 @@ namespace Dynamics.AX.Application
                     odClientIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsq != null)
+                if (odClientIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsq.Invoke(args);
+                    odClientIdPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -446,7 +446,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre handler dsr, optional store, post handler dss for the user id.
+        /// Pre handler, optional store, post handler for the user id.
         /// </summary>
         public string odUserIdInner(string _newValue, bool _isGet = true)
         {
@@ -457,13 +457,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odUserId", 597u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odUserId", 27, "DrameTo LLC");
-                if (dsr != null || dss != null)
+                if (odUserIdPreHandler != null || odUserIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsr != null)
+                    if (odUserIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsr.Invoke(args);
+                        odUserIdPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -472,12 +472,12 @@ namespace Dynamics.AX.Application
                     odUserIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dss != null)
+                if (odUserIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dss.Invoke(args);
+                    odUserIdPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -525,7 +525,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre handler dst, optional store, post handler dsu for the client secret.
+        /// Pre handler, optional store, post handler for the client secret.
         /// </summary>
         public string odClientSecretInner(string _newValue, bool _isGet = true)
         {
@@ -536,13 +536,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odClientSecret", 612u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odClientSecret", 27, "DrameTo LLC");
-                if (dst != null || dsu != null)
+                if (odClientSecretPreHandler != null || odClientSecretPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dst != null)
+                    if (odClientSecretPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dst.Invoke(args);
+                        odClientSecretPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -551,12 +551,12 @@ namespace Dynamics.AX.Application
                     odClientSecretProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsu != null)
+                if (odClientSecretPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsu.Invoke(args);
+                    odClientSecretPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -603,7 +603,7 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre handler dsv, optional store, post handler dsw for the container id.
+        /// Pre handler, optional store, post handler for the container id.
         /// </summary>
         public string osContainerIdInner(string _newValue, bool _isGet = true)
         {
@@ -614,16 +614,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::osContainerId", 627u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.osContainerId", 27, "DrameTo LLC");
-                // When only dsw is set, the argument object is created but the pre step is
+                // When only the post handler is set, the argument object is created but the pre step is
                 // skipped, so _newValue is first added to the arguments by setArg in the post
                 // step.
-                if (dsv != null || dsw != null)
+                if (osContainerIdPreHandler != null || osContainerIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsv != null)
+                    if (osContainerIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsv.Invoke(args);
+                        osContainerIdPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -632,12 +632,12 @@ namespace Dynamics.AX.Application
                     osContainerIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsw != null)
+                if (osContainerIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsw.Invoke(args);
+                    osContainerIdPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }

@@ -37,24 +37,24 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                // The stack from dvh is keyed by the member name, so nested or re-entrant calls to
+                // The stack from getMethodCounters is keyed by the member name, so nested or re-entrant calls to
                 // description share one depth count.
-                stack = this.dvh("description");
+                stack = this.getMethodCounters("description");
                 // Push before entering the chain and pop in finally, so the depth stays balanced
                 // even when the chain throws.
                 stack.Push(0);
                 // With chain entries present, the chain decides the result. It gets the value
                 // already resolved by the read branch above, not the raw argument.
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.ffq(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.descriptionNext(this, _newValue, n);
             }
             finally
             {
                 stack.Pop();
-                // dvi runs only when the outermost call for this member unwinds. Inner re-entrant
+                // removeMethodCounters runs only when the outermost call for this member unwinds. Inner re-entrant
                 // calls leave the state in place for the caller above them.
                 if (stack.Count <= 0)
                 {
-                    this.dvi("description");
+                    this.removeMethodCounters("description");
                 }
             }
         }
@@ -77,13 +77,13 @@ namespace Dynamics.AX.Application
                 isEventHandlersJumpStateInScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.description", 27, "DrameTo LLC");
                 // args is built only when at least one handler exists. Without handlers no
                 // argument object is allocated and the value passes straight through.
-                if (EVVINEXRemoteHostsDC.dqn != null || EVVINEXRemoteHostsDC.dqo != null)
+                if (EVVINEXRemoteHostsDC.descriptionPreHandler != null || EVVINEXRemoteHostsDC.descriptionPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.dqn != null)
+                    if (EVVINEXRemoteHostsDC.descriptionPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.dqn(args);
+                        EVVINEXRemoteHostsDC.descriptionPreHandler(args);
                         // The pre handler may replace _newValue through args. Reading it back here
                         // means the rest of the method uses the handler's value.
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -101,9 +101,9 @@ namespace Dynamics.AX.Application
                 // The property already holds this value. A post handler can change what the caller
                 // gets back, but it cannot change what was stored.
                 result = _newValue;
-                // If dqo is set, args is never null here, because the check above builds args when
-                // either dqn or dqo is set.
-                if (EVVINEXRemoteHostsDC.dqo != null)
+                // If the post handler is set, args is never null here, because the check above builds args when
+                // either handler is set.
+                if (EVVINEXRemoteHostsDC.descriptionPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
@@ -111,7 +111,7 @@ namespace Dynamics.AX.Application
                     // default return value. If it leaves the return value alone, the result is
                     // unchanged.
                     args.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.dqo(args);
+                    EVVINEXRemoteHostsDC.descriptionPostHandler(args);
                     // The post handler's return value becomes the result. It goes through
                     // ObjectToString so that any object a handler returns arrives as a string.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(args.getReturnValue());
@@ -154,24 +154,24 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.dvh("name");
+                stack = this.getMethodCounters("name");
                 stack.Push(0);
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.ffr(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.nameNext(this, _newValue, n);
             }
             finally
             {
-                // This is balanced against the push above. dvi runs only when the outermost name
+                // This is balanced against the push above. removeMethodCounters runs only when the outermost name
                 // call unwinds.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.dvi("name");
+                    this.removeMethodCounters("name");
                 }
             }
         }
 
         /// <summary>
-        /// nameInner stores the value left after the dqp pre handler. dqq can change only the value
+        /// nameInner stores the value left after the pre handler. The post handler can change only the value
         /// returned, not the value stored.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
@@ -184,28 +184,28 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::name", 192u);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.name", 27, "DrameTo LLC");
-                if (EVVINEXRemoteHostsDC.dqp != null || EVVINEXRemoteHostsDC.dqq != null)
+                if (EVVINEXRemoteHostsDC.namePreHandler != null || EVVINEXRemoteHostsDC.namePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.dqp != null)
+                    if (EVVINEXRemoteHostsDC.namePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.dqp(xppPrePostArgs);
+                        EVVINEXRemoteHostsDC.namePreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
-                // With n true nothing is written, so a dqp change affects only the return value.
+                // With n true nothing is written, so a pre handler change affects only the return value.
                 if (!n)
                 {
                     this.nameProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (EVVINEXRemoteHostsDC.dqq != null)
+                if (EVVINEXRemoteHostsDC.namePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.dqq(xppPrePostArgs);
+                    EVVINEXRemoteHostsDC.namePostHandler(xppPrePostArgs);
                     // The post handler's return value wins over the stored value for the caller.
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
@@ -241,24 +241,24 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.dvh("key");
+                stack = this.getMethodCounters("key");
                 stack.Push(0);
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.ffs(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.keyNext(this, _newValue, n);
             }
             finally
             {
-                // Popping in finally keeps the key depth count right even if the chain throws. dvi
+                // Popping in finally keeps the key depth count right even if the chain throws. removeMethodCounters
                 // runs at depth zero only.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.dvi("key");
+                    this.removeMethodCounters("key");
                 }
             }
         }
 
         /// <summary>
-        /// keyInner writes the key after the dqr pre handler has had a chance to rewrite it. dqs
+        /// keyInner writes the key after the pre handler has had a chance to rewrite it. The post handler
         /// then sees the stored value and may alter only the result.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -271,13 +271,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::key", 207u);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.key", 27, "DrameTo LLC");
-                if (EVVINEXRemoteHostsDC.dqr != null || EVVINEXRemoteHostsDC.dqs != null)
+                if (EVVINEXRemoteHostsDC.keyPreHandler != null || EVVINEXRemoteHostsDC.keyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.dqr != null)
+                    if (EVVINEXRemoteHostsDC.keyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.dqr(xppPrePostArgs);
+                        EVVINEXRemoteHostsDC.keyPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -287,12 +287,12 @@ namespace Dynamics.AX.Application
                     this.keyProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (EVVINEXRemoteHostsDC.dqs != null)
+                if (EVVINEXRemoteHostsDC.keyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.dqs(xppPrePostArgs);
+                    EVVINEXRemoteHostsDC.keyPostHandler(xppPrePostArgs);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -327,23 +327,23 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.dvh("endPointSuffix");
+                stack = this.getMethodCounters("endPointSuffix");
                 stack.Push(0);
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.fft(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.endPointSuffixNext(this, _newValue, n);
             }
             finally
             {
-                // Balanced pop. dvi runs only when no outer endPointSuffix call is still active.
+                // Balanced pop. removeMethodCounters runs only when no outer endPointSuffix call is still active.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.dvi("endPointSuffix");
+                    this.removeMethodCounters("endPointSuffix");
                 }
             }
         }
 
         /// <summary>
-        /// endPointSuffixInner stores the value after dqt. dqu affects only the returned string.
+        /// endPointSuffixInner stores the value after the pre handler. The post handler affects only the returned string.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string endPointSuffixInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
@@ -355,13 +355,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::endPointSuffix", 222u);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.endPointSuffix", 27, "DrameTo LLC");
-                if (EVVINEXRemoteHostsDC.dqt != null || EVVINEXRemoteHostsDC.dqu != null)
+                if (EVVINEXRemoteHostsDC.endPointSuffixPreHandler != null || EVVINEXRemoteHostsDC.endPointSuffixPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.dqt != null)
+                    if (EVVINEXRemoteHostsDC.endPointSuffixPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.dqt(xppPrePostArgs);
+                        EVVINEXRemoteHostsDC.endPointSuffixPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -372,12 +372,12 @@ namespace Dynamics.AX.Application
                     this.endPointSuffixProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (EVVINEXRemoteHostsDC.dqu != null)
+                if (EVVINEXRemoteHostsDC.endPointSuffixPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.dqu(xppPrePostArgs);
+                    EVVINEXRemoteHostsDC.endPointSuffixPostHandler(xppPrePostArgs);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -411,24 +411,24 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.dvh("host");
+                stack = this.getMethodCounters("host");
                 stack.Push(0);
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.ffu(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.hostNext(this, _newValue, n);
             }
             finally
             {
-                // The depth stack for host is popped in finally. dvi runs once the count reaches
+                // The depth stack for host is popped in finally. removeMethodCounters runs once the count reaches
                 // zero.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.dvi("host");
+                    this.removeMethodCounters("host");
                 }
             }
         }
 
         /// <summary>
-        /// hostInner stores the host after dqv. dqw can change only what the caller gets back.
+        /// hostInner stores the host after the pre handler. The post handler can change only what the caller gets back.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string hostInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
@@ -440,13 +440,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::host", 237u);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.host", 27, "DrameTo LLC");
-                if (EVVINEXRemoteHostsDC.dqv != null || EVVINEXRemoteHostsDC.dqw != null)
+                if (EVVINEXRemoteHostsDC.hostPreHandler != null || EVVINEXRemoteHostsDC.hostPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.dqv != null)
+                    if (EVVINEXRemoteHostsDC.hostPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.dqv(xppPrePostArgs);
+                        EVVINEXRemoteHostsDC.hostPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -456,12 +456,12 @@ namespace Dynamics.AX.Application
                     this.hostProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (EVVINEXRemoteHostsDC.dqw != null)
+                if (EVVINEXRemoteHostsDC.hostPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.dqw(xppPrePostArgs);
+                    EVVINEXRemoteHostsDC.hostPostHandler(xppPrePostArgs);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -496,23 +496,23 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.dvh("username");
+                stack = this.getMethodCounters("username");
                 stack.Push(0);
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.ffv(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.usernameNext(this, _newValue, n);
             }
             finally
             {
-                // Balanced pop. dvi runs only for the outermost username call.
+                // Balanced pop. removeMethodCounters runs only for the outermost username call.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.dvi("username");
+                    this.removeMethodCounters("username");
                 }
             }
         }
 
         /// <summary>
-        /// usernameInner stores the value after dqx. dqy can change only the result returned.
+        /// usernameInner stores the value after the pre handler. The post handler can change only the result returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
         public string usernameInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
@@ -524,13 +524,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::username", 252u);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.username", 27, "DrameTo LLC");
-                if (EVVINEXRemoteHostsDC.dqx != null || EVVINEXRemoteHostsDC.dqy != null)
+                if (EVVINEXRemoteHostsDC.usernamePreHandler != null || EVVINEXRemoteHostsDC.usernamePostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.dqx != null)
+                    if (EVVINEXRemoteHostsDC.usernamePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.dqx(xppPrePostArgs);
+                        EVVINEXRemoteHostsDC.usernamePreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -540,12 +540,12 @@ namespace Dynamics.AX.Application
                     this.usernameProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (EVVINEXRemoteHostsDC.dqy != null)
+                if (EVVINEXRemoteHostsDC.usernamePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.dqy(xppPrePostArgs);
+                    EVVINEXRemoteHostsDC.usernamePostHandler(xppPrePostArgs);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -579,23 +579,23 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.dvh("password");
+                stack = this.getMethodCounters("password");
                 stack.Push(0);
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.ffw(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.passwordNext(this, _newValue, n);
             }
             finally
             {
-                // Balanced pop. dvi runs only when the outermost password call unwinds.
+                // Balanced pop. removeMethodCounters runs only when the outermost password call unwinds.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.dvi("password");
+                    this.removeMethodCounters("password");
                 }
             }
         }
 
         /// <summary>
-        /// passwordInner stores the value after dqz. dra sees it and can replace only the returned
+        /// passwordInner stores the value after the pre handler. The post handler sees it and can replace only the returned
         /// string.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
@@ -608,13 +608,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::password", 267u);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.password", 27, "DrameTo LLC");
-                if (EVVINEXRemoteHostsDC.dqz != null || EVVINEXRemoteHostsDC.dra != null)
+                if (EVVINEXRemoteHostsDC.passwordPreHandler != null || EVVINEXRemoteHostsDC.passwordPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.dqz != null)
+                    if (EVVINEXRemoteHostsDC.passwordPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.dqz(xppPrePostArgs);
+                        EVVINEXRemoteHostsDC.passwordPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -624,12 +624,12 @@ namespace Dynamics.AX.Application
                     this.passwordProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (EVVINEXRemoteHostsDC.dra != null)
+                if (EVVINEXRemoteHostsDC.passwordPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.dra(xppPrePostArgs);
+                    EVVINEXRemoteHostsDC.passwordPostHandler(xppPrePostArgs);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -664,23 +664,23 @@ namespace Dynamics.AX.Application
             Stack<int> stack = default(Stack<int>);
             try
             {
-                stack = this.dvh("asAccessKeyId");
+                stack = this.getMethodCounters("asAccessKeyId");
                 stack.Push(0);
-                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.ffx(this, _newValue, n);
+                return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdNext(this, _newValue, n);
             }
             finally
             {
-                // Balanced pop. dvi runs only when the depth for asAccessKeyId returns to zero.
+                // Balanced pop. removeMethodCounters runs only when the depth for asAccessKeyId returns to zero.
                 stack.Pop();
                 if (stack.Count <= 0)
                 {
-                    this.dvi("asAccessKeyId");
+                    this.removeMethodCounters("asAccessKeyId");
                 }
             }
         }
 
         /// <summary>
-        /// asAccessKeyIdInner stores the value after drb. drc may change only the result.
+        /// asAccessKeyIdInner stores the value after the pre handler. The post handler may change only the result.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public string asAccessKeyIdInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
@@ -692,13 +692,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::asAccessKeyId", 282u);
                 flag = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.asAccessKeyId", 27, "DrameTo LLC");
-                if (EVVINEXRemoteHostsDC.drb != null || EVVINEXRemoteHostsDC.drc != null)
+                if (EVVINEXRemoteHostsDC.asAccessKeyIdPreHandler != null || EVVINEXRemoteHostsDC.asAccessKeyIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
-                    if (EVVINEXRemoteHostsDC.drb != null)
+                    if (EVVINEXRemoteHostsDC.asAccessKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        EVVINEXRemoteHostsDC.drb(xppPrePostArgs);
+                        EVVINEXRemoteHostsDC.asAccessKeyIdPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -708,12 +708,12 @@ namespace Dynamics.AX.Application
                     this.asAccessKeyIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (EVVINEXRemoteHostsDC.drc != null)
+                if (EVVINEXRemoteHostsDC.asAccessKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(result);
-                    EVVINEXRemoteHostsDC.drc(xppPrePostArgs);
+                    EVVINEXRemoteHostsDC.asAccessKeyIdPostHandler(xppPrePostArgs);
                     result = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
