@@ -213,13 +213,13 @@ namespace Dynamics.AX.Application
             {
                 _newValue = CastHelper.ObjectToInt(RemoteHostTypeProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.RemoteHostTypeList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.RemoteHostTypeList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("RemoteHostType");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     return AODXRHRecordsCoCHelper.RemoteHostTypeNext(this, _newValue, getOnly);
                 }
                 finally

@@ -96,7 +96,7 @@ namespace Dynamics.AX.Application
                 // not the caller's argument.
                 _newValue = CastHelper.ObjectToString(NameProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.NameList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.NameList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
@@ -105,7 +105,7 @@ namespace Dynamics.AX.Application
                     // same member on this instance. Each call pushes on entry and pops in the
                     // finally block, so the depth stays balanced even when an extension throws.
                     sender_frame_callCount = this.getMethodCounters("Name");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // Extensions run in their registered order and end in NameBody. The value
                     // returned here replaces the base result, so an extension can change what the
@@ -198,13 +198,13 @@ namespace Dynamics.AX.Application
                 // during a read.
                 _newValue = CastHelper.ObjectToString(KeyProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.KeyList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.KeyList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("Key");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // The extension chain decides the returned key and ends in KeyBody.
                     return AODXRHRecordsCoCHelper.KeyNext(this, _newValue, getOnly);
@@ -289,13 +289,13 @@ namespace Dynamics.AX.Application
                 // current value.
                 _newValue = CastHelper.ObjectToString(EndPointSuffixProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.EndPointSuffixList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.EndPointSuffixList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("EndPointSuffix");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // The extension result replaces the base result for the endpoint suffix.
                     return AODXRHRecordsCoCHelper.EndPointSuffixNext(this, _newValue, getOnly);
@@ -377,13 +377,13 @@ namespace Dynamics.AX.Application
                 // The stored host is loaded for reads before any extension sees it.
                 _newValue = CastHelper.ObjectToString(HostProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.HostList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.HostList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("Host");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // Host extensions run in chain order and end in HostBody.
                     return AODXRHRecordsCoCHelper.HostNext(this, _newValue, getOnly);
@@ -464,13 +464,13 @@ namespace Dynamics.AX.Application
                 // The stored user name is loaded for reads before the chain runs.
                 _newValue = CastHelper.ObjectToString(UsernameProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.UsernameList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.UsernameList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("Username");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // The extension result becomes the returned user name.
                     return AODXRHRecordsCoCHelper.UsernameNext(this, _newValue, getOnly);
@@ -551,13 +551,13 @@ namespace Dynamics.AX.Application
                 // value.
                 _newValue = CastHelper.ObjectToString(PasswordProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.PasswordList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.PasswordList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("Password");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // Password extensions can alter what the caller receives.
                     return AODXRHRecordsCoCHelper.PasswordNext(this, _newValue, getOnly);
@@ -638,13 +638,13 @@ namespace Dynamics.AX.Application
                 // The stored FTP settings key is loaded before the chain for reads.
                 _newValue = CastHelper.ObjectToString(FTPSettingsKeyProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.FTPSettingsKeyList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.FTPSettingsKeyList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("FTPSettingsKey");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // The extension chain ends in FTPSettingsKeyBody and its result is returned.
                     return AODXRHRecordsCoCHelper.FTPSettingsKeyNext(this, _newValue, getOnly);
@@ -726,13 +726,13 @@ namespace Dynamics.AX.Application
                 // The stored access key id is loaded for reads before extensions run.
                 _newValue = CastHelper.ObjectToString(ASAccessKeyIdProperty.parmValue());
             }
-            if (AODXRHRecordsCoCHelper.ASAccessKeyIdList.Count > default(int))
+            if (AODXRHRecordsCoCHelper.ASAccessKeyIdList.Count > 0)
             {
                 System.Collections.Generic.Stack<int> sender_frame_callCount = default;
                 try
                 {
                     sender_frame_callCount = this.getMethodCounters("ASAccessKeyId");
-                    sender_frame_callCount.Push(default(int));
+                    sender_frame_callCount.Push(0);
                     
                     // The extension result replaces the base result for the access key id.
                     return AODXRHRecordsCoCHelper.ASAccessKeyIdNext(this, _newValue, getOnly);
