@@ -194,8 +194,7 @@ namespace Dynamics.AX.Application
         public static XppPrePostDelegate defaultEndPointsProtocolPreHandler, defaultEndPointsProtocolPostHandler;
         public static XppPrePostDelegate asRegionEndPointEnumPreHandler, asRegionEndPointEnumPostHandler;
 
-        // Per-instance stacks of the chain-of-command walk, one per member name. The accessors reach them
-        // under the names below; all of them share this one store, which the helper walks too.
+        // Per-instance stacks of the chain-of-command walk, one per member name, which the helper walks too.
         [System.Diagnostics.DebuggerBrowsableAttribute(System.Diagnostics.DebuggerBrowsableState.Never)]
         private Dictionary<string, Stack<int>> cocStacks;
 
@@ -217,22 +216,6 @@ namespace Dynamics.AX.Application
         {
             this.cocStacks.Remove(methodName);
         }
-
-        private Stack<int> whoIsWrappingMethod(string methodName) => this.getMethodCounters(methodName);
-
-        private void unregisterWrappingMethod(string methodName) => this.removeMethodCounters(methodName);
-
-        private Stack<int> getCoCStackForField(string methodName) => this.getMethodCounters(methodName);
-
-        private void clearCoCStackForField(string methodName) => this.removeMethodCounters(methodName);
-
-        private Stack<int> getChainOfCommandStack(string methodName) => this.getMethodCounters(methodName);
-
-        private void removeChainOfCommandStack(string methodName) => this.removeMethodCounters(methodName);
-
-        private Stack<int> __getSkippable(string methodName) => this.getMethodCounters(methodName);
-
-        private void __removeSkippable(string methodName) => this.removeMethodCounters(methodName);
 
         /// <summary>
         /// Pre handler, then store, then post handler. Handler values are cast back to int.

@@ -31,7 +31,7 @@ namespace Dynamics.AX.Application
             // unwrapped body runs directly, with no wrapper bookkeeping.
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKeyList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("asSecretKey");
+                var whoWraps = getMethodCounters("asSecretKey");
                 // Pushing onto the per-method stack marks one more active wrapped call, so nested
                 // or re-entrant calls of the same member share a single registration.
                 whoWraps.Push(0);
@@ -46,7 +46,7 @@ namespace Dynamics.AX.Application
                     // Popping in finally keeps the count balanced even when a wrapper throws.
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("asSecretKey");
+                        removeMethodCounters("asSecretKey");
                     }
                 }
             }
@@ -146,7 +146,7 @@ namespace Dynamics.AX.Application
             // key.
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bbKeyId");
+                var whoWraps = getMethodCounters("bbKeyId");
                 whoWraps.Push(0);
                 try
                 {
@@ -157,7 +157,7 @@ namespace Dynamics.AX.Application
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bbKeyId");
+                        removeMethodCounters("bbKeyId");
                     }
                 }
             }
@@ -233,7 +233,7 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bbApplicationKey");
+                var whoWraps = getMethodCounters("bbApplicationKey");
                 whoWraps.Push(0);
                 try
                 {
@@ -244,7 +244,7 @@ namespace Dynamics.AX.Application
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bbApplicationKey");
+                        removeMethodCounters("bbApplicationKey");
                     }
                 }
             }
@@ -320,7 +320,7 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxClientId");
+                var whoWraps = getMethodCounters("bxClientId");
                 whoWraps.Push(0);
                 try
                 {
@@ -331,7 +331,7 @@ namespace Dynamics.AX.Application
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxClientId");
+                        removeMethodCounters("bxClientId");
                     }
                 }
             }
@@ -407,7 +407,7 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxEnterpriseId");
+                var whoWraps = getMethodCounters("bxEnterpriseId");
                 whoWraps.Push(0);
                 try
                 {
@@ -418,7 +418,7 @@ namespace Dynamics.AX.Application
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxEnterpriseId");
+                        removeMethodCounters("bxEnterpriseId");
                     }
                 }
             }
@@ -493,7 +493,7 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxPublicKeyId");
+                var whoWraps = getMethodCounters("bxPublicKeyId");
                 whoWraps.Push(0);
                 try
                 {
@@ -504,7 +504,7 @@ namespace Dynamics.AX.Application
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxPublicKeyId");
+                        removeMethodCounters("bxPublicKeyId");
                     }
                 }
             }
@@ -579,7 +579,7 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecretList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxClientSecret");
+                var whoWraps = getMethodCounters("bxClientSecret");
                 whoWraps.Push(0);
                 try
                 {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxClientSecret");
+                        removeMethodCounters("bxClientSecret");
                     }
                 }
             }
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxPrivateKey");
+                var whoWraps = getMethodCounters("bxPrivateKey");
                 // The depth stack keeps the private key registration alive until the outermost
                 // wrapped call returns.
                 whoWraps.Push(0);
@@ -679,7 +679,7 @@ namespace Dynamics.AX.Application
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxPrivateKey");
+                        removeMethodCounters("bxPrivateKey");
                     }
                 }
             }

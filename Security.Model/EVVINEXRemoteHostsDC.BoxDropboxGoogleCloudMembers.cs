@@ -35,7 +35,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is kept per field and per instance. Nested or re-entrant calls on the
                 // same member push onto the same stack, so only the outermost call empties it.
-                var _stackOfReplacedImplementations = this.getCoCStackForField("bxPrivateKeyPassword");
+                var _stackOfReplacedImplementations = this.getMethodCounters("bxPrivateKeyPassword");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
@@ -50,7 +50,7 @@ namespace Dynamics.AX.Application
                     // would drop state that an inner call on the same field still holds.
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("bxPrivateKeyPassword");
+                        this.removeMethodCounters("bxPrivateKeyPassword");
                     }
                 }
             }
@@ -174,7 +174,7 @@ namespace Dynamics.AX.Application
             {
                 // The stack is shared by nested calls on this field for this instance. It is
                 // cleared only when the outermost call returns.
-                var _stackOfReplacedImplementations = this.getCoCStackForField("dbOAuth2Token");
+                var _stackOfReplacedImplementations = this.getMethodCounters("dbOAuth2Token");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("dbOAuth2Token");
+                        this.removeMethodCounters("dbOAuth2Token");
                     }
                 }
             }
@@ -289,7 +289,7 @@ namespace Dynamics.AX.Application
             // goes straight to gcTypeInternal.
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcType");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcType");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
@@ -300,7 +300,7 @@ namespace Dynamics.AX.Application
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcType");
+                        this.removeMethodCounters("gcType");
                     }
                 }
             }
@@ -404,7 +404,7 @@ namespace Dynamics.AX.Application
             // do not clear each other's stack.
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcProjectId");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcProjectId");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
@@ -415,7 +415,7 @@ namespace Dynamics.AX.Application
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcProjectId");
+                        this.removeMethodCounters("gcProjectId");
                     }
                 }
             }
@@ -513,7 +513,7 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcPrivateKeyId");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcPrivateKeyId");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
@@ -524,7 +524,7 @@ namespace Dynamics.AX.Application
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcPrivateKeyId");
+                        this.removeMethodCounters("gcPrivateKeyId");
                     }
                 }
             }
@@ -622,7 +622,7 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcClientEmail");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcClientEmail");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
@@ -633,7 +633,7 @@ namespace Dynamics.AX.Application
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcClientEmail");
+                        this.removeMethodCounters("gcClientEmail");
                     }
                 }
             }
@@ -732,7 +732,7 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcPrivateKey");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcPrivateKey");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
@@ -743,7 +743,7 @@ namespace Dynamics.AX.Application
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcPrivateKey");
+                        this.removeMethodCounters("gcPrivateKey");
                     }
                 }
             }
@@ -844,7 +844,7 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gdServiceAccountEmail");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gdServiceAccountEmail");
                 try
                 {
                     // The push is paired with the pop in finally, so the stack depth returns to
@@ -857,7 +857,7 @@ namespace Dynamics.AX.Application
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gdServiceAccountEmail");
+                        this.removeMethodCounters("gdServiceAccountEmail");
                     }
                 }
             }

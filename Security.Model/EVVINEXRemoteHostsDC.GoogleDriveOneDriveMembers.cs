@@ -99,7 +99,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("gdUserEmail");
+                chainDepth = getMethodCounters("gdUserEmail");
                 // Each push marks one nested entry into the extension chain for this member on
                 // this instance; the matching pop in finally keeps the depth correct even when an
                 // extension throws.
@@ -113,7 +113,7 @@ namespace Dynamics.AX.Application
                 // from inside an extension does not discard the stack its caller is still using.
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("gdUserEmail");
+                    removeMethodCounters("gdUserEmail");
                 }
             }
         }
@@ -190,7 +190,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("gdPrivateKey");
+                chainDepth = getMethodCounters("gdPrivateKey");
                 chainDepth.Push(0);
                 return EVVINEXRemoteHostsDCCoCHelper.callGdPrivateKey(this, _newValue, _isGet);
             }
@@ -199,7 +199,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("gdPrivateKey");
+                    removeMethodCounters("gdPrivateKey");
                 }
             }
         }
@@ -272,7 +272,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odAuthority");
+                chainDepth = getMethodCounters("odAuthority");
                 chainDepth.Push(0);
                 return EVVINEXRemoteHostsDCCoCHelper.callOdAuthority(this, _newValue, _isGet);
             }
@@ -281,7 +281,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odAuthority");
+                    removeMethodCounters("odAuthority");
                 }
             }
         }
@@ -352,7 +352,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odClientId");
+                chainDepth = getMethodCounters("odClientId");
                 chainDepth.Push(0);
                 return EVVINEXRemoteHostsDCCoCHelper.callOdClientId(this, _newValue, _isGet);
             }
@@ -361,7 +361,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odClientId");
+                    removeMethodCounters("odClientId");
                 }
             }
         }
@@ -431,7 +431,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odUserId");
+                chainDepth = getMethodCounters("odUserId");
                 chainDepth.Push(0);
                 return EVVINEXRemoteHostsDCCoCHelper.callOdUserId(this, _newValue, _isGet);
             }
@@ -440,7 +440,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odUserId");
+                    removeMethodCounters("odUserId");
                 }
             }
         }
@@ -510,7 +510,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odClientSecret");
+                chainDepth = getMethodCounters("odClientSecret");
                 chainDepth.Push(0);
                 return EVVINEXRemoteHostsDCCoCHelper.callOdClientSecret(this, _newValue, _isGet);
             }
@@ -519,7 +519,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odClientSecret");
+                    removeMethodCounters("odClientSecret");
                 }
             }
         }
@@ -588,7 +588,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("osContainerId");
+                chainDepth = getMethodCounters("osContainerId");
                 chainDepth.Push(0);
                 return EVVINEXRemoteHostsDCCoCHelper.callOsContainerId(this, _newValue, _isGet);
             }
@@ -597,7 +597,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("osContainerId");
+                    removeMethodCounters("osContainerId");
                 }
             }
         }
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("osEndpoints");
+                chainDepth = getMethodCounters("osEndpoints");
                 chainDepth.Push(0);
                 return EVVINEXRemoteHostsDCCoCHelper.callOsEndpoints(this, _newValue, _isGet);
             }
@@ -681,7 +681,7 @@ namespace Dynamics.AX.Application
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("osEndpoints");
+                    removeMethodCounters("osEndpoints");
                 }
             }
         }

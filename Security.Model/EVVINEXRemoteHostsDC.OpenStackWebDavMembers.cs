@@ -103,7 +103,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             // Each call pushes one entry onto the per-member stack before entering the extension
             // chain. A re-entrant call on the same instance gets its own entry.
-            __skippable = __getSkippable("osUserName");
+            __skippable = getMethodCounters("osUserName");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.osUserName(this, _newValue, _isDefault);
         }
@@ -114,7 +114,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // count reaches zero.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("osUserName");
+                removeMethodCounters("osUserName");
         }
     }
     /// <summary>
@@ -195,7 +195,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             // Stack entries let nested calls to this member on the same instance be tracked
             // separately. Each push is matched by the pop in finally.
-            __skippable = __getSkippable("osPassword");
+            __skippable = getMethodCounters("osPassword");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.osPassword(this, _newValue, _isDefault);
         }
@@ -204,7 +204,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // The stack is removed only once no call for this member remains in progress.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("osPassword");
+                removeMethodCounters("osPassword");
         }
     }
     /// <summary>
@@ -284,7 +284,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             // A push before the extension call and a pop in finally keep the per-member stack
             // balanced across nested calls.
-            __skippable = __getSkippable("wdUrl");
+            __skippable = getMethodCounters("wdUrl");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.wdUrl(this, _newValue, _isDefault);
         }
@@ -292,7 +292,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("wdUrl");
+                removeMethodCounters("wdUrl");
         }
     }
     /// <summary>
@@ -366,7 +366,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("wdUserName");
+            __skippable = getMethodCounters("wdUserName");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.wdUserName(this, _newValue, _isDefault);
         }
@@ -375,7 +375,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // The stack is cleaned up once the outermost call for this member returns or throws.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("wdUserName");
+                removeMethodCounters("wdUserName");
         }
     }
     /// <summary>
@@ -449,7 +449,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("wdPassword");
+            __skippable = getMethodCounters("wdPassword");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.wdPassword(this, _newValue, _isDefault);
         }
@@ -458,7 +458,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // The pop is balanced with the push even if an extension throws.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("wdPassword");
+                removeMethodCounters("wdPassword");
         }
     }
     /// <summary>
@@ -533,7 +533,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("remoteHostType");
+            __skippable = getMethodCounters("remoteHostType");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.remoteHostType(this, _newValue, _isDefault);
         }
@@ -542,7 +542,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // The stack is removed only when no call for this member is still active.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("remoteHostType");
+                removeMethodCounters("remoteHostType");
         }
     }
     /// <summary>
@@ -619,7 +619,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("defaultEndPointsProtocol");
+            __skippable = getMethodCounters("defaultEndPointsProtocol");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.defaultEndPointsProtocol(this, _newValue, _isDefault);
         }
@@ -628,7 +628,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // The pop always runs, and the stack is dropped once the count reaches zero.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("defaultEndPointsProtocol");
+                removeMethodCounters("defaultEndPointsProtocol");
         }
     }
     /// <summary>
@@ -707,7 +707,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             // Each call pushes its own stack entry so nested calls on one instance are tracked
             // separately.
-            __skippable = __getSkippable("asRegionEndPointEnum");
+            __skippable = getMethodCounters("asRegionEndPointEnum");
             __skippable.Push(0);
             return EVVINEXRemoteHostsDCCoCHelper.asRegionEndPointEnum(this, _newValue, _isDefault);
         }
@@ -717,7 +717,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // call ends.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("asRegionEndPointEnum");
+                removeMethodCounters("asRegionEndPointEnum");
         }
     }
 }
