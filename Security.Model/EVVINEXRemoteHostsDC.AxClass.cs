@@ -222,7 +222,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public int asRegionEndPointEnumInner(int _newValue, bool _isDefault = true)
+        public int asRegionEndPointEnumBody(int _newValue, bool _isDefault = true)
         {
             XppPrePostArgs args = null;
             bool scopeEntered = false;
@@ -380,280 +380,280 @@ namespace Dynamics.AX.Application
             public static string descriptionNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.DescriptionDelegate method = nextExtension(_instance, "description", descriptionList, descriptionTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.descriptionInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.descriptionBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string nameNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.NameDelegate method = nextExtension(_instance, "name", nameList, nameTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.nameInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.nameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string keyNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.KeyDelegate method = nextExtension(_instance, "key", keyList, keyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.keyInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.keyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string endPointSuffixNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.EndPointSuffixDelegate method = nextExtension(_instance, "endPointSuffix", endPointSuffixList, endPointSuffixTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.endPointSuffixInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.endPointSuffixBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string hostNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.HostDelegate method = nextExtension(_instance, "host", hostList, hostTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.hostInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.hostBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string usernameNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.UsernameDelegate method = nextExtension(_instance, "username", usernameList, usernameTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.usernameInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.usernameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string passwordNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.PasswordDelegate method = nextExtension(_instance, "password", passwordList, passwordTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.passwordInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.passwordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string asAccessKeyIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.AsAccessKeyIdDelegate method = nextExtension(_instance, "asAccessKeyId", asAccessKeyIdList, asAccessKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.asAccessKeyIdInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.asAccessKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string asSecretKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.AsSecretKeyDelegate method = nextExtension(_instance, "asSecretKey", asSecretKeyList, asSecretKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.asSecretKeyOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.asSecretKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bbKeyId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BbKeyIdDelegate method = nextExtension(_instance, "bbKeyId", bbKeyIdList, bbKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bbKeyIdOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bbKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bbApplicationKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BbApplicationKeyDelegate method = nextExtension(_instance, "bbApplicationKey", bbApplicationKeyList, bbApplicationKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bbApplicationKeyOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bbApplicationKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxClientId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxClientIdDelegate method = nextExtension(_instance, "bxClientId", bxClientIdList, bxClientIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bxClientIdOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bxClientIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxEnterpriseId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxEnterpriseIdDelegate method = nextExtension(_instance, "bxEnterpriseId", bxEnterpriseIdList, bxEnterpriseIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bxEnterpriseIdOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bxEnterpriseIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxPublicKeyId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxPublicKeyIdDelegate method = nextExtension(_instance, "bxPublicKeyId", bxPublicKeyIdList, bxPublicKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bxPublicKeyIdOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bxPublicKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxClientSecret(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxClientSecretDelegate method = nextExtension(_instance, "bxClientSecret", bxClientSecretList, bxClientSecretTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bxClientSecretOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bxClientSecretBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxPrivateKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxPrivateKeyDelegate method = nextExtension(_instance, "bxPrivateKey", bxPrivateKeyList, bxPrivateKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyOriginal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string bxPrivateKeyPasswordChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxPrivateKeyPasswordDelegate method = nextExtension(_instance, "bxPrivateKeyPassword", bxPrivateKeyPasswordList, bxPrivateKeyPasswordTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyPasswordInternal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyPasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string dbOAuth2TokenChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.DbOAuth2TokenDelegate method = nextExtension(_instance, "dbOAuth2Token", dbOAuth2TokenList, dbOAuth2TokenTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.dbOAuth2TokenInternal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.dbOAuth2TokenBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcTypeChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcTypeDelegate method = nextExtension(_instance, "gcType", gcTypeList, gcTypeTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gcTypeInternal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gcTypeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcProjectIdChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcProjectIdDelegate method = nextExtension(_instance, "gcProjectId", gcProjectIdList, gcProjectIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gcProjectIdInternal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gcProjectIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcPrivateKeyIdChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcPrivateKeyIdDelegate method = nextExtension(_instance, "gcPrivateKeyId", gcPrivateKeyIdList, gcPrivateKeyIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyIdInternal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcClientEmailChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcClientEmailDelegate method = nextExtension(_instance, "gcClientEmail", gcClientEmailList, gcClientEmailTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gcClientEmailInternal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gcClientEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gcPrivateKeyChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcPrivateKeyDelegate method = nextExtension(_instance, "gcPrivateKey", gcPrivateKeyList, gcPrivateKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyInternal(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string gdServiceAccountEmailChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GdServiceAccountEmailDelegate method = nextExtension(_instance, "gdServiceAccountEmail", gdServiceAccountEmailList, gdServiceAccountEmailTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gdServiceAccountEmailInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gdServiceAccountEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callGdUserEmail(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GdUserEmailDelegate method = nextExtension(_instance, "gdUserEmail", gdUserEmailList, gdUserEmailTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gdUserEmailInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gdUserEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callGdPrivateKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GdPrivateKeyDelegate method = nextExtension(_instance, "gdPrivateKey", gdPrivateKeyList, gdPrivateKeyTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.gdPrivateKeyInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.gdPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdAuthority(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdAuthorityDelegate method = nextExtension(_instance, "odAuthority", odAuthorityList, odAuthorityTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.odAuthorityInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.odAuthorityBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdClientId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdClientIdDelegate method = nextExtension(_instance, "odClientId", odClientIdList, odClientIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.odClientIdInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.odClientIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdUserId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdUserIdDelegate method = nextExtension(_instance, "odUserId", odUserIdList, odUserIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.odUserIdInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.odUserIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOdClientSecret(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdClientSecretDelegate method = nextExtension(_instance, "odClientSecret", odClientSecretList, odClientSecretTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.odClientSecretInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.odClientSecretBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOsContainerId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsContainerIdDelegate method = nextExtension(_instance, "osContainerId", osContainerIdList, osContainerIdTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.osContainerIdInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.osContainerIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string callOsEndpoints(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsEndpointsDelegate method = nextExtension(_instance, "osEndpoints", osEndpointsList, osEndpointsTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.osEndpointsInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.osEndpointsBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string osUserName(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsUserNameDelegate method = nextExtension(_instance, "osUserName", osUserNameList, osUserNameTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.osUserNameInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.osUserNameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string osPassword(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsPasswordDelegate method = nextExtension(_instance, "osPassword", osPasswordList, osPasswordTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.osPasswordInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.osPasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string wdUrl(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.WdUrlDelegate method = nextExtension(_instance, "wdUrl", wdUrlList, wdUrlTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.wdUrlInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.wdUrlBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string wdUserName(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.WdUserNameDelegate method = nextExtension(_instance, "wdUserName", wdUserNameList, wdUserNameTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.wdUserNameInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.wdUserNameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static string wdPassword(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.WdPasswordDelegate method = nextExtension(_instance, "wdPassword", wdPasswordList, wdPasswordTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.wdPasswordInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.wdPasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static int remoteHostType(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.RemoteHostTypeDelegate method = nextExtension(_instance, "remoteHostType", remoteHostTypeList, remoteHostTypeTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.remoteHostTypeInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.remoteHostTypeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static int defaultEndPointsProtocol(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.DefaultEndPointsProtocolDelegate method = nextExtension(_instance, "defaultEndPointsProtocol", defaultEndPointsProtocolList, defaultEndPointsProtocolTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.defaultEndPointsProtocolInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.defaultEndPointsProtocolBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
             public static int asRegionEndPointEnum(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.AsRegionEndPointEnumDelegate method = nextExtension(_instance, "asRegionEndPointEnum", asRegionEndPointEnumList, asRegionEndPointEnumTypeList);
-                return method != null ? method(_instance, _newValue) : _instance.asRegionEndPointEnumInner(_newValue, _default);
+                return method != null ? method(_instance, _newValue) : _instance.asRegionEndPointEnumBody(_newValue, _default);
             }
         }
 

@@ -52,7 +52,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return asSecretKeyOriginal(_newValue, n);
+                return asSecretKeyBody(_newValue, n);
             }
         }
         /// <summary>
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string asSecretKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string asSecretKeyBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             // These stay null or false until set inside the try, so the finally block can tell how
             // far setup got before a failure.
@@ -163,12 +163,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bbKeyIdOriginal(_newValue, n);
+                return bbKeyIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bbKeyIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bbKeyIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -250,12 +250,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bbApplicationKeyOriginal(_newValue, n);
+                return bbApplicationKeyBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bbApplicationKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bbApplicationKeyBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -337,12 +337,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bxClientIdOriginal(_newValue, n);
+                return bxClientIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxClientIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxClientIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -424,12 +424,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bxEnterpriseIdOriginal(_newValue, n);
+                return bxEnterpriseIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxEnterpriseIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxEnterpriseIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -510,12 +510,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bxPublicKeyIdOriginal(_newValue, n);
+                return bxPublicKeyIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxPublicKeyIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxPublicKeyIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -596,12 +596,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bxClientSecretOriginal(_newValue, n);
+                return bxClientSecretBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxClientSecretOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxClientSecretBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -685,12 +685,12 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bxPrivateKeyOriginal(_newValue, n);
+                return bxPrivateKeyBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxPrivateKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxPrivateKeyBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;

@@ -30,7 +30,7 @@ namespace Dynamics.AX.Application
                 _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(bxPrivateKeyPasswordProperty.parmValue());
             }
             // When at least one chain extension is registered for this member, the call goes
-            // through the chain instead of going straight to the Internal method.
+            // through the chain instead of going straight to the body.
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordList).Count > 0)
             {
                 // The stack is kept per field and per instance. Nested or re-entrant calls on the
@@ -56,7 +56,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return bxPrivateKeyPasswordInternal(_newValue, useDefaultValue);
+                return bxPrivateKeyPasswordBody(_newValue, useDefaultValue);
             }
         }
 
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string bxPrivateKeyPasswordInternal(
+        public string bxPrivateKeyPasswordBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -191,7 +191,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return dbOAuth2TokenInternal(_newValue, useDefaultValue);
+                return dbOAuth2TokenBody(_newValue, useDefaultValue);
             }
         }
 
@@ -203,7 +203,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string dbOAuth2TokenInternal(
+        public string dbOAuth2TokenBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -286,7 +286,7 @@ namespace Dynamics.AX.Application
                 _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gcTypeProperty.parmValue());
             }
             // Registered chain extensions take over the call. With no extensions registered, it
-            // goes straight to gcTypeInternal.
+            // goes straight to gcTypeBody.
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeList).Count > 0)
             {
                 var _stackOfReplacedImplementations = this.getMethodCounters("gcType");
@@ -306,7 +306,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return gcTypeInternal(_newValue, useDefaultValue);
+                return gcTypeBody(_newValue, useDefaultValue);
             }
         }
 
@@ -318,7 +318,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcTypeInternal(
+        public string gcTypeBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -421,7 +421,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return gcProjectIdInternal(_newValue, useDefaultValue);
+                return gcProjectIdBody(_newValue, useDefaultValue);
             }
         }
 
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcProjectIdInternal(
+        public string gcProjectIdBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -530,7 +530,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return gcPrivateKeyIdInternal(_newValue, useDefaultValue);
+                return gcPrivateKeyIdBody(_newValue, useDefaultValue);
             }
         }
 
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcPrivateKeyIdInternal(
+        public string gcPrivateKeyIdBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -639,7 +639,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return gcClientEmailInternal(_newValue, useDefaultValue);
+                return gcClientEmailBody(_newValue, useDefaultValue);
             }
         }
 
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcClientEmailInternal(
+        public string gcClientEmailBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -749,7 +749,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return gcPrivateKeyInternal(_newValue, useDefaultValue);
+                return gcPrivateKeyBody(_newValue, useDefaultValue);
             }
         }
 
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcPrivateKeyInternal(
+        public string gcPrivateKeyBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -863,7 +863,7 @@ namespace Dynamics.AX.Application
             }
             else
             {
-                return gdServiceAccountEmailInner(_newValue, useDefaultValue);
+                return gdServiceAccountEmailBody(_newValue, useDefaultValue);
             }
         }
 

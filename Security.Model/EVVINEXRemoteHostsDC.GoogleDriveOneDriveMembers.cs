@@ -13,7 +13,7 @@ namespace Dynamics.AX.Application
         /// account e-mail. On a get the caller has already placed the current property value in
         /// _newValue, so this returns that value, after any handler changes.
         /// </summary>
-        public string gdServiceAccountEmailInner(string _newValue, bool _isGet = true)
+        public string gdServiceAccountEmailBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -91,7 +91,7 @@ namespace Dynamics.AX.Application
             // straight to the inner method and no stack is created.
             if (EVVINEXRemoteHostsDCCoCHelper.gdUserEmailList.Count <= 0)
             {
-                return gdUserEmailInner(_newValue, _isGet);
+                return gdUserEmailBody(_newValue, _isGet);
             }
             // The stack stays null until it is fetched, and the finally block pops it; the fetch
             // is the first statement of the try, so by the time the pop runs the stack has been
@@ -122,7 +122,7 @@ namespace Dynamics.AX.Application
         /// Same pre, store and post sequence as the service account e-mail, for the user e-mail,
         /// with its pre handler and post handler.
         /// </summary>
-        public string gdUserEmailInner(string _newValue, bool _isGet = true)
+        public string gdUserEmailBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -185,7 +185,7 @@ namespace Dynamics.AX.Application
             // contract, not just this one.
             if (EVVINEXRemoteHostsDCCoCHelper.gdPrivateKeyList.Count <= 0)
             {
-                return gdPrivateKeyInner(_newValue, _isGet);
+                return gdPrivateKeyBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
@@ -208,7 +208,7 @@ namespace Dynamics.AX.Application
         /// Pre handler, store, then post handler for the private key; the store happens
         /// only when _isGet is false.
         /// </summary>
-        public string gdPrivateKeyInner(string _newValue, bool _isGet = true)
+        public string gdPrivateKeyBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -267,7 +267,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odAuthorityList.Count <= 0)
             {
-                return odAuthorityInner(_newValue, _isGet);
+                return odAuthorityBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
@@ -290,7 +290,7 @@ namespace Dynamics.AX.Application
         /// Pre handler, optional store, post handler; the ordering matches the other inner
         /// methods, so a handler change before the store persists and one after it does not.
         /// </summary>
-        public string odAuthorityInner(string _newValue, bool _isGet = true)
+        public string odAuthorityBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -347,7 +347,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odClientIdList.Count <= 0)
             {
-                return odClientIdInner(_newValue, _isGet);
+                return odClientIdBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
@@ -369,7 +369,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Pre handler, optional store, post handler for the client id.
         /// </summary>
-        public string odClientIdInner(string _newValue, bool _isGet = true)
+        public string odClientIdBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -426,7 +426,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odUserIdList.Count <= 0)
             {
-                return odUserIdInner(_newValue, _isGet);
+                return odUserIdBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
@@ -448,7 +448,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Pre handler, optional store, post handler for the user id.
         /// </summary>
-        public string odUserIdInner(string _newValue, bool _isGet = true)
+        public string odUserIdBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -505,7 +505,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odClientSecretList.Count <= 0)
             {
-                return odClientSecretInner(_newValue, _isGet);
+                return odClientSecretBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
@@ -527,7 +527,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Pre handler, optional store, post handler for the client secret.
         /// </summary>
-        public string odClientSecretInner(string _newValue, bool _isGet = true)
+        public string odClientSecretBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.osContainerIdList.Count <= 0)
             {
-                return osContainerIdInner(_newValue, _isGet);
+                return osContainerIdBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
@@ -605,7 +605,7 @@ namespace Dynamics.AX.Application
         /// <summary>
         /// Pre handler, optional store, post handler for the container id.
         /// </summary>
-        public string osContainerIdInner(string _newValue, bool _isGet = true)
+        public string osContainerIdBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -665,9 +665,9 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.osEndpointsList.Count <= 0)
             {
-                // With no extension registered, this falls back to osEndpointsInner, which applies
+                // With no extension registered, this falls back to osEndpointsBody, which applies
                 // the same handler sequence as the other inner methods.
-                return osEndpointsInner(_newValue, _isGet);
+                return osEndpointsBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try

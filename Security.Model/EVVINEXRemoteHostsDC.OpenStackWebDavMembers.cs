@@ -9,12 +9,12 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
 {
     /// <summary>
     /// Core of the osEndpoints accessor. It runs the pre handler, stores the value only when
-    /// _isDefault is false, then runs the post handler. The other Inner methods in this class
+    /// _isDefault is false, then runs the post handler. The other bodies in this class
     /// follow the same order.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string osEndpointsInner(string _newValue, bool _isDefault = true)
+    public string osEndpointsBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -97,7 +97,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         // When no chain-of-command extensions are registered for this member, the helper and the
         // skip-tracking bookkeeping are bypassed entirely.
         if (EVVINEXRemoteHostsDCCoCHelper.osUserNameList.Count <= 0)
-            return osUserNameInner(_newValue, _isDefault);
+            return osUserNameBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
@@ -118,12 +118,12 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
     }
     /// <summary>
-    /// Same pre-handler, store, post-handler order as osEndpointsInner. A value can be rewritten by
+    /// Same pre-handler, store, post-handler order as osEndpointsBody. A value can be rewritten by
     /// the pre handler before storing, and only the returned copy by the post handler.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string osUserNameInner(string _newValue, bool _isDefault = true)
+    public string osUserNameBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -189,7 +189,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // Fast path when no extension is registered. The skip stack is never created.
         if (EVVINEXRemoteHostsDCCoCHelper.osPasswordList.Count <= 0)
-            return osPasswordInner(_newValue, _isDefault);
+            return osPasswordBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
@@ -213,7 +213,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string osPasswordInner(string _newValue, bool _isDefault = true)
+    public string osPasswordBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -276,9 +276,9 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             _newValue = CastHelper.ObjectToString(this.wdUrlProperty.parmValue());
         }
-        // Without registered extensions the Inner method is called directly.
+        // Without registered extensions the body is called directly.
         if (EVVINEXRemoteHostsDCCoCHelper.wdUrlList.Count <= 0)
-            return wdUrlInner(_newValue, _isDefault);
+            return wdUrlBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
@@ -300,7 +300,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string wdUrlInner(string _newValue, bool _isDefault = true)
+    public string wdUrlBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -362,7 +362,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // No extensions registered means no skip-stack bookkeeping.
         if (EVVINEXRemoteHostsDCCoCHelper.wdUserNameList.Count <= 0)
-            return wdUserNameInner(_newValue, _isDefault);
+            return wdUserNameBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
@@ -383,7 +383,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string wdUserNameInner(string _newValue, bool _isDefault = true)
+    public string wdUserNameBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -443,9 +443,9 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             _newValue = CastHelper.ObjectToString(this.wdPasswordProperty.parmValue());
         }
-        // Direct call to Inner when no extension is registered.
+        // Direct call to the body when no extension is registered.
         if (EVVINEXRemoteHostsDCCoCHelper.wdPasswordList.Count <= 0)
-            return wdPasswordInner(_newValue, _isDefault);
+            return wdPasswordBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
@@ -466,7 +466,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string wdPasswordInner(string _newValue, bool _isDefault = true)
+    public string wdPasswordBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -529,7 +529,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // Fast path skips the skip-stack bookkeeping when no extension is registered.
         if (EVVINEXRemoteHostsDCCoCHelper.remoteHostTypeList.Count <= 0)
-            return remoteHostTypeInner(_newValue, _isDefault);
+            return remoteHostTypeBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
@@ -550,7 +550,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public int remoteHostTypeInner(int _newValue, bool _isDefault = true)
+    public int remoteHostTypeBody(int _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -615,7 +615,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // Extensions are bypassed when none are registered.
         if (EVVINEXRemoteHostsDCCoCHelper.defaultEndPointsProtocolList.Count <= 0)
-            return defaultEndPointsProtocolInner(_newValue, _isDefault);
+            return defaultEndPointsProtocolBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
@@ -636,7 +636,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public int defaultEndPointsProtocolInner(int _newValue, bool _isDefault = true)
+    public int defaultEndPointsProtocolBody(int _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -699,9 +699,9 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             _newValue = CastHelper.ObjectToInt(this.asRegionEndPointEnumProperty.parmValue());
         }
-        // Direct call to Inner when no extension is registered for this member.
+        // Direct call to the body when no extension is registered for this member.
         if (EVVINEXRemoteHostsDCCoCHelper.asRegionEndPointEnumList.Count <= 0)
-            return asRegionEndPointEnumInner(_newValue, _isDefault);
+            return asRegionEndPointEnumBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {

@@ -32,7 +32,7 @@ namespace Dynamics.AX.Application
             // bookkeeping and runs the body directly.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.descriptionList.Count <= 0)
             {
-                return this.descriptionInner(_newValue, n);
+                return this.descriptionBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -65,7 +65,7 @@ namespace Dynamics.AX.Application
         /// description.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string descriptionInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string descriptionBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs args = default(XppPrePostArgs);
             bool isEventHandlersJumpStateInScope = false;
@@ -145,11 +145,11 @@ namespace Dynamics.AX.Application
             {
                 _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(this.nameProperty.parmValue());
             }
-            // With an empty nameList the call goes straight to nameInner and the stack is never
+            // With an empty nameList the call goes straight to nameBody and the stack is never
             // touched.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.nameList.Count <= 0)
             {
-                return this.nameInner(_newValue, n);
+                return this.nameBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -171,11 +171,11 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// nameInner stores the value left after the pre handler. The post handler can change only the value
+        /// nameBody stores the value left after the pre handler. The post handler can change only the value
         /// returned, not the value stored.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string nameInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string nameBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -236,7 +236,7 @@ namespace Dynamics.AX.Application
             // With an empty keyList the chain and its depth stack are skipped entirely.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.keyList.Count <= 0)
             {
-                return this.keyInner(_newValue, n);
+                return this.keyBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -258,11 +258,11 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// keyInner writes the key after the pre handler has had a chance to rewrite it. The post handler
+        /// keyBody writes the key after the pre handler has had a chance to rewrite it. The post handler
         /// then sees the stored value and may alter only the result.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string keyInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string keyBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -322,7 +322,7 @@ namespace Dynamics.AX.Application
             // An empty endPointSuffixList means direct execution with no depth tracking.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.endPointSuffixList.Count <= 0)
             {
-                return this.endPointSuffixInner(_newValue, n);
+                return this.endPointSuffixBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -343,10 +343,10 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// endPointSuffixInner stores the value after the pre handler. The post handler affects only the returned string.
+        /// endPointSuffixBody stores the value after the pre handler. The post handler affects only the returned string.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string endPointSuffixInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string endPointSuffixBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -394,7 +394,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Host follows the same pattern: n true reads, n false writes through the chain or
-        /// hostInner.
+        /// hostBody.
         /// </summary>
         [DebuggerHidden, Dynamics.AX.Application.Attributes.DataMember("Host"), OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
         public virtual string host([In] string _newValue, [DefaultParameterValue(true), In] bool n)
@@ -406,7 +406,7 @@ namespace Dynamics.AX.Application
             // With an empty hostList the body runs directly with no stack work.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.hostList.Count <= 0)
             {
-                return this.hostInner(_newValue, n);
+                return this.hostBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -428,10 +428,10 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// hostInner stores the host after the pre handler. The post handler can change only what the caller gets back.
+        /// hostBody stores the host after the pre handler. The post handler can change only what the caller gets back.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string hostInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string hostBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -491,7 +491,7 @@ namespace Dynamics.AX.Application
             // With an empty usernameList the chain is bypassed.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.usernameList.Count <= 0)
             {
-                return this.usernameInner(_newValue, n);
+                return this.usernameBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -512,10 +512,10 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// usernameInner stores the value after the pre handler. The post handler can change only the result returned.
+        /// usernameBody stores the value after the pre handler. The post handler can change only the result returned.
         /// </summary>
         [EditorBrowsable(EditorBrowsableState.Never), OptionalParameterGeneratedMethod]
-        public string usernameInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string usernameBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -571,10 +571,10 @@ namespace Dynamics.AX.Application
             {
                 _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(this.passwordProperty.parmValue());
             }
-            // With an empty passwordList the call goes straight to passwordInner.
+            // With an empty passwordList the call goes straight to passwordBody.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.passwordList.Count <= 0)
             {
-                return this.passwordInner(_newValue, n);
+                return this.passwordBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -595,11 +595,11 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// passwordInner stores the value after the pre handler. The post handler sees it and can replace only the returned
+        /// passwordBody stores the value after the pre handler. The post handler sees it and can replace only the returned
         /// string.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string passwordInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string passwordBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
@@ -659,7 +659,7 @@ namespace Dynamics.AX.Application
             // An empty asAccessKeyIdList skips the chain and the depth stack.
             if (EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asAccessKeyIdList.Count <= 0)
             {
-                return this.asAccessKeyIdInner(_newValue, n);
+                return this.asAccessKeyIdBody(_newValue, n);
             }
             Stack<int> stack = default(Stack<int>);
             try
@@ -680,10 +680,10 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// asAccessKeyIdInner stores the value after the pre handler. The post handler may change only the result.
+        /// asAccessKeyIdBody stores the value after the pre handler. The post handler may change only the result.
         /// </summary>
         [OptionalParameterGeneratedMethod, EditorBrowsable(EditorBrowsableState.Never)]
-        public string asAccessKeyIdInner([In] string _newValue, [DefaultParameterValue(true), In] bool n)
+        public string asAccessKeyIdBody([In] string _newValue, [DefaultParameterValue(true), In] bool n)
         {
             XppPrePostArgs xppPrePostArgs = default(XppPrePostArgs);
             bool flag = false;
