@@ -76,14 +76,14 @@ namespace Dynamics.AX.Application
             
                 // The argument object is built only when some handler exists, so calls without
                 // handlers allocate nothing.
-                if(asSecretKey_Pre != null || asSecretKey_Post != null)
+                if(asSecretKeyPreHandler != null || asSecretKeyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(asSecretKey_Pre != null)
+                    if(asSecretKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        asSecretKey_Pre(xppPrePostArgs);
+                        asSecretKeyPreHandler(xppPrePostArgs);
                         // The pre handler may replace the argument. Reading it back after the
                         // handler, not before, is what lets that replacement take effect.
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
@@ -102,12 +102,12 @@ namespace Dynamics.AX.Application
                 // xppPrePostArgs is always non-null here, because the block above creates it
                 // whenever either handler is set. The post handler can replace the returned value
                 // but never the stored one, which was already written.
-                if(asSecretKey_Post != null)
+                if(asSecretKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    asSecretKey_Post(xppPrePostArgs);
+                    asSecretKeyPostHandler(xppPrePostArgs);
                     // The post handler's return value is converted back to a string. Whatever it
                     // sets becomes the result, even when it differs from what was stored.
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -178,14 +178,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbKeyId", 312U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bbKeyId", 27, "Harborline Systems");
             
-                if(bbKeyId_Pre != null || bbKeyId_Post != null)
+                if(bbKeyIdPreHandler != null || bbKeyIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bbKeyId_Pre != null)
+                    if(bbKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bbKeyId_Pre(xppPrePostArgs);
+                        bbKeyIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -198,12 +198,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bbKeyId_Post != null)
+                if(bbKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bbKeyId_Post(xppPrePostArgs);
+                    bbKeyIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -265,14 +265,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbApplicationKey", 327U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bbApplicationKey", 27, "Harborline Systems");
             
-                if(bbApplicationKey_Pre != null || bbApplicationKey_Post != null)
+                if(bbApplicationKeyPreHandler != null || bbApplicationKeyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bbApplicationKey_Pre != null)
+                    if(bbApplicationKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bbApplicationKey_Pre(xppPrePostArgs);
+                        bbApplicationKeyPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -285,12 +285,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bbApplicationKey_Post != null)
+                if(bbApplicationKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bbApplicationKey_Post(xppPrePostArgs);
+                    bbApplicationKeyPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -352,14 +352,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientId", 342U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxClientId", 27, "Harborline Systems");
             
-                if(bxClientId_Pre != null || bxClientId_Post != null)
+                if(bxClientIdPreHandler != null || bxClientIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxClientId_Pre != null)
+                    if(bxClientIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxClientId_Pre(xppPrePostArgs);
+                        bxClientIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -372,12 +372,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxClientId_Post != null)
+                if(bxClientIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxClientId_Post(xppPrePostArgs);
+                    bxClientIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -439,14 +439,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxEnterpriseId", 357U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxEnterpriseId", 27, "Harborline Systems");
             
-                if(bxEnterpriseId_Pre != null || bxEnterpriseId_Post != null)
+                if(bxEnterpriseIdPreHandler != null || bxEnterpriseIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxEnterpriseId_Pre != null)
+                    if(bxEnterpriseIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxEnterpriseId_Pre(xppPrePostArgs);
+                        bxEnterpriseIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -458,12 +458,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxEnterpriseId_Post != null)
+                if(bxEnterpriseIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxEnterpriseId_Post(xppPrePostArgs);
+                    bxEnterpriseIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -525,14 +525,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPublicKeyId", 372U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxPublicKeyId", 27, "Harborline Systems");
             
-                if(bxPublicKeyId_Pre != null || bxPublicKeyId_Post != null)
+                if(bxPublicKeyIdPreHandler != null || bxPublicKeyIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxPublicKeyId_Pre != null)
+                    if(bxPublicKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxPublicKeyId_Pre(xppPrePostArgs);
+                        bxPublicKeyIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -544,12 +544,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxPublicKeyId_Post != null)
+                if(bxPublicKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxPublicKeyId_Post(xppPrePostArgs);
+                    bxPublicKeyIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -611,14 +611,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientSecret", 387U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxClientSecret", 27, "Harborline Systems");
             
-                if(bxClientSecret_Pre != null || bxClientSecret_Post != null)
+                if(bxClientSecretPreHandler != null || bxClientSecretPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxClientSecret_Pre != null)
+                    if(bxClientSecretPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxClientSecret_Pre(xppPrePostArgs);
+                        bxClientSecretPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -631,12 +631,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxClientSecret_Post != null)
+                if(bxClientSecretPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxClientSecret_Post(xppPrePostArgs);
+                    bxClientSecretPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -700,14 +700,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPrivateKey", 402U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxPrivateKey", 27, "Harborline Systems");
             
-                if(bxPrivateKey_Pre != null || bxPrivateKey_Post != null)
+                if(bxPrivateKeyPreHandler != null || bxPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxPrivateKey_Pre != null)
+                    if(bxPrivateKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxPrivateKey_Pre(xppPrePostArgs);
+                        bxPrivateKeyPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -719,12 +719,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxPrivateKey_Post != null)
+                if(bxPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxPrivateKey_Post(xppPrePostArgs);
+                    bxPrivateKeyPostHandler(xppPrePostArgs);
                     // The post handler's return replaces the result for this call only; the stored
                     // private key stays as written above.
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
