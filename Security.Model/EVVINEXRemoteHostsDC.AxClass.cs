@@ -433,224 +433,224 @@ namespace Dynamics.AX.Application
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string asSecretKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string asSecretKeyNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.AsSecretKeyDelegate method = nextExtension(_instance, "asSecretKey", asSecretKeyList, asSecretKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.asSecretKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bbKeyId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bbKeyIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BbKeyIdDelegate method = nextExtension(_instance, "bbKeyId", bbKeyIdList, bbKeyIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bbKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bbApplicationKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bbApplicationKeyNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BbApplicationKeyDelegate method = nextExtension(_instance, "bbApplicationKey", bbApplicationKeyList, bbApplicationKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bbApplicationKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bxClientId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bxClientIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxClientIdDelegate method = nextExtension(_instance, "bxClientId", bxClientIdList, bxClientIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxClientIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bxEnterpriseId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bxEnterpriseIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxEnterpriseIdDelegate method = nextExtension(_instance, "bxEnterpriseId", bxEnterpriseIdList, bxEnterpriseIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxEnterpriseIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bxPublicKeyId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bxPublicKeyIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxPublicKeyIdDelegate method = nextExtension(_instance, "bxPublicKeyId", bxPublicKeyIdList, bxPublicKeyIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxPublicKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bxClientSecret(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bxClientSecretNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxClientSecretDelegate method = nextExtension(_instance, "bxClientSecret", bxClientSecretList, bxClientSecretTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxClientSecretBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bxPrivateKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bxPrivateKeyNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxPrivateKeyDelegate method = nextExtension(_instance, "bxPrivateKey", bxPrivateKeyList, bxPrivateKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string bxPrivateKeyPasswordChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string bxPrivateKeyPasswordNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.BxPrivateKeyPasswordDelegate method = nextExtension(_instance, "bxPrivateKeyPassword", bxPrivateKeyPasswordList, bxPrivateKeyPasswordTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.bxPrivateKeyPasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string dbOAuth2TokenChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string dbOAuth2TokenNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.DbOAuth2TokenDelegate method = nextExtension(_instance, "dbOAuth2Token", dbOAuth2TokenList, dbOAuth2TokenTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.dbOAuth2TokenBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gcTypeChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gcTypeNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcTypeDelegate method = nextExtension(_instance, "gcType", gcTypeList, gcTypeTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcTypeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gcProjectIdChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gcProjectIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcProjectIdDelegate method = nextExtension(_instance, "gcProjectId", gcProjectIdList, gcProjectIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcProjectIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gcPrivateKeyIdChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gcPrivateKeyIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcPrivateKeyIdDelegate method = nextExtension(_instance, "gcPrivateKeyId", gcPrivateKeyIdList, gcPrivateKeyIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gcClientEmailChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gcClientEmailNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcClientEmailDelegate method = nextExtension(_instance, "gcClientEmail", gcClientEmailList, gcClientEmailTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcClientEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gcPrivateKeyChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gcPrivateKeyNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GcPrivateKeyDelegate method = nextExtension(_instance, "gcPrivateKey", gcPrivateKeyList, gcPrivateKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gcPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string gdServiceAccountEmailChain(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gdServiceAccountEmailNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GdServiceAccountEmailDelegate method = nextExtension(_instance, "gdServiceAccountEmail", gdServiceAccountEmailList, gdServiceAccountEmailTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gdServiceAccountEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callGdUserEmail(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gdUserEmailNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GdUserEmailDelegate method = nextExtension(_instance, "gdUserEmail", gdUserEmailList, gdUserEmailTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gdUserEmailBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callGdPrivateKey(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string gdPrivateKeyNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.GdPrivateKeyDelegate method = nextExtension(_instance, "gdPrivateKey", gdPrivateKeyList, gdPrivateKeyTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.gdPrivateKeyBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callOdAuthority(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string odAuthorityNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdAuthorityDelegate method = nextExtension(_instance, "odAuthority", odAuthorityList, odAuthorityTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odAuthorityBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callOdClientId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string odClientIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdClientIdDelegate method = nextExtension(_instance, "odClientId", odClientIdList, odClientIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odClientIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callOdUserId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string odUserIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdUserIdDelegate method = nextExtension(_instance, "odUserId", odUserIdList, odUserIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odUserIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callOdClientSecret(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string odClientSecretNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OdClientSecretDelegate method = nextExtension(_instance, "odClientSecret", odClientSecretList, odClientSecretTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.odClientSecretBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callOsContainerId(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string osContainerIdNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsContainerIdDelegate method = nextExtension(_instance, "osContainerId", osContainerIdList, osContainerIdTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osContainerIdBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string callOsEndpoints(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string osEndpointsNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsEndpointsDelegate method = nextExtension(_instance, "osEndpoints", osEndpointsList, osEndpointsTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osEndpointsBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string osUserName(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string osUserNameNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsUserNameDelegate method = nextExtension(_instance, "osUserName", osUserNameList, osUserNameTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osUserNameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string osPassword(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string osPasswordNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.OsPasswordDelegate method = nextExtension(_instance, "osPassword", osPasswordList, osPasswordTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.osPasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string wdUrl(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string wdUrlNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.WdUrlDelegate method = nextExtension(_instance, "wdUrl", wdUrlList, wdUrlTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.wdUrlBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string wdUserName(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string wdUserNameNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.WdUserNameDelegate method = nextExtension(_instance, "wdUserName", wdUserNameList, wdUserNameTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.wdUserNameBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static string wdPassword(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
+            public static string wdPasswordNext(EVVINEXRemoteHostsDC _instance, string _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.WdPasswordDelegate method = nextExtension(_instance, "wdPassword", wdPasswordList, wdPasswordTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.wdPasswordBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int remoteHostType(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
+            public static int remoteHostTypeNext(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.RemoteHostTypeDelegate method = nextExtension(_instance, "remoteHostType", remoteHostTypeList, remoteHostTypeTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.remoteHostTypeBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int defaultEndPointsProtocol(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
+            public static int defaultEndPointsProtocolNext(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.DefaultEndPointsProtocolDelegate method = nextExtension(_instance, "defaultEndPointsProtocol", defaultEndPointsProtocolList, defaultEndPointsProtocolTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.defaultEndPointsProtocolBody(_newValue, _default);
             }
 
             [System.Diagnostics.DebuggerHiddenAttribute()]
-            public static int asRegionEndPointEnum(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
+            public static int asRegionEndPointEnumNext(EVVINEXRemoteHostsDC _instance, int _newValue, bool _default)
             {
                 EVVINEXRemoteHostsDC.AsRegionEndPointEnumDelegate method = nextExtension(_instance, "asRegionEndPointEnum", asRegionEndPointEnumList, asRegionEndPointEnumTypeList);
                 return method != null ? method(_instance, _newValue) : _instance.asRegionEndPointEnumBody(_newValue, _default);

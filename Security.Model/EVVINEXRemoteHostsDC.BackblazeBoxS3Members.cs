@@ -37,7 +37,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKey(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKeyNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -150,7 +150,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyIdNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -237,7 +237,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKey(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -324,7 +324,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientIdNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -411,7 +411,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseIdNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -497,7 +497,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyIdNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -583,7 +583,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecret(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecretNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -672,7 +672,7 @@ namespace Dynamics.AX.Application
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKey(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyNext(this, _newValue, n);
                 }
                 finally
                 {

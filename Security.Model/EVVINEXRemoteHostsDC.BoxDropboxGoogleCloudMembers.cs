@@ -39,7 +39,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -178,7 +178,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.dbOAuth2TokenChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.dbOAuth2TokenNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -293,7 +293,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -408,7 +408,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -517,7 +517,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -626,7 +626,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -736,7 +736,7 @@ namespace Dynamics.AX.Application
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -850,7 +850,7 @@ namespace Dynamics.AX.Application
                     // The push is paired with the pop in finally, so the stack depth returns to
                     // its prior level even on an exception.
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {

@@ -104,7 +104,7 @@ namespace Dynamics.AX.Application
                 // this instance; the matching pop in finally keeps the depth correct even when an
                 // extension throws.
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callGdUserEmail(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.gdUserEmailNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -192,7 +192,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = getMethodCounters("gdPrivateKey");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callGdPrivateKey(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.gdPrivateKeyNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -274,7 +274,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = getMethodCounters("odAuthority");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdAuthority(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odAuthorityNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -354,7 +354,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = getMethodCounters("odClientId");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdClientId(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odClientIdNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -433,7 +433,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = getMethodCounters("odUserId");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdUserId(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odUserIdNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -512,7 +512,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = getMethodCounters("odClientSecret");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdClientSecret(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odClientSecretNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -590,7 +590,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = getMethodCounters("osContainerId");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOsContainerId(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.osContainerIdNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -674,7 +674,7 @@ namespace Dynamics.AX.Application
             {
                 chainDepth = getMethodCounters("osEndpoints");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOsEndpoints(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.osEndpointsNext(this, _newValue, _isGet);
             }
             finally
             {

@@ -105,7 +105,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // chain. A re-entrant call on the same instance gets its own entry.
             __skippable = getMethodCounters("osUserName");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.osUserName(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.osUserNameNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -197,7 +197,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // separately. Each push is matched by the pop in finally.
             __skippable = getMethodCounters("osPassword");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.osPassword(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.osPasswordNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -286,7 +286,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // balanced across nested calls.
             __skippable = getMethodCounters("wdUrl");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.wdUrl(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.wdUrlNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -368,7 +368,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             __skippable = getMethodCounters("wdUserName");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.wdUserName(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.wdUserNameNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -451,7 +451,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             __skippable = getMethodCounters("wdPassword");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.wdPassword(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.wdPasswordNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -535,7 +535,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             __skippable = getMethodCounters("remoteHostType");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.remoteHostType(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.remoteHostTypeNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -621,7 +621,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             __skippable = getMethodCounters("defaultEndPointsProtocol");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.defaultEndPointsProtocol(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.defaultEndPointsProtocolNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -709,7 +709,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // separately.
             __skippable = getMethodCounters("asRegionEndPointEnum");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.asRegionEndPointEnum(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.asRegionEndPointEnumNext(this, _newValue, _isDefault);
         }
         finally
         {
