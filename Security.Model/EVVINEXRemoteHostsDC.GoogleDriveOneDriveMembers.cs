@@ -88,7 +88,7 @@ namespace Dynamics.AX.Application
                 _newValue = CastHelper.ObjectToString(gdUserEmailProperty.parmValue());
             }
             // With no chain-of-command extension registered for this member, the call goes
-            // straight to the inner method and no stack is created.
+            // straight to the body and no stack is created.
             if (EVVINEXRemoteHostsDCCoCHelper.gdUserEmailList.Count <= 0)
             {
                 return gdUserEmailBody(_newValue, _isGet);
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Authority value for the directory app. On a get the current property value replaces the
-        /// argument before the extension chain or the inner method runs.
+        /// argument before the extension chain or the body runs.
         /// </summary>
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ODAuthority")]
         public virtual string odAuthority(string _newValue, bool _isGet = true)
@@ -287,8 +287,8 @@ namespace Dynamics.AX.Application
         }
 
         /// <summary>
-        /// Pre handler, optional store, post handler; the ordering matches the other inner
-        /// methods, so a handler change before the store persists and one after it does not.
+        /// Pre handler, optional store, post handler; the ordering matches the other
+        /// bodies, so a handler change before the store persists and one after it does not.
         /// </summary>
         public string odAuthorityBody(string _newValue, bool _isGet = true)
         {
@@ -666,7 +666,7 @@ namespace Dynamics.AX.Application
             if (EVVINEXRemoteHostsDCCoCHelper.osEndpointsList.Count <= 0)
             {
                 // With no extension registered, this falls back to osEndpointsBody, which applies
-                // the same handler sequence as the other inner methods.
+                // the same handler sequence as the other bodies.
                 return osEndpointsBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
