@@ -31,13 +31,13 @@ namespace Dynamics.AX.Application
             // unwrapped body runs directly, with no wrapper bookkeeping.
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKeyList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("asSecretKey");
+                var whoWraps = getMethodCounters("asSecretKey");
                 // Pushing onto the per-method stack marks one more active wrapped call, so nested
                 // or re-entrant calls of the same member share a single registration.
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKey(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.asSecretKeyNext(this, _newValue, n);
                 }
                 finally
                 {
@@ -46,13 +46,13 @@ namespace Dynamics.AX.Application
                     // Popping in finally keeps the count balanced even when a wrapper throws.
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("asSecretKey");
+                        removeMethodCounters("asSecretKey");
                     }
                 }
             }
             else
             {
-                return asSecretKeyOriginal(_newValue, n);
+                return asSecretKeyBody(_newValue, n);
             }
         }
         /// <summary>
@@ -62,7 +62,7 @@ namespace Dynamics.AX.Application
         /// </summary>
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string asSecretKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string asSecretKeyBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             // These stay null or false until set inside the try, so the finally block can tell how
             // far setup got before a failure.
@@ -76,14 +76,14 @@ namespace Dynamics.AX.Application
             
                 // The argument object is built only when some handler exists, so calls without
                 // handlers allocate nothing.
-                if(asSecretKey_Pre != null || asSecretKey_Post != null)
+                if(asSecretKeyPreHandler != null || asSecretKeyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(asSecretKey_Pre != null)
+                    if(asSecretKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        asSecretKey_Pre(xppPrePostArgs);
+                        asSecretKeyPreHandler(xppPrePostArgs);
                         // The pre handler may replace the argument. Reading it back after the
                         // handler, not before, is what lets that replacement take effect.
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
@@ -102,12 +102,12 @@ namespace Dynamics.AX.Application
                 // xppPrePostArgs is always non-null here, because the block above creates it
                 // whenever either handler is set. The post handler can replace the returned value
                 // but never the stored one, which was already written.
-                if(asSecretKey_Post != null)
+                if(asSecretKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    asSecretKey_Post(xppPrePostArgs);
+                    asSecretKeyPostHandler(xppPrePostArgs);
                     // The post handler's return value is converted back to a string. Whatever it
                     // sets becomes the result, even when it differs from what was stored.
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -146,29 +146,29 @@ namespace Dynamics.AX.Application
             // key.
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bbKeyId");
+                var whoWraps = getMethodCounters("bbKeyId");
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbKeyIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bbKeyId");
+                        removeMethodCounters("bbKeyId");
                     }
                 }
             }
             else
             {
-                return bbKeyIdOriginal(_newValue, n);
+                return bbKeyIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bbKeyIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bbKeyIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -178,14 +178,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbKeyId", 312U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bbKeyId", 27, "Harborline Systems");
             
-                if(bbKeyId_Pre != null || bbKeyId_Post != null)
+                if(bbKeyIdPreHandler != null || bbKeyIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bbKeyId_Pre != null)
+                    if(bbKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bbKeyId_Pre(xppPrePostArgs);
+                        bbKeyIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -198,12 +198,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bbKeyId_Post != null)
+                if(bbKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bbKeyId_Post(xppPrePostArgs);
+                    bbKeyIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -233,29 +233,29 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bbApplicationKey");
+                var whoWraps = getMethodCounters("bbApplicationKey");
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKey(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bbApplicationKeyNext(this, _newValue, n);
                 }
                 finally
                 {
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bbApplicationKey");
+                        removeMethodCounters("bbApplicationKey");
                     }
                 }
             }
             else
             {
-                return bbApplicationKeyOriginal(_newValue, n);
+                return bbApplicationKeyBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bbApplicationKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bbApplicationKeyBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -265,14 +265,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bbApplicationKey", 327U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bbApplicationKey", 27, "Harborline Systems");
             
-                if(bbApplicationKey_Pre != null || bbApplicationKey_Post != null)
+                if(bbApplicationKeyPreHandler != null || bbApplicationKeyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bbApplicationKey_Pre != null)
+                    if(bbApplicationKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bbApplicationKey_Pre(xppPrePostArgs);
+                        bbApplicationKeyPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -285,12 +285,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bbApplicationKey_Post != null)
+                if(bbApplicationKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bbApplicationKey_Post(xppPrePostArgs);
+                    bbApplicationKeyPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -320,29 +320,29 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxClientId");
+                var whoWraps = getMethodCounters("bxClientId");
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxClientId");
+                        removeMethodCounters("bxClientId");
                     }
                 }
             }
             else
             {
-                return bxClientIdOriginal(_newValue, n);
+                return bxClientIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxClientIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxClientIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -352,14 +352,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientId", 342U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxClientId", 27, "Harborline Systems");
             
-                if(bxClientId_Pre != null || bxClientId_Post != null)
+                if(bxClientIdPreHandler != null || bxClientIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxClientId_Pre != null)
+                    if(bxClientIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxClientId_Pre(xppPrePostArgs);
+                        bxClientIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -372,12 +372,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxClientId_Post != null)
+                if(bxClientIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxClientId_Post(xppPrePostArgs);
+                    bxClientIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -407,29 +407,29 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxEnterpriseId");
+                var whoWraps = getMethodCounters("bxEnterpriseId");
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxEnterpriseIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxEnterpriseId");
+                        removeMethodCounters("bxEnterpriseId");
                     }
                 }
             }
             else
             {
-                return bxEnterpriseIdOriginal(_newValue, n);
+                return bxEnterpriseIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxEnterpriseIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxEnterpriseIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -439,14 +439,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxEnterpriseId", 357U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxEnterpriseId", 27, "Harborline Systems");
             
-                if(bxEnterpriseId_Pre != null || bxEnterpriseId_Post != null)
+                if(bxEnterpriseIdPreHandler != null || bxEnterpriseIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxEnterpriseId_Pre != null)
+                    if(bxEnterpriseIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxEnterpriseId_Pre(xppPrePostArgs);
+                        bxEnterpriseIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -458,12 +458,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxEnterpriseId_Post != null)
+                if(bxEnterpriseIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxEnterpriseId_Post(xppPrePostArgs);
+                    bxEnterpriseIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -493,29 +493,29 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyIdList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxPublicKeyId");
+                var whoWraps = getMethodCounters("bxPublicKeyId");
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyId(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPublicKeyIdNext(this, _newValue, n);
                 }
                 finally
                 {
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxPublicKeyId");
+                        removeMethodCounters("bxPublicKeyId");
                     }
                 }
             }
             else
             {
-                return bxPublicKeyIdOriginal(_newValue, n);
+                return bxPublicKeyIdBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxPublicKeyIdOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxPublicKeyIdBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -525,14 +525,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPublicKeyId", 372U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxPublicKeyId", 27, "Harborline Systems");
             
-                if(bxPublicKeyId_Pre != null || bxPublicKeyId_Post != null)
+                if(bxPublicKeyIdPreHandler != null || bxPublicKeyIdPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxPublicKeyId_Pre != null)
+                    if(bxPublicKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxPublicKeyId_Pre(xppPrePostArgs);
+                        bxPublicKeyIdPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -544,12 +544,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxPublicKeyId_Post != null)
+                if(bxPublicKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxPublicKeyId_Post(xppPrePostArgs);
+                    bxPublicKeyIdPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -579,29 +579,29 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecretList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxClientSecret");
+                var whoWraps = getMethodCounters("bxClientSecret");
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecret(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxClientSecretNext(this, _newValue, n);
                 }
                 finally
                 {
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxClientSecret");
+                        removeMethodCounters("bxClientSecret");
                     }
                 }
             }
             else
             {
-                return bxClientSecretOriginal(_newValue, n);
+                return bxClientSecretBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxClientSecretOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxClientSecretBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -611,14 +611,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxClientSecret", 387U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxClientSecret", 27, "Harborline Systems");
             
-                if(bxClientSecret_Pre != null || bxClientSecret_Post != null)
+                if(bxClientSecretPreHandler != null || bxClientSecretPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxClientSecret_Pre != null)
+                    if(bxClientSecretPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxClientSecret_Pre(xppPrePostArgs);
+                        bxClientSecretPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -631,12 +631,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxClientSecret_Post != null)
+                if(bxClientSecretPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxClientSecret_Post(xppPrePostArgs);
+                    bxClientSecretPostHandler(xppPrePostArgs);
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -666,31 +666,31 @@ namespace Dynamics.AX.Application
             }
             if(EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyList.Count > 0)
             {
-                var whoWraps = whoIsWrappingMethod("bxPrivateKey");
+                var whoWraps = getMethodCounters("bxPrivateKey");
                 // The depth stack keeps the private key registration alive until the outermost
                 // wrapped call returns.
                 whoWraps.Push(0);
                 try
                 {
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKey(this, _newValue, n);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyNext(this, _newValue, n);
                 }
                 finally
                 {
                     whoWraps.Pop();
                     if(whoWraps.Count <= 0)
                     {
-                        unregisterWrappingMethod("bxPrivateKey");
+                        removeMethodCounters("bxPrivateKey");
                     }
                 }
             }
             else
             {
-                return bxPrivateKeyOriginal(_newValue, n);
+                return bxPrivateKeyBody(_newValue, n);
             }
         }
         [EditorBrowsableAttribute(EditorBrowsableState.Never)]
         [OptionalParameterGeneratedMethodAttribute]
-        public string bxPrivateKeyOriginal([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
+        public string bxPrivateKeyBody([In] string _newValue, [In] [DefaultParameterValue(true)] bool n)
         {
             XppPrePostArgs xppPrePostArgs = null;
             bool _logIsPublisherScopeEntered = false;
@@ -700,14 +700,14 @@ namespace Dynamics.AX.Application
                 Microsoft.Dynamics.AX.XppExecutionTraces.Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::bxPrivateKey", 402U);
                 _logIsPublisherScopeEntered = Microsoft.Dynamics.Ax.Xpp.ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.bxPrivateKey", 27, "Harborline Systems");
             
-                if(bxPrivateKey_Pre != null || bxPrivateKey_Post != null)
+                if(bxPrivateKeyPreHandler != null || bxPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs = new XppPrePostArgs(this);
             
-                    if(bxPrivateKey_Pre != null)
+                    if(bxPrivateKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        bxPrivateKey_Pre(xppPrePostArgs);
+                        bxPrivateKeyPreHandler(xppPrePostArgs);
                         _newValue = CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -719,12 +719,12 @@ namespace Dynamics.AX.Application
                 }
                 methodResult = _newValue;
             
-                if(bxPrivateKey_Post != null)
+                if(bxPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(methodResult);
-                    bxPrivateKey_Post(xppPrePostArgs);
+                    bxPrivateKeyPostHandler(xppPrePostArgs);
                     // The post handler's return replaces the result for this call only; the stored
                     // private key stays as written above.
                     methodResult = CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());

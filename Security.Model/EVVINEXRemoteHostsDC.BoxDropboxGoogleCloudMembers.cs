@@ -30,16 +30,16 @@ namespace Dynamics.AX.Application
                 _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(bxPrivateKeyPasswordProperty.parmValue());
             }
             // When at least one chain extension is registered for this member, the call goes
-            // through the chain instead of going straight to the Internal method.
+            // through the chain instead of going straight to the body.
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordList).Count > 0)
             {
                 // The stack is kept per field and per instance. Nested or re-entrant calls on the
                 // same member push onto the same stack, so only the outermost call empties it.
-                var _stackOfReplacedImplementations = this.getCoCStackForField("bxPrivateKeyPassword");
+                var _stackOfReplacedImplementations = this.getMethodCounters("bxPrivateKeyPassword");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.bxPrivateKeyPasswordNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
@@ -50,13 +50,13 @@ namespace Dynamics.AX.Application
                     // would drop state that an inner call on the same field still holds.
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("bxPrivateKeyPassword");
+                        this.removeMethodCounters("bxPrivateKeyPassword");
                     }
                 }
             }
             else
             {
-                return bxPrivateKeyPasswordInternal(_newValue, useDefaultValue);
+                return bxPrivateKeyPasswordBody(_newValue, useDefaultValue);
             }
         }
 
@@ -69,7 +69,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string bxPrivateKeyPasswordInternal(
+        public string bxPrivateKeyPasswordBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -92,18 +92,18 @@ namespace Dynamics.AX.Application
                     27, 
                     "Sample Vendor Inc");
                 // The args object is built only when a pre or post hook is present. The post
-                // branch below relies on this, because dru being non-null implies the object
+                // branch below relies on this, because a post handler being set implies the object
                 // exists.
-                if (drt != null || dru != null)
+                if (bxPrivateKeyPasswordPreHandler != null || bxPrivateKeyPasswordPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drt != null)
+                    if (bxPrivateKeyPasswordPreHandler != null)
                     {
                         // The pre hook gets _newValue by name and may overwrite it. The value read
                         // back here is the one that is stored and returned.
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drt(xppPrePostArgs);
+                        bxPrivateKeyPasswordPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -114,14 +114,14 @@ namespace Dynamics.AX.Application
                     bxPrivateKeyPasswordProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dru != null)
+                if (bxPrivateKeyPasswordPostHandler != null)
                 {
                     // Refresh the argument, because the args object may still hold a value from
                     // before the pre hook, or no value if only the post hook exists.
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dru(xppPrePostArgs);
+                    bxPrivateKeyPasswordPostHandler(xppPrePostArgs);
                     // The post hook's return value replaces the result. The stored property keeps
                     // the value written above.
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
@@ -174,36 +174,36 @@ namespace Dynamics.AX.Application
             {
                 // The stack is shared by nested calls on this field for this instance. It is
                 // cleared only when the outermost call returns.
-                var _stackOfReplacedImplementations = this.getCoCStackForField("dbOAuth2Token");
+                var _stackOfReplacedImplementations = this.getMethodCounters("dbOAuth2Token");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.dbOAuth2TokenChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.dbOAuth2TokenNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("dbOAuth2Token");
+                        this.removeMethodCounters("dbOAuth2Token");
                     }
                 }
             }
             else
             {
-                return dbOAuth2TokenInternal(_newValue, useDefaultValue);
+                return dbOAuth2TokenBody(_newValue, useDefaultValue);
             }
         }
 
         /// <summary>
-        /// Pre hook (drv), then store on write, then post hook (drw). drv can change the stored
-        /// value; drw can only change the returned one.
+        /// Pre hook, then store on write, then post hook. The pre hook can change the stored
+        /// value; the post hook can only change the returned one.
         /// </summary>
         [
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string dbOAuth2TokenInternal(
+        public string dbOAuth2TokenBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -222,30 +222,30 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.dbOAuth2Token", 
                     27, 
                     "Sample Vendor Inc");
-                // Args are created only when drv or drw is set. The drw branch depends on this.
-                if (drv != null || drw != null)
+                // Args are created only when either hook is set. The post hook branch depends on this.
+                if (dbOAuth2TokenPreHandler != null || dbOAuth2TokenPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drv != null)
+                    if (dbOAuth2TokenPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drv(xppPrePostArgs);
+                        dbOAuth2TokenPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
-                // Reads leave the stored token untouched, whatever drv returned.
+                // Reads leave the stored token untouched, whatever the pre hook returned.
                 if (!useDefaultValue)
                 {
                     dbOAuth2TokenProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (drw != null)
+                if (dbOAuth2TokenPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    drw(xppPrePostArgs);
+                    dbOAuth2TokenPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -286,39 +286,39 @@ namespace Dynamics.AX.Application
                 _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(gcTypeProperty.parmValue());
             }
             // Registered chain extensions take over the call. With no extensions registered, it
-            // goes straight to gcTypeInternal.
+            // goes straight to gcTypeBody.
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcType");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcType");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcTypeNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcType");
+                        this.removeMethodCounters("gcType");
                     }
                 }
             }
             else
             {
-                return gcTypeInternal(_newValue, useDefaultValue);
+                return gcTypeBody(_newValue, useDefaultValue);
             }
         }
 
         /// <summary>
-        /// Pre hook drx may rewrite the value before it is stored. Post hook dry may replace only
+        /// The pre hook may rewrite the value before it is stored. The post hook may replace only
         /// the returned result.
         /// </summary>
         [
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcTypeInternal(
+        public string gcTypeBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -337,16 +337,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcType", 
                     27, 
                     "Sample Vendor Inc");
-                // The args object exists only when drx or dry is set. The dry branch relies on
+                // The args object exists only when either hook is set. The post hook branch relies on
                 // this.
-                if (drx != null || dry != null)
+                if (gcTypePreHandler != null || gcTypePostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drx != null)
+                    if (gcTypePreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drx(xppPrePostArgs);
+                        gcTypePreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -355,12 +355,12 @@ namespace Dynamics.AX.Application
                     gcTypeProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dry != null)
+                if (gcTypePostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dry(xppPrePostArgs);
+                    gcTypePostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -404,24 +404,24 @@ namespace Dynamics.AX.Application
             // do not clear each other's stack.
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcProjectId");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcProjectId");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcProjectIdNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcProjectId");
+                        this.removeMethodCounters("gcProjectId");
                     }
                 }
             }
             else
             {
-                return gcProjectIdInternal(_newValue, useDefaultValue);
+                return gcProjectIdBody(_newValue, useDefaultValue);
             }
         }
 
@@ -429,7 +429,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcProjectIdInternal(
+        public string gcProjectIdBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -448,16 +448,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcProjectId", 
                     27, 
                     "Sample Vendor Inc");
-                // drz runs before the store and dsa after it. The args object is shared, so dsa
-                // sees the value drz produced.
-                if (drz != null || dsa != null)
+                // The pre hook runs before the store and the post hook after it. The args object is shared, so the post hook
+                // sees the value the pre hook produced.
+                if (gcProjectIdPreHandler != null || gcProjectIdPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (drz != null)
+                    if (gcProjectIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        drz(xppPrePostArgs);
+                        gcProjectIdPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -466,12 +466,12 @@ namespace Dynamics.AX.Application
                     gcProjectIdProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dsa != null)
+                if (gcProjectIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dsa(xppPrePostArgs);
+                    gcProjectIdPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -513,24 +513,24 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcPrivateKeyId");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcPrivateKeyId");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyIdNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcPrivateKeyId");
+                        this.removeMethodCounters("gcPrivateKeyId");
                     }
                 }
             }
             else
             {
-                return gcPrivateKeyIdInternal(_newValue, useDefaultValue);
+                return gcPrivateKeyIdBody(_newValue, useDefaultValue);
             }
         }
 
@@ -538,7 +538,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcPrivateKeyIdInternal(
+        public string gcPrivateKeyIdBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -557,16 +557,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcPrivateKeyId", 
                     27, 
                     "Sample Vendor Inc");
-                // Hooks dsb and dsc surround the store. Only a dsb change reaches the property,
+                // The pre and post hooks surround the store. Only a pre hook change reaches the property,
                 // and only on a write.
-                if (dsb != null || dsc != null)
+                if (gcPrivateKeyIdPreHandler != null || gcPrivateKeyIdPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (dsb != null)
+                    if (gcPrivateKeyIdPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        dsb(xppPrePostArgs);
+                        gcPrivateKeyIdPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -575,12 +575,12 @@ namespace Dynamics.AX.Application
                     gcPrivateKeyIdProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dsc != null)
+                if (gcPrivateKeyIdPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dsc(xppPrePostArgs);
+                    gcPrivateKeyIdPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -622,24 +622,24 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcClientEmail");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcClientEmail");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcClientEmailNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcClientEmail");
+                        this.removeMethodCounters("gcClientEmail");
                     }
                 }
             }
             else
             {
-                return gcClientEmailInternal(_newValue, useDefaultValue);
+                return gcClientEmailBody(_newValue, useDefaultValue);
             }
         }
 
@@ -647,7 +647,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcClientEmailInternal(
+        public string gcClientEmailBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -666,16 +666,16 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcClientEmail", 
                     27, 
                     "Sample Vendor Inc");
-                // Hooks dsd and dse surround the store. The args object is built only when either
+                // The pre and post hooks surround the store. The args object is built only when either
                 // one is set.
-                if (dsd != null || dse != null)
+                if (gcClientEmailPreHandler != null || gcClientEmailPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (dsd != null)
+                    if (gcClientEmailPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        dsd(xppPrePostArgs);
+                        gcClientEmailPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
@@ -684,12 +684,12 @@ namespace Dynamics.AX.Application
                     gcClientEmailProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dse != null)
+                if (gcClientEmailPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dse(xppPrePostArgs);
+                    gcClientEmailPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -732,24 +732,24 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gcPrivateKey");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gcPrivateKey");
                 try
                 {
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gcPrivateKeyNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gcPrivateKey");
+                        this.removeMethodCounters("gcPrivateKey");
                     }
                 }
             }
             else
             {
-                return gcPrivateKeyInternal(_newValue, useDefaultValue);
+                return gcPrivateKeyBody(_newValue, useDefaultValue);
             }
         }
 
@@ -757,7 +757,7 @@ namespace Dynamics.AX.Application
             System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never),
             Microsoft.Dynamics.Ax.Xpp.OptionalParameterGeneratedMethodAttribute()
         ]
-        public string gcPrivateKeyInternal(
+        public string gcPrivateKeyBody(
             [System.Runtime.InteropServices.In] string _newValue,
             [System.Runtime.InteropServices.In, 
             System.Runtime.InteropServices.DefaultParameterValue(true)] bool
@@ -776,31 +776,31 @@ namespace Dynamics.AX.Application
                     "class:EVVINEXRemoteHostsDC.gcPrivateKey", 
                     27, 
                     "Sample Vendor Inc");
-                // dsf may rewrite the key before it is stored. dsg can change only what this call
+                // The pre hook may rewrite the key before it is stored. The post hook can change only what this call
                 // returns.
-                if (dsf != null || dsg != null)
+                if (gcPrivateKeyPreHandler != null || gcPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs = 
                         new Microsoft.Dynamics.Ax.Xpp.XppPrePostArgs(this);
-                    if (dsf != null)
+                    if (gcPrivateKeyPreHandler != null)
                     {
                         xppPrePostArgs.addArg("_newValue", _newValue);
-                        dsf(xppPrePostArgs);
+                        gcPrivateKeyPreHandler(xppPrePostArgs);
                         _newValue = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getArg("_newValue"));
                     }
                 }
-                // On a read the stored key is never overwritten, even if dsf altered the value.
+                // On a read the stored key is never overwritten, even if the pre hook altered the value.
                 if (!useDefaultValue)
                 {
                     gcPrivateKeyProperty.parmValue(_newValue);
                 }
                 tmpResult = _newValue;
-                if (dsg != null)
+                if (gcPrivateKeyPostHandler != null)
                 {
                     xppPrePostArgs.setArg("_newValue", _newValue);
                     xppPrePostArgs.setCalledWhen(Microsoft.Dynamics.Ax.Xpp.XppEventHandlerCalledWhen.Post);
                     xppPrePostArgs.setReturnValue(tmpResult);
-                    dsg(xppPrePostArgs);
+                    gcPrivateKeyPostHandler(xppPrePostArgs);
                     tmpResult = Microsoft.Dynamics.Ax.Xpp.CastHelper.ObjectToString(xppPrePostArgs.getReturnValue());
                 }
             }
@@ -844,26 +844,26 @@ namespace Dynamics.AX.Application
             }
             if ((EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailList).Count > 0)
             {
-                var _stackOfReplacedImplementations = this.getCoCStackForField("gdServiceAccountEmail");
+                var _stackOfReplacedImplementations = this.getMethodCounters("gdServiceAccountEmail");
                 try
                 {
                     // The push is paired with the pop in finally, so the stack depth returns to
                     // its prior level even on an exception.
                     _stackOfReplacedImplementations.Push(0);
-                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailChain(this, _newValue, useDefaultValue);
+                    return EVVINEXRemoteHostsDC.EVVINEXRemoteHostsDCCoCHelper.gdServiceAccountEmailNext(this, _newValue, useDefaultValue);
                 }
                 finally
                 {
                     _stackOfReplacedImplementations.Pop();
                     if ((_stackOfReplacedImplementations).Count <= 0)
                     {
-                        this.clearCoCStackForField("gdServiceAccountEmail");
+                        this.removeMethodCounters("gdServiceAccountEmail");
                     }
                 }
             }
             else
             {
-                return gdServiceAccountEmailInner(_newValue, useDefaultValue);
+                return gdServiceAccountEmailBody(_newValue, useDefaultValue);
             }
         }
 

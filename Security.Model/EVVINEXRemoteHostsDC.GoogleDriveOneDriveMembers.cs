@@ -9,11 +9,11 @@ namespace Dynamics.AX.Application
     public partial class EVVINEXRemoteHostsDC : FormDataContract
     {
         /// <summary>
-        /// Runs the pre handler dsh, the optional store and the post handler dsi for the service
+        /// Runs the pre handler, the optional store and the post handler for the service
         /// account e-mail. On a get the caller has already placed the current property value in
         /// _newValue, so this returns that value, after any handler changes.
         /// </summary>
-        public string gdServiceAccountEmailInner(string _newValue, bool _isGet = true)
+        public string gdServiceAccountEmailBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -28,13 +28,13 @@ namespace Dynamics.AX.Application
                 // An argument object is built only when at least one pre or post handler is
                 // registered; with none, the value passes straight through and nothing is
                 // allocated.
-                if (dsh != null || dsi != null)
+                if (gdServiceAccountEmailPreHandler != null || gdServiceAccountEmailPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsh != null)
+                    if (gdServiceAccountEmailPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsh.Invoke(args);
+                        gdServiceAccountEmailPreHandler.Invoke(args);
                         // A pre handler may replace the incoming value, and the replacement is
                         // what gets stored and returned; if the handler sets the argument to a
                         // non-string, the cast helper decides the resulting text.
@@ -48,16 +48,16 @@ namespace Dynamics.AX.Application
                     gdServiceAccountEmailProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                // When dsi is set, args is never null here, because the outer check on dsh or dsi
+                // When the post handler is set, args is never null here, because the outer check on either handler
                 // already created it.
-                if (dsi != null)
+                if (gdServiceAccountEmailPostHandler != null)
                 {
                     // The post handler sees the value as it stands after the pre handler, not the
                     // value the caller passed in.
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsi.Invoke(args);
+                    gdServiceAccountEmailPostHandler.Invoke(args);
                     // A post handler may change only the returned text; the property has already
                     // been written, so a change made here does not reach the stored value.
                     result = CastHelper.ObjectToString(args.getReturnValue());
@@ -88,10 +88,10 @@ namespace Dynamics.AX.Application
                 _newValue = CastHelper.ObjectToString(gdUserEmailProperty.parmValue());
             }
             // With no chain-of-command extension registered for this member, the call goes
-            // straight to the inner method and no stack is created.
+            // straight to the body and no stack is created.
             if (EVVINEXRemoteHostsDCCoCHelper.gdUserEmailList.Count <= 0)
             {
-                return gdUserEmailInner(_newValue, _isGet);
+                return gdUserEmailBody(_newValue, _isGet);
             }
             // The stack stays null until it is fetched, and the finally block pops it; the fetch
             // is the first statement of the try, so by the time the pop runs the stack has been
@@ -99,12 +99,12 @@ namespace Dynamics.AX.Application
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("gdUserEmail");
+                chainDepth = getMethodCounters("gdUserEmail");
                 // Each push marks one nested entry into the extension chain for this member on
                 // this instance; the matching pop in finally keeps the depth correct even when an
                 // extension throws.
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callGdUserEmail(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.gdUserEmailNext(this, _newValue, _isGet);
             }
             finally
             {
@@ -113,16 +113,16 @@ namespace Dynamics.AX.Application
                 // from inside an extension does not discard the stack its caller is still using.
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("gdUserEmail");
+                    removeMethodCounters("gdUserEmail");
                 }
             }
         }
 
         /// <summary>
         /// Same pre, store and post sequence as the service account e-mail, for the user e-mail,
-        /// with dsj as pre handler and dsk as post handler.
+        /// with its pre handler and post handler.
         /// </summary>
-        public string gdUserEmailInner(string _newValue, bool _isGet = true)
+        public string gdUserEmailBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -131,13 +131,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gdUserEmail", 537u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gdUserEmail", 27, "DrameTo LLC");
-                if (dsj != null || dsk != null)
+                if (gdUserEmailPreHandler != null || gdUserEmailPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsj != null)
+                    if (gdUserEmailPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsj.Invoke(args);
+                        gdUserEmailPreHandler.Invoke(args);
                         // The pre handler's value replaces the caller's, so a set stores whatever
                         // the handler left in _newValue.
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
@@ -148,13 +148,13 @@ namespace Dynamics.AX.Application
                     gdUserEmailProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsk != null)
+                if (gdUserEmailPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsk.Invoke(args);
-                    // The returned text may differ from what was stored when dsk changes the
+                    gdUserEmailPostHandler.Invoke(args);
+                    // The returned text may differ from what was stored when the post handler changes the
                     // return value.
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
@@ -185,30 +185,30 @@ namespace Dynamics.AX.Application
             // contract, not just this one.
             if (EVVINEXRemoteHostsDCCoCHelper.gdPrivateKeyList.Count <= 0)
             {
-                return gdPrivateKeyInner(_newValue, _isGet);
+                return gdPrivateKeyBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("gdPrivateKey");
+                chainDepth = getMethodCounters("gdPrivateKey");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callGdPrivateKey(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.gdPrivateKeyNext(this, _newValue, _isGet);
             }
             finally
             {
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("gdPrivateKey");
+                    removeMethodCounters("gdPrivateKey");
                 }
             }
         }
 
         /// <summary>
-        /// Pre handler dsl, store, then post handler dsm for the private key; the store happens
+        /// Pre handler, store, then post handler for the private key; the store happens
         /// only when _isGet is false.
         /// </summary>
-        public string gdPrivateKeyInner(string _newValue, bool _isGet = true)
+        public string gdPrivateKeyBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -217,13 +217,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::gdPrivateKey", 552u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.gdPrivateKey", 27, "DrameTo LLC");
-                if (dsl != null || dsm != null)
+                if (gdPrivateKeyPreHandler != null || gdPrivateKeyPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsl != null)
+                    if (gdPrivateKeyPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsl.Invoke(args);
+                        gdPrivateKeyPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -234,12 +234,12 @@ namespace Dynamics.AX.Application
                 // On a get, result is the stored key as possibly changed by the pre handler;
                 // nothing is written back.
                 result = _newValue;
-                if (dsm != null)
+                if (gdPrivateKeyPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsm.Invoke(args);
+                    gdPrivateKeyPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -256,7 +256,7 @@ namespace Dynamics.AX.Application
 
         /// <summary>
         /// Authority value for the directory app. On a get the current property value replaces the
-        /// argument before the extension chain or the inner method runs.
+        /// argument before the extension chain or the body runs.
         /// </summary>
         [Dynamics.AX.Application.Attributes.DataMemberAttribute("ODAuthority")]
         public virtual string odAuthority(string _newValue, bool _isGet = true)
@@ -267,30 +267,30 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odAuthorityList.Count <= 0)
             {
-                return odAuthorityInner(_newValue, _isGet);
+                return odAuthorityBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odAuthority");
+                chainDepth = getMethodCounters("odAuthority");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdAuthority(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odAuthorityNext(this, _newValue, _isGet);
             }
             finally
             {
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odAuthority");
+                    removeMethodCounters("odAuthority");
                 }
             }
         }
 
         /// <summary>
-        /// Pre handler dsn, optional store, post handler dso; the ordering matches the other inner
-        /// methods, so a handler change before the store persists and one after it does not.
+        /// Pre handler, optional store, post handler; the ordering matches the other
+        /// bodies, so a handler change before the store persists and one after it does not.
         /// </summary>
-        public string odAuthorityInner(string _newValue, bool _isGet = true)
+        public string odAuthorityBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -299,13 +299,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odAuthority", 567u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odAuthority", 27, "DrameTo LLC");
-                if (dsn != null || dso != null)
+                if (odAuthorityPreHandler != null || odAuthorityPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsn != null)
+                    if (odAuthorityPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsn.Invoke(args);
+                        odAuthorityPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -314,12 +314,12 @@ namespace Dynamics.AX.Application
                     odAuthorityProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dso != null)
+                if (odAuthorityPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dso.Invoke(args);
+                    odAuthorityPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -347,29 +347,29 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odClientIdList.Count <= 0)
             {
-                return odClientIdInner(_newValue, _isGet);
+                return odClientIdBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odClientId");
+                chainDepth = getMethodCounters("odClientId");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdClientId(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odClientIdNext(this, _newValue, _isGet);
             }
             finally
             {
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odClientId");
+                    removeMethodCounters("odClientId");
                 }
             }
         }
 
         /// <summary>
-        /// Pre handler dsp, optional store, post handler dsq for the client id.
+        /// Pre handler, optional store, post handler for the client id.
         /// </summary>
-        public string odClientIdInner(string _newValue, bool _isGet = true)
+        public string odClientIdBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -378,13 +378,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odClientId", 582u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odClientId", 27, "DrameTo LLC");
-                if (dsp != null || dsq != null)
+                if (odClientIdPreHandler != null || odClientIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsp != null)
+                    if (odClientIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsp.Invoke(args);
+                        odClientIdPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -393,12 +393,12 @@ namespace Dynamics.AX.Application
                     odClientIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsq != null)
+                if (odClientIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsq.Invoke(args);
+                    odClientIdPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -426,29 +426,29 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odUserIdList.Count <= 0)
             {
-                return odUserIdInner(_newValue, _isGet);
+                return odUserIdBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odUserId");
+                chainDepth = getMethodCounters("odUserId");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdUserId(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odUserIdNext(this, _newValue, _isGet);
             }
             finally
             {
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odUserId");
+                    removeMethodCounters("odUserId");
                 }
             }
         }
 
         /// <summary>
-        /// Pre handler dsr, optional store, post handler dss for the user id.
+        /// Pre handler, optional store, post handler for the user id.
         /// </summary>
-        public string odUserIdInner(string _newValue, bool _isGet = true)
+        public string odUserIdBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -457,13 +457,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odUserId", 597u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odUserId", 27, "DrameTo LLC");
-                if (dsr != null || dss != null)
+                if (odUserIdPreHandler != null || odUserIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsr != null)
+                    if (odUserIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsr.Invoke(args);
+                        odUserIdPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -472,12 +472,12 @@ namespace Dynamics.AX.Application
                     odUserIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dss != null)
+                if (odUserIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dss.Invoke(args);
+                    odUserIdPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -505,29 +505,29 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.odClientSecretList.Count <= 0)
             {
-                return odClientSecretInner(_newValue, _isGet);
+                return odClientSecretBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("odClientSecret");
+                chainDepth = getMethodCounters("odClientSecret");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOdClientSecret(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.odClientSecretNext(this, _newValue, _isGet);
             }
             finally
             {
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("odClientSecret");
+                    removeMethodCounters("odClientSecret");
                 }
             }
         }
 
         /// <summary>
-        /// Pre handler dst, optional store, post handler dsu for the client secret.
+        /// Pre handler, optional store, post handler for the client secret.
         /// </summary>
-        public string odClientSecretInner(string _newValue, bool _isGet = true)
+        public string odClientSecretBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -536,13 +536,13 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::odClientSecret", 612u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.odClientSecret", 27, "DrameTo LLC");
-                if (dst != null || dsu != null)
+                if (odClientSecretPreHandler != null || odClientSecretPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dst != null)
+                    if (odClientSecretPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dst.Invoke(args);
+                        odClientSecretPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -551,12 +551,12 @@ namespace Dynamics.AX.Application
                     odClientSecretProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsu != null)
+                if (odClientSecretPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsu.Invoke(args);
+                    odClientSecretPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -583,29 +583,29 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.osContainerIdList.Count <= 0)
             {
-                return osContainerIdInner(_newValue, _isGet);
+                return osContainerIdBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("osContainerId");
+                chainDepth = getMethodCounters("osContainerId");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOsContainerId(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.osContainerIdNext(this, _newValue, _isGet);
             }
             finally
             {
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("osContainerId");
+                    removeMethodCounters("osContainerId");
                 }
             }
         }
 
         /// <summary>
-        /// Pre handler dsv, optional store, post handler dsw for the container id.
+        /// Pre handler, optional store, post handler for the container id.
         /// </summary>
-        public string osContainerIdInner(string _newValue, bool _isGet = true)
+        public string osContainerIdBody(string _newValue, bool _isGet = true)
         {
             XppPrePostArgs args = null;
             bool inPublisherScope = false;
@@ -614,16 +614,16 @@ namespace Dynamics.AX.Application
             {
                 Microsoft_Dynamics_AX_XppExecutionTraces.WriteEventXppMethodEnter("xppSource://Source/NORRIVO\\AxClass_EVVINEXRemoteHostsDC.xpp", "Dynamics.AX.Application.EVVINEXRemoteHostsDC::osContainerId", 627u);
                 inPublisherScope = ManagedSessionState.EnterPublisherScope("class:EVVINEXRemoteHostsDC.osContainerId", 27, "DrameTo LLC");
-                // When only dsw is set, the argument object is created but the pre step is
+                // When only the post handler is set, the argument object is created but the pre step is
                 // skipped, so _newValue is first added to the arguments by setArg in the post
                 // step.
-                if (dsv != null || dsw != null)
+                if (osContainerIdPreHandler != null || osContainerIdPostHandler != null)
                 {
                     args = new XppPrePostArgs(this);
-                    if (dsv != null)
+                    if (osContainerIdPreHandler != null)
                     {
                         args.addArg("_newValue", _newValue);
-                        dsv.Invoke(args);
+                        osContainerIdPreHandler.Invoke(args);
                         _newValue = CastHelper.ObjectToString(args.getArg("_newValue"));
                     }
                 }
@@ -632,12 +632,12 @@ namespace Dynamics.AX.Application
                     osContainerIdProperty.parmValue(_newValue);
                 }
                 result = _newValue;
-                if (dsw != null)
+                if (osContainerIdPostHandler != null)
                 {
                     args.setArg("_newValue", _newValue);
                     args.setCalledWhen(XppEventHandlerCalledWhen.Post);
                     args.setReturnValue(result);
-                    dsw.Invoke(args);
+                    osContainerIdPostHandler.Invoke(args);
                     result = CastHelper.ObjectToString(args.getReturnValue());
                 }
             }
@@ -665,23 +665,23 @@ namespace Dynamics.AX.Application
             }
             if (EVVINEXRemoteHostsDCCoCHelper.osEndpointsList.Count <= 0)
             {
-                // With no extension registered, this falls back to osEndpointsInner, which applies
-                // the same handler sequence as the other inner methods.
-                return osEndpointsInner(_newValue, _isGet);
+                // With no extension registered, this falls back to osEndpointsBody, which applies
+                // the same handler sequence as the other bodies.
+                return osEndpointsBody(_newValue, _isGet);
             }
             Stack<int> chainDepth = null;
             try
             {
-                chainDepth = getChainOfCommandStack("osEndpoints");
+                chainDepth = getMethodCounters("osEndpoints");
                 chainDepth.Push(0);
-                return EVVINEXRemoteHostsDCCoCHelper.callOsEndpoints(this, _newValue, _isGet);
+                return EVVINEXRemoteHostsDCCoCHelper.osEndpointsNext(this, _newValue, _isGet);
             }
             finally
             {
                 chainDepth.Pop();
                 if (chainDepth.Count <= 0)
                 {
-                    removeChainOfCommandStack("osEndpoints");
+                    removeMethodCounters("osEndpoints");
                 }
             }
         }

@@ -9,12 +9,12 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
 {
     /// <summary>
     /// Core of the osEndpoints accessor. It runs the pre handler, stores the value only when
-    /// _isDefault is false, then runs the post handler. The other Inner methods in this class
+    /// _isDefault is false, then runs the post handler. The other bodies in this class
     /// follow the same order.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string osEndpointsInner(string _newValue, bool _isDefault = true)
+    public string osEndpointsBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -97,15 +97,15 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         // When no chain-of-command extensions are registered for this member, the helper and the
         // skip-tracking bookkeeping are bypassed entirely.
         if (EVVINEXRemoteHostsDCCoCHelper.osUserNameList.Count <= 0)
-            return osUserNameInner(_newValue, _isDefault);
+            return osUserNameBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
             // Each call pushes one entry onto the per-member stack before entering the extension
             // chain. A re-entrant call on the same instance gets its own entry.
-            __skippable = __getSkippable("osUserName");
+            __skippable = getMethodCounters("osUserName");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.osUserName(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.osUserNameNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -114,16 +114,16 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // count reaches zero.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("osUserName");
+                removeMethodCounters("osUserName");
         }
     }
     /// <summary>
-    /// Same pre-handler, store, post-handler order as osEndpointsInner. A value can be rewritten by
+    /// Same pre-handler, store, post-handler order as osEndpointsBody. A value can be rewritten by
     /// the pre handler before storing, and only the returned copy by the post handler.
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string osUserNameInner(string _newValue, bool _isDefault = true)
+    public string osUserNameBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -189,22 +189,22 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // Fast path when no extension is registered. The skip stack is never created.
         if (EVVINEXRemoteHostsDCCoCHelper.osPasswordList.Count <= 0)
-            return osPasswordInner(_newValue, _isDefault);
+            return osPasswordBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
             // Stack entries let nested calls to this member on the same instance be tracked
             // separately. Each push is matched by the pop in finally.
-            __skippable = __getSkippable("osPassword");
+            __skippable = getMethodCounters("osPassword");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.osPassword(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.osPasswordNext(this, _newValue, _isDefault);
         }
         finally
         {
             // The stack is removed only once no call for this member remains in progress.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("osPassword");
+                removeMethodCounters("osPassword");
         }
     }
     /// <summary>
@@ -213,7 +213,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string osPasswordInner(string _newValue, bool _isDefault = true)
+    public string osPasswordBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -276,23 +276,23 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             _newValue = CastHelper.ObjectToString(this.wdUrlProperty.parmValue());
         }
-        // Without registered extensions the Inner method is called directly.
+        // Without registered extensions the body is called directly.
         if (EVVINEXRemoteHostsDCCoCHelper.wdUrlList.Count <= 0)
-            return wdUrlInner(_newValue, _isDefault);
+            return wdUrlBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
             // A push before the extension call and a pop in finally keep the per-member stack
             // balanced across nested calls.
-            __skippable = __getSkippable("wdUrl");
+            __skippable = getMethodCounters("wdUrl");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.wdUrl(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.wdUrlNext(this, _newValue, _isDefault);
         }
         finally
         {
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("wdUrl");
+                removeMethodCounters("wdUrl");
         }
     }
     /// <summary>
@@ -300,7 +300,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string wdUrlInner(string _newValue, bool _isDefault = true)
+    public string wdUrlBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -362,20 +362,20 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // No extensions registered means no skip-stack bookkeeping.
         if (EVVINEXRemoteHostsDCCoCHelper.wdUserNameList.Count <= 0)
-            return wdUserNameInner(_newValue, _isDefault);
+            return wdUserNameBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("wdUserName");
+            __skippable = getMethodCounters("wdUserName");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.wdUserName(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.wdUserNameNext(this, _newValue, _isDefault);
         }
         finally
         {
             // The stack is cleaned up once the outermost call for this member returns or throws.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("wdUserName");
+                removeMethodCounters("wdUserName");
         }
     }
     /// <summary>
@@ -383,7 +383,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string wdUserNameInner(string _newValue, bool _isDefault = true)
+    public string wdUserNameBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -443,22 +443,22 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             _newValue = CastHelper.ObjectToString(this.wdPasswordProperty.parmValue());
         }
-        // Direct call to Inner when no extension is registered.
+        // Direct call to the body when no extension is registered.
         if (EVVINEXRemoteHostsDCCoCHelper.wdPasswordList.Count <= 0)
-            return wdPasswordInner(_newValue, _isDefault);
+            return wdPasswordBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("wdPassword");
+            __skippable = getMethodCounters("wdPassword");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.wdPassword(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.wdPasswordNext(this, _newValue, _isDefault);
         }
         finally
         {
             // The pop is balanced with the push even if an extension throws.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("wdPassword");
+                removeMethodCounters("wdPassword");
         }
     }
     /// <summary>
@@ -466,7 +466,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public string wdPasswordInner(string _newValue, bool _isDefault = true)
+    public string wdPasswordBody(string _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -529,20 +529,20 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // Fast path skips the skip-stack bookkeeping when no extension is registered.
         if (EVVINEXRemoteHostsDCCoCHelper.remoteHostTypeList.Count <= 0)
-            return remoteHostTypeInner(_newValue, _isDefault);
+            return remoteHostTypeBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("remoteHostType");
+            __skippable = getMethodCounters("remoteHostType");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.remoteHostType(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.remoteHostTypeNext(this, _newValue, _isDefault);
         }
         finally
         {
             // The stack is removed only when no call for this member is still active.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("remoteHostType");
+                removeMethodCounters("remoteHostType");
         }
     }
     /// <summary>
@@ -550,7 +550,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public int remoteHostTypeInner(int _newValue, bool _isDefault = true)
+    public int remoteHostTypeBody(int _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -615,20 +615,20 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         }
         // Extensions are bypassed when none are registered.
         if (EVVINEXRemoteHostsDCCoCHelper.defaultEndPointsProtocolList.Count <= 0)
-            return defaultEndPointsProtocolInner(_newValue, _isDefault);
+            return defaultEndPointsProtocolBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
-            __skippable = __getSkippable("defaultEndPointsProtocol");
+            __skippable = getMethodCounters("defaultEndPointsProtocol");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.defaultEndPointsProtocol(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.defaultEndPointsProtocolNext(this, _newValue, _isDefault);
         }
         finally
         {
             // The pop always runs, and the stack is dropped once the count reaches zero.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("defaultEndPointsProtocol");
+                removeMethodCounters("defaultEndPointsProtocol");
         }
     }
     /// <summary>
@@ -636,7 +636,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
     /// </summary>
     [EditorBrowsable(EditorBrowsableState.Never)]
     [OptionalParameterGeneratedMethodAttribute]
-    public int defaultEndPointsProtocolInner(int _newValue, bool _isDefault = true)
+    public int defaultEndPointsProtocolBody(int _newValue, bool _isDefault = true)
     {
         XppPrePostArgs args = null;
         bool scopeEntered = false;
@@ -699,17 +699,17 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
         {
             _newValue = CastHelper.ObjectToInt(this.asRegionEndPointEnumProperty.parmValue());
         }
-        // Direct call to Inner when no extension is registered for this member.
+        // Direct call to the body when no extension is registered for this member.
         if (EVVINEXRemoteHostsDCCoCHelper.asRegionEndPointEnumList.Count <= 0)
-            return asRegionEndPointEnumInner(_newValue, _isDefault);
+            return asRegionEndPointEnumBody(_newValue, _isDefault);
         Stack<int> __skippable = null;
         try
         {
             // Each call pushes its own stack entry so nested calls on one instance are tracked
             // separately.
-            __skippable = __getSkippable("asRegionEndPointEnum");
+            __skippable = getMethodCounters("asRegionEndPointEnum");
             __skippable.Push(0);
-            return EVVINEXRemoteHostsDCCoCHelper.asRegionEndPointEnum(this, _newValue, _isDefault);
+            return EVVINEXRemoteHostsDCCoCHelper.asRegionEndPointEnumNext(this, _newValue, _isDefault);
         }
         finally
         {
@@ -717,7 +717,7 @@ public partial class EVVINEXRemoteHostsDC : FormDataContract
             // call ends.
             __skippable.Pop();
             if (__skippable.Count <= 0)
-                __removeSkippable("asRegionEndPointEnum");
+                removeMethodCounters("asRegionEndPointEnum");
         }
     }
 }
